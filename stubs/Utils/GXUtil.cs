@@ -1,0 +1,15 @@
+// Stand-in for the runtime's general helpers.
+using System;
+using System.Diagnostics;
+
+namespace GeneXus.Utils
+{
+   public static class GXUtil
+   {
+      public static void SaveToEventLog(string source, Exception e)
+      {
+         Trace.TraceError(source + ": " + e);
+         Console.Error.WriteLine(source + ": " + e);
+      }
+   }
+}
