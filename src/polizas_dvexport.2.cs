@@ -43,6 +43,328 @@ namespace GeneXus.Programs {
          }
       }
 
+
+      /// <summary>
+      /// Takes the rows of this load and the dynamic filter rows from the grid state, and writes
+      /// one line per active filter above the column titles, then a blank line.
+      /// </summary>
+      protected void S131( )
+      {
+         /* 'PRINTFILTERS' Routine */
+         AV185SesionId = StringUtil.Trim( AV31Session.Get("Polizas_DV_SesionId"));
+         AV102PrintFilterValue = false;
+         if ( AV33GridState.gxTpr_Dynamicfilters.Count >= 1 )
+         {
+            AV30GridStateDynamicFilter = ((wwpbaseobjects.SdtWWPGridState_DynamicFilter)AV33GridState.gxTpr_Dynamicfilters.Item(1));
+            AV19DynamicFiltersSelector1 = AV30GridStateDynamicFilter.gxTpr_Selected;
+            AV20DynamicFiltersOperator1 = AV30GridStateDynamicFilter.gxTpr_Operator;
+            if ( StringUtil.StrCmp(AV19DynamicFiltersSelector1, "PCTABLE_POLIZAPOLIZAESTADO") == 0 )
+            {
+               AV152PCTable_PolizaPolizaEstado1 = (short)(NumberUtil.Val( AV30GridStateDynamicFilter.gxTpr_Value, "."));
+               if ( ! (0==AV152PCTable_PolizaPolizaEstado1) )
+               {
+                  S132( "Estado", ((AV152PCTable_PolizaPolizaEstado1==1) ? "Vigentes" : "Vencidas"));
+               }
+            }
+            else if ( StringUtil.StrCmp(AV19DynamicFiltersSelector1, "PCTABLE_POLIZAAPOLIZANUMERO") == 0 )
+            {
+               AV21PCTable_PolizaaPolizaNumero1 = AV30GridStateDynamicFilter.gxTpr_Value;
+               if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV21PCTable_PolizaaPolizaNumero1)) )
+               {
+                  S132( "Póliza", AV21PCTable_PolizaaPolizaNumero1);
+               }
+            }
+            else if ( StringUtil.StrCmp(AV19DynamicFiltersSelector1, "PCTABLE_POLIZAMONEDACODIGO") == 0 )
+            {
+               AV159PCTable_PolizaMonedaCodigo1 = AV30GridStateDynamicFilter.gxTpr_Value;
+               if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV159PCTable_PolizaMonedaCodigo1)) )
+               {
+                  S132( "Moneda", AV159PCTable_PolizaMonedaCodigo1);
+               }
+            }
+            else if ( StringUtil.StrCmp(AV19DynamicFiltersSelector1, "PCTABLE_POLIZACONTRATANTECODIDENTIFICADOR") == 0 )
+            {
+               AV160PCTable_PolizaContratanteCodIdentificador1 = AV30GridStateDynamicFilter.gxTpr_Value;
+               if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV160PCTable_PolizaContratanteCodIdentificador1)) )
+               {
+                  S132( "Rut contratante", AV160PCTable_PolizaContratanteCodIdentificador1);
+               }
+            }
+            else if ( StringUtil.StrCmp(AV19DynamicFiltersSelector1, "PCTABLE_POLIZACONTRATANTENOMBRECOMPLETO") == 0 )
+            {
+               AV161PCTable_PolizaContratanteNombreCompleto1 = AV30GridStateDynamicFilter.gxTpr_Value;
+               if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV161PCTable_PolizaContratanteNombreCompleto1)) )
+               {
+                  S132( "Contratante", AV161PCTable_PolizaContratanteNombreCompleto1);
+               }
+            }
+            else if ( StringUtil.StrCmp(AV19DynamicFiltersSelector1, "PCTABLE_POLIZAPOLIZAFECHAEMISION") == 0 )
+            {
+               AV153PCTable_PolizaPolizaFechaEmision1 = context.localUtil.CToD( AV30GridStateDynamicFilter.gxTpr_Value, 2);
+               AV154PCTable_PolizaPolizaFechaEmision_To1 = context.localUtil.CToD( AV30GridStateDynamicFilter.gxTpr_Valueto, 2);
+               S133( "F. Emisión", AV153PCTable_PolizaPolizaFechaEmision1, AV154PCTable_PolizaPolizaFechaEmision_To1);
+            }
+            else if ( StringUtil.StrCmp(AV19DynamicFiltersSelector1, "PCTABLE_POLIZAPOLIZAVIGENCIADESDE") == 0 )
+            {
+               AV155PCTable_PolizaPolizaVigenciaDesde1 = context.localUtil.CToD( AV30GridStateDynamicFilter.gxTpr_Value, 2);
+               AV156PCTable_PolizaPolizaVigenciaDesde_To1 = context.localUtil.CToD( AV30GridStateDynamicFilter.gxTpr_Valueto, 2);
+               S133( "Vigencia desde", AV155PCTable_PolizaPolizaVigenciaDesde1, AV156PCTable_PolizaPolizaVigenciaDesde_To1);
+            }
+            else if ( StringUtil.StrCmp(AV19DynamicFiltersSelector1, "PCTABLE_POLIZAPOLIZAVIGENCIAHASTA") == 0 )
+            {
+               AV157PCTable_PolizaPolizaVigenciaHasta1 = context.localUtil.CToD( AV30GridStateDynamicFilter.gxTpr_Value, 2);
+               AV158PCTable_PolizaPolizaVigenciaHasta_To1 = context.localUtil.CToD( AV30GridStateDynamicFilter.gxTpr_Valueto, 2);
+               S133( "Vigencia hasta", AV157PCTable_PolizaPolizaVigenciaHasta1, AV158PCTable_PolizaPolizaVigenciaHasta_To1);
+            }
+         }
+         if ( AV33GridState.gxTpr_Dynamicfilters.Count >= 2 )
+         {
+            AV30GridStateDynamicFilter = ((wwpbaseobjects.SdtWWPGridState_DynamicFilter)AV33GridState.gxTpr_Dynamicfilters.Item(2));
+            AV22DynamicFiltersEnabled2 = true;
+            AV23DynamicFiltersSelector2 = AV30GridStateDynamicFilter.gxTpr_Selected;
+            AV24DynamicFiltersOperator2 = AV30GridStateDynamicFilter.gxTpr_Operator;
+            if ( StringUtil.StrCmp(AV23DynamicFiltersSelector2, "PCTABLE_POLIZAPOLIZAESTADO") == 0 )
+            {
+               AV162PCTable_PolizaPolizaEstado2 = (short)(NumberUtil.Val( AV30GridStateDynamicFilter.gxTpr_Value, "."));
+               if ( ! (0==AV162PCTable_PolizaPolizaEstado2) )
+               {
+                  S132( "Estado", ((AV162PCTable_PolizaPolizaEstado2==1) ? "Vigentes" : "Vencidas"));
+               }
+            }
+            else if ( StringUtil.StrCmp(AV23DynamicFiltersSelector2, "PCTABLE_POLIZAAPOLIZANUMERO") == 0 )
+            {
+               AV25PCTable_PolizaaPolizaNumero2 = AV30GridStateDynamicFilter.gxTpr_Value;
+               if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV25PCTable_PolizaaPolizaNumero2)) )
+               {
+                  S132( "Póliza", AV25PCTable_PolizaaPolizaNumero2);
+               }
+            }
+            else if ( StringUtil.StrCmp(AV23DynamicFiltersSelector2, "PCTABLE_POLIZAMONEDACODIGO") == 0 )
+            {
+               AV169PCTable_PolizaMonedaCodigo2 = AV30GridStateDynamicFilter.gxTpr_Value;
+               if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV169PCTable_PolizaMonedaCodigo2)) )
+               {
+                  S132( "Moneda", AV169PCTable_PolizaMonedaCodigo2);
+               }
+            }
+            else if ( StringUtil.StrCmp(AV23DynamicFiltersSelector2, "PCTABLE_POLIZACONTRATANTECODIDENTIFICADOR") == 0 )
+            {
+               AV170PCTable_PolizaContratanteCodIdentificador2 = AV30GridStateDynamicFilter.gxTpr_Value;
+               if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV170PCTable_PolizaContratanteCodIdentificador2)) )
+               {
+                  S132( "Rut contratante", AV170PCTable_PolizaContratanteCodIdentificador2);
+               }
+            }
+            else if ( StringUtil.StrCmp(AV23DynamicFiltersSelector2, "PCTABLE_POLIZACONTRATANTENOMBRECOMPLETO") == 0 )
+            {
+               AV171PCTable_PolizaContratanteNombreCompleto2 = AV30GridStateDynamicFilter.gxTpr_Value;
+               if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV171PCTable_PolizaContratanteNombreCompleto2)) )
+               {
+                  S132( "Contratante", AV171PCTable_PolizaContratanteNombreCompleto2);
+               }
+            }
+            else if ( StringUtil.StrCmp(AV23DynamicFiltersSelector2, "PCTABLE_POLIZAPOLIZAFECHAEMISION") == 0 )
+            {
+               AV163PCTable_PolizaPolizaFechaEmision2 = context.localUtil.CToD( AV30GridStateDynamicFilter.gxTpr_Value, 2);
+               AV164PCTable_PolizaPolizaFechaEmision_To2 = context.localUtil.CToD( AV30GridStateDynamicFilter.gxTpr_Valueto, 2);
+               S133( "F. Emisión", AV163PCTable_PolizaPolizaFechaEmision2, AV164PCTable_PolizaPolizaFechaEmision_To2);
+            }
+            else if ( StringUtil.StrCmp(AV23DynamicFiltersSelector2, "PCTABLE_POLIZAPOLIZAVIGENCIADESDE") == 0 )
+            {
+               AV165PCTable_PolizaPolizaVigenciaDesde2 = context.localUtil.CToD( AV30GridStateDynamicFilter.gxTpr_Value, 2);
+               AV166PCTable_PolizaPolizaVigenciaDesde_To2 = context.localUtil.CToD( AV30GridStateDynamicFilter.gxTpr_Valueto, 2);
+               S133( "Vigencia desde", AV165PCTable_PolizaPolizaVigenciaDesde2, AV166PCTable_PolizaPolizaVigenciaDesde_To2);
+            }
+            else if ( StringUtil.StrCmp(AV23DynamicFiltersSelector2, "PCTABLE_POLIZAPOLIZAVIGENCIAHASTA") == 0 )
+            {
+               AV167PCTable_PolizaPolizaVigenciaHasta2 = context.localUtil.CToD( AV30GridStateDynamicFilter.gxTpr_Value, 2);
+               AV168PCTable_PolizaPolizaVigenciaHasta_To2 = context.localUtil.CToD( AV30GridStateDynamicFilter.gxTpr_Valueto, 2);
+               S133( "Vigencia hasta", AV167PCTable_PolizaPolizaVigenciaHasta2, AV168PCTable_PolizaPolizaVigenciaHasta_To2);
+            }
+         }
+         if ( AV33GridState.gxTpr_Dynamicfilters.Count >= 3 )
+         {
+            AV30GridStateDynamicFilter = ((wwpbaseobjects.SdtWWPGridState_DynamicFilter)AV33GridState.gxTpr_Dynamicfilters.Item(3));
+            AV26DynamicFiltersEnabled3 = true;
+            AV27DynamicFiltersSelector3 = AV30GridStateDynamicFilter.gxTpr_Selected;
+            AV28DynamicFiltersOperator3 = AV30GridStateDynamicFilter.gxTpr_Operator;
+            if ( StringUtil.StrCmp(AV27DynamicFiltersSelector3, "PCTABLE_POLIZAPOLIZAESTADO") == 0 )
+            {
+               AV172PCTable_PolizaPolizaEstado3 = (short)(NumberUtil.Val( AV30GridStateDynamicFilter.gxTpr_Value, "."));
+               if ( ! (0==AV172PCTable_PolizaPolizaEstado3) )
+               {
+                  S132( "Estado", ((AV172PCTable_PolizaPolizaEstado3==1) ? "Vigentes" : "Vencidas"));
+               }
+            }
+            else if ( StringUtil.StrCmp(AV27DynamicFiltersSelector3, "PCTABLE_POLIZAAPOLIZANUMERO") == 0 )
+            {
+               AV29PCTable_PolizaaPolizaNumero3 = AV30GridStateDynamicFilter.gxTpr_Value;
+               if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV29PCTable_PolizaaPolizaNumero3)) )
+               {
+                  S132( "Póliza", AV29PCTable_PolizaaPolizaNumero3);
+               }
+            }
+            else if ( StringUtil.StrCmp(AV27DynamicFiltersSelector3, "PCTABLE_POLIZAMONEDACODIGO") == 0 )
+            {
+               AV179PCTable_PolizaMonedaCodigo3 = AV30GridStateDynamicFilter.gxTpr_Value;
+               if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV179PCTable_PolizaMonedaCodigo3)) )
+               {
+                  S132( "Moneda", AV179PCTable_PolizaMonedaCodigo3);
+               }
+            }
+            else if ( StringUtil.StrCmp(AV27DynamicFiltersSelector3, "PCTABLE_POLIZACONTRATANTECODIDENTIFICADOR") == 0 )
+            {
+               AV180PCTable_PolizaContratanteCodIdentificador3 = AV30GridStateDynamicFilter.gxTpr_Value;
+               if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV180PCTable_PolizaContratanteCodIdentificador3)) )
+               {
+                  S132( "Rut contratante", AV180PCTable_PolizaContratanteCodIdentificador3);
+               }
+            }
+            else if ( StringUtil.StrCmp(AV27DynamicFiltersSelector3, "PCTABLE_POLIZACONTRATANTENOMBRECOMPLETO") == 0 )
+            {
+               AV181PCTable_PolizaContratanteNombreCompleto3 = AV30GridStateDynamicFilter.gxTpr_Value;
+               if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV181PCTable_PolizaContratanteNombreCompleto3)) )
+               {
+                  S132( "Contratante", AV181PCTable_PolizaContratanteNombreCompleto3);
+               }
+            }
+            else if ( StringUtil.StrCmp(AV27DynamicFiltersSelector3, "PCTABLE_POLIZAPOLIZAFECHAEMISION") == 0 )
+            {
+               AV173PCTable_PolizaPolizaFechaEmision3 = context.localUtil.CToD( AV30GridStateDynamicFilter.gxTpr_Value, 2);
+               AV174PCTable_PolizaPolizaFechaEmision_To3 = context.localUtil.CToD( AV30GridStateDynamicFilter.gxTpr_Valueto, 2);
+               S133( "F. Emisión", AV173PCTable_PolizaPolizaFechaEmision3, AV174PCTable_PolizaPolizaFechaEmision_To3);
+            }
+            else if ( StringUtil.StrCmp(AV27DynamicFiltersSelector3, "PCTABLE_POLIZAPOLIZAVIGENCIADESDE") == 0 )
+            {
+               AV175PCTable_PolizaPolizaVigenciaDesde3 = context.localUtil.CToD( AV30GridStateDynamicFilter.gxTpr_Value, 2);
+               AV176PCTable_PolizaPolizaVigenciaDesde_To3 = context.localUtil.CToD( AV30GridStateDynamicFilter.gxTpr_Valueto, 2);
+               S133( "Vigencia desde", AV175PCTable_PolizaPolizaVigenciaDesde3, AV176PCTable_PolizaPolizaVigenciaDesde_To3);
+            }
+            else if ( StringUtil.StrCmp(AV27DynamicFiltersSelector3, "PCTABLE_POLIZAPOLIZAVIGENCIAHASTA") == 0 )
+            {
+               AV177PCTable_PolizaPolizaVigenciaHasta3 = context.localUtil.CToD( AV30GridStateDynamicFilter.gxTpr_Value, 2);
+               AV178PCTable_PolizaPolizaVigenciaHasta_To3 = context.localUtil.CToD( AV30GridStateDynamicFilter.gxTpr_Valueto, 2);
+               S133( "Vigencia hasta", AV177PCTable_PolizaPolizaVigenciaHasta3, AV178PCTable_PolizaPolizaVigenciaHasta_To3);
+            }
+         }
+         // The column filters follow, in the order of the columns.
+         S133( "Fecha Emision", AV62TFPCTable_PolizaPolizaFechaEmision, AV63TFPCTable_PolizaPolizaFechaEmision_To);
+         if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV51TFPCTable_PolizaaPolizaNumero_Sel)) )
+         {
+            S132( "Póliza", AV51TFPCTable_PolizaaPolizaNumero_Sel);
+         }
+         else if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV50TFPCTable_PolizaaPolizaNumero)) )
+         {
+            S132( "Póliza", AV50TFPCTable_PolizaaPolizaNumero);
+         }
+         S133( "Vigencia Desde", AV64TFPCTable_PolizaPolizaVigenciaDesde, AV65TFPCTable_PolizaPolizaVigenciaDesde_To);
+         S133( "Vigencia Hasta", AV66TFPCTable_PolizaPolizaVigenciaHasta, AV67TFPCTable_PolizaPolizaVigenciaHasta_To);
+         if ( ! (0==AV81TFPCTable_PolizaPolizaReaseguroFacultativo_Sel) )
+         {
+            S132( "Reaseguro facultativo", ((AV81TFPCTable_PolizaPolizaReaseguroFacultativo_Sel==1) ? "Marcado" : "Desmarcado"));
+         }
+         if ( AV183TFPCTable_PolizaPolizaEstado_Sels.Count > 0 )
+         {
+            S132( "Estado", "");
+            // The chosen values go one to a cell after the title, on the line just written.
+            AV99i = 1;
+            AV189GXV1 = 1;
+            while ( AV189GXV1 <= AV183TFPCTable_PolizaPolizaEstado_Sels.Count )
+            {
+               AV184TFPCTable_PolizaPolizaEstado_Sel = AV183TFPCTable_PolizaPolizaEstado_Sels.Item(AV189GXV1);
+               AV11ExcelDocument.get_Cells(AV14CellRow-1, (int)(AV15FirstColumn+AV99i), 1, 1).Text = ((AV184TFPCTable_PolizaPolizaEstado_Sel==1) ? "Vigente" : "Vencida");
+               AV99i = (long)(AV99i+1);
+               AV189GXV1 = (int)(AV189GXV1+1);
+            }
+         }
+         if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV71TFPCTable_PolizaContratanteCodIdentificador_Sel)) )
+         {
+            S132( "Rut Contratante", AV71TFPCTable_PolizaContratanteCodIdentificador_Sel);
+         }
+         else if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV70TFPCTable_PolizaContratanteCodIdentificador)) )
+         {
+            S132( "Rut Contratante", AV70TFPCTable_PolizaContratanteCodIdentificador);
+         }
+         if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV73TFPCTable_PolizaContratanteNombreCompleto_Sel)) )
+         {
+            S132( "Contratante", AV73TFPCTable_PolizaContratanteNombreCompleto_Sel);
+         }
+         else if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV72TFPCTable_PolizaContratanteNombreCompleto)) )
+         {
+            S132( "Contratante", AV72TFPCTable_PolizaContratanteNombreCompleto);
+         }
+         if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV75TFPCTable_PolizaMonedaCodigo_Sel)) )
+         {
+            S132( "Moneda", AV75TFPCTable_PolizaMonedaCodigo_Sel);
+         }
+         else if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV74TFPCTable_PolizaMonedaCodigo)) )
+         {
+            S132( "Moneda", AV74TFPCTable_PolizaMonedaCodigo);
+         }
+         if ( AV88TFPCTable_PolizaPolizaParticipacion_Sels.Count > 0 )
+         {
+            S132( "Participación", "");
+            // The chosen values go one to a cell after the title, on the line just written.
+            AV99i = 1;
+            AV190GXV2 = 1;
+            while ( AV190GXV2 <= AV88TFPCTable_PolizaPolizaParticipacion_Sels.Count )
+            {
+               AV89TFPCTable_PolizaPolizaParticipacion_Sel = AV88TFPCTable_PolizaPolizaParticipacion_Sels.Item(AV190GXV2);
+               AV11ExcelDocument.get_Cells(AV14CellRow-1, (int)(AV15FirstColumn+AV99i), 1, 1).Text = gxdomainparticipacion.getDescription(context,AV89TFPCTable_PolizaPolizaParticipacion_Sel);
+               AV99i = (long)(AV99i+1);
+               AV190GXV2 = (int)(AV190GXV2+1);
+            }
+         }
+         if ( ! (0==AV80TFPCTable_PolizaPolizaRenovacion_Sel) )
+         {
+            S132( "Renovación", ((AV80TFPCTable_PolizaPolizaRenovacion_Sel==1) ? "Marcado" : "Desmarcado"));
+         }
+         if ( ! (0==AV82TFPCTable_PolizaPolizaCoaseguro_Sel) )
+         {
+            S132( "Coaseguro", ((AV82TFPCTable_PolizaPolizaCoaseguro_Sel==1) ? "Marcado" : "Desmarcado"));
+         }
+         // A blank line separates the filters from the column titles.
+         if ( AV102PrintFilterValue )
+         {
+            AV14CellRow = (int)(AV14CellRow+1);
+         }
+      }
+
+      /// <summary>
+      /// Writes one filter line: its title in bold, then its value.
+      /// </summary>
+      protected void S132( string sTitle ,
+                           string sValue )
+      {
+         AV11ExcelDocument.get_Cells(AV14CellRow, AV15FirstColumn, 1, 1).Bold = 1;
+         AV11ExcelDocument.get_Cells(AV14CellRow, AV15FirstColumn, 1, 1).Text = sTitle;
+         AV11ExcelDocument.get_Cells(AV14CellRow, AV15FirstColumn+1, 1, 1).Text = sValue;
+         AV14CellRow = (int)(AV14CellRow+1);
+         AV102PrintFilterValue = true;
+      }
+
+      /// <summary>
+      /// Writes one date filter line when either end is set: the title, then the dates from and to.
+      /// </summary>
+      protected void S133( string sTitle ,
+                           DateTime dFrom ,
+                           DateTime dTo )
+      {
+         if ( ! ( (DateTime.MinValue==dFrom) && (DateTime.MinValue==dTo) ) )
+         {
+            S132( sTitle, "") ;
+            AV11ExcelDocument.SetDateFormat(context, 8, 5, 0, 3, "/", ":", " ");
+            if ( ! (DateTime.MinValue==dFrom) )
+            {
+               AV11ExcelDocument.get_Cells(AV14CellRow-1, AV15FirstColumn+1, 1, 1).Date = dFrom;
+            }
+            if ( ! (DateTime.MinValue==dTo) )
+            {
+               AV11ExcelDocument.get_Cells(AV14CellRow-1, AV15FirstColumn+2, 1, 1).Date = dTo;
+            }
+         }
+      }
+
    }
 
 }

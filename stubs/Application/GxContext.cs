@@ -8,7 +8,7 @@ using GeneXus.Http;
 
 namespace GeneXus.Application
 {
-   public interface IGxContext
+   public partial interface IGxContext
    {
       short Gx_err { get; set; }
       IGxDataStore GetDataStore(string name);
@@ -17,6 +17,12 @@ namespace GeneXus.Application
       void SetSubmitInitialConfig(IGxContext context);
       void SetDefaultTheme(string theme);
       IGxSession GetSession();
+      LocalUtil localUtil { get; }
+      string GetMessage(string id, string language);
+      string GetMessage(string id, object[] args);
+      // Where the browser is sent after this request; wjLocDisableFrm 1 sends it there at once.
+      string wjLoc { get; set; }
+      short wjLocDisableFrm { get; set; }
    }
 
    public partial class GxContext : IGxContext
@@ -30,6 +36,26 @@ namespace GeneXus.Application
       }
 
       public short Gx_err { get; set; }
+      public LocalUtil localUtil { get; } = new LocalUtil();
+      public string wjLoc { get; set; } = "";
+      public short wjLocDisableFrm { get; set; }
+
+      // Texts of the runtime's messages that the program shows; another id is shown as it is.
+      static readonly Dictionary<string, string> messages = new Dictionary<string, string>
+      {
+         { "GXM_faildate", "Fecha no válida: {0}" },
+      };
+
+      public string GetMessage(string id, string language)
+      {
+         return GetMessage(id, new object[0]);
+      }
+
+      public string GetMessage(string id, object[] args)
+      {
+         string text;
+         return messages.TryGetValue(id ?? "", out text) ? string.Format(text, args) : id;
+      }
 
       public IGxDataStore GetDataStore(string name)
       {

@@ -5,6 +5,7 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
+using System.Text.RegularExpressions;
 using GeneXus.Application;
 using GeneXus.Data.NTier.ADO;
 using Mono.Data.Sqlite;
@@ -25,8 +26,9 @@ namespace GeneXus.Data.NTier
    public class DataStoreHelperBase
    {
       // A cursor whose statement depends on the filter values returns, for those values, the SQL
-      // text to run. The helper builds it from the values given to dynParam.
-      public virtual string getDynamicStatement(int cursor, IGxContext context, Object[] dynConstraints)
+      // text to run. The helper builds it from the values given to dynParam, and adds to
+      // dynParameters any named value the text uses beyond the cursor's own parameters.
+      public virtual string getDynamicStatement(int cursor, IGxContext context, Object[] dynConstraints, IDictionary<string, object> dynParameters)
       {
          return null;
       }
@@ -97,10 +99,13 @@ namespace GeneXus.Data.NTier
          string sql = cur.Definition.Statement;
          if (cur is CallCursor)
             sql = File.ReadAllText(Path.Combine(DataStoreUtil.ProcedureFolder, sql + ".sql"));
-         else if (dynValues.ContainsKey(cursor))
-            sql = ((DataStoreHelperBase)helper).getDynamicStatement(cursor, context, dynValues[cursor]) ?? sql;
+         var dynParameters = new Dictionary<string, object>();
+         if (!(cur is CallCursor) && dynValues.ContainsKey(cursor))
+            sql = ((DataStoreHelperBase)helper).getDynamicStatement(cursor, context, dynValues[cursor], dynParameters) ?? sql;
          SqliteCommand cmd = context.GetDataStore(storeName).Connection.CreateCommand();
          cmd.CommandText = sql;
+         foreach (var p in dynParameters)
+            cmd.Parameters.Add(new SqliteParameter(p.Key, p.Value is DateTime ? DateText((DateTime)p.Value) : p.Value));
          helper.setParameters(cursor, new FieldSetter(cmd, cur.Definition.ParameterDefinitions), parms);
          if (cur is ForEachCursor)
          {
@@ -164,7 +169,7 @@ namespace GeneXus.Data.NTier
          void Set(int index, object value)
          {
             string name = (string)((Object[])parmDefs[index - 1])[0];
-            if (cmd.CommandText.IndexOf(name, StringComparison.Ordinal) < 0)
+            if (!Regex.IsMatch(cmd.CommandText, Regex.Escape(name) + "(?![A-Za-z0-9_])"))
                return;
             cmd.Parameters.Add(new SqliteParameter(name, value));
          }

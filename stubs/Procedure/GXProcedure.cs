@@ -23,6 +23,12 @@ namespace GeneXus.Procedure
       {
       }
 
+      // The browser of the request that runs this procedure is sent to the URL afterwards.
+      protected void CallWebObject(string url)
+      {
+         context.wjLoc = url;
+      }
+
       // A queued run keeps the culture of the thread that queued it.
       public static WaitCallback PropagateCulture(WaitCallback callback)
       {

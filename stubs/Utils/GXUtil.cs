@@ -6,6 +6,11 @@ namespace GeneXus.Utils
 {
    public static class GXUtil
    {
+      public static string UrlEncode(string s)
+      {
+         return System.Web.HttpUtility.UrlEncode(s ?? "");
+      }
+
       public static void SaveToEventLog(string source, Exception e)
       {
          Trace.TraceError(source + ": " + e);
