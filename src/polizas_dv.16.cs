@@ -1,5 +1,6 @@
 using System;
 using GeneXus.Utils;
+using GeneXus.Http;
 using GeneXus.Resources;
 using GeneXus.Application;
 using GeneXus.Cache;

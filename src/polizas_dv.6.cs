@@ -10,6 +10,7 @@ using GeneXus.Data;
 using GeneXus.Encryption;
 using GeneXus.Procedure;
 using GeneXus.Utils;
+using GeneXus.Http;
 using GeneXus.Web;
 using GeneXus.WebControls;
 using GeneXus.Web.Security;

@@ -56,7 +56,7 @@ namespace GeneXus.Utils
       // button beside the list posts it.
       public static void gx_combobox_ctrl1(IGxContext context, GXCombobox combo, string internalName, string value, int length, string jsonclick, int eventType, string eventSpec, string dataType, string tooltip, int visible, int enabled, int width, int widthUnit, int height, string heightUnit, int autoSize, string style, string cssClass, string attClass, string rowClass, string onChange, string tags, string help, bool sendHidden, string helpFile)
       {
-         if (visible == 0) return;
+         if (visible == 0) { gx_hidden_input(context, internalName, value); return; }
          var html = new StringBuilder("<select id=\"" + H(internalName) + "\" name=\"" + H(internalName) + "\"" + (enabled == 0 ? " disabled" : "") + ">");
          foreach (var item in combo.Items)
             html.Append("<option value=\"").Append(H(item.Key)).Append("\"").Append(item.Key == value ? " selected" : "").Append(">").Append(H(item.Value)).Append("</option>");
@@ -75,9 +75,15 @@ namespace GeneXus.Utils
          return evt.TrimEnd('.');
       }
 
+      // A control that is not shown still posts its value, as a hidden input.
+      static void gx_hidden_input(IGxContext context, string internalName, string value)
+      {
+         context.WriteHtmlText("<input type=\"hidden\" name=\"" + H(internalName) + "\" value=\"" + H(value) + "\">");
+      }
+
       public static void gx_single_line_edit(IGxContext context, string internalName, string value, int visible, int enabled, string placeholder)
       {
-         if (visible == 0) return;
+         if (visible == 0) { gx_hidden_input(context, internalName, value); return; }
          context.WriteHtmlText("<input type=\"text\" id=\"" + H(internalName) + "\" name=\"" + H(internalName) + "\" value=\"" + H(value) + "\"" + (placeholder != "" ? " placeholder=\"" + H(placeholder) + "\"" : "") + (enabled == 0 ? " readonly" : "") + "> ");
       }
 

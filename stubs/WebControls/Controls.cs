@@ -75,6 +75,8 @@ namespace GeneXus.WebControls
    public class GXWebRow
    {
       internal readonly List<KeyValuePair<int, string>> Cells = new List<KeyValuePair<int, string>>();
+      // The posted values of the row's fields, also of those in hidden columns.
+      internal readonly StringBuilder Hidden = new StringBuilder();
       public string RowId { get; set; } = "";
 
       static string H(string s) => HttpUtility.HtmlEncode(s ?? "");
@@ -94,7 +96,8 @@ namespace GeneXus.WebControls
                html = "<button type=\"submit\" name=\"_EventName\" value=\"" + H(name + ";_EventRowId=" + RowId) + "\">" + H(value) + "</button>";
                break;
             case "edit":
-               html = H(value) + "<input type=\"hidden\" name=\"" + H(name) + "\" value=\"" + H(value) + "\">";
+               html = H(value);
+               Hidden.Append("<input type=\"hidden\" name=\"" + H(name) + "\" value=\"" + H(value) + "\">");
                break;
             default:
                html = H(value);
@@ -134,7 +137,7 @@ namespace GeneXus.WebControls
             foreach (var cell in row.Cells)
                if (cell.Key != 0)
                   html.Append("<td>").Append(cell.Value).Append("</td>");
-            html.Append("</tr>");
+            html.Append("<td hidden>").Append(row.Hidden).Append("</td></tr>");
          }
          html.Append("</tbody></table>");
          if (rows.Count == 0 && !string.IsNullOrEmpty(emptyCaption))
