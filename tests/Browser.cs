@@ -42,9 +42,14 @@ namespace Polizas.Tests
          Download = null;
          if (response.StatusCode == HttpStatusCode.Found)
          {
-            Location = response.Headers.Location.ToString();
-            if (Location.Contains(".aspx")) return Get("/" + Location.TrimStart('/'));
-            Download = http.GetByteArrayAsync(baseUrl + "/" + Location.TrimStart('/')).Result;
+            string location = response.Headers.Location.ToString().TrimStart('/');
+            if (location.Contains(".aspx"))
+               try { Get("/" + location); } finally { Location = location; }
+            else
+            {
+               Download = http.GetByteArrayAsync(baseUrl + "/" + location).Result;
+               Location = location;
+            }
             return this;
          }
          Page = response.Content.ReadAsStringAsync().Result;
