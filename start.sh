@@ -19,7 +19,7 @@ fi
 # The web application: web.config and bin/ from web/, the data stores pointing at $DB.
 mkdir -p "$RUN/app" "$RUN/nginx"
 rm -rf "$RUN/app/bin" && ln -s "$ROOT/web/bin" "$RUN/app/bin"
-sed -e "s|App_Data/polizas.db|$DB|g" -e "s|\"../db\"|\"$ROOT/db\"|" "$ROOT/web/web.config" > "$RUN/app/web.config"
+sed -e "s|App_Data/polizas.db|$DB|g" -e "s|127.0.0.1:8080/|127.0.0.1:$PORT/|" -e "s|\"../db\"|\"$ROOT/db\"|" "$ROOT/web/web.config" > "$RUN/app/web.config"
 
 cat > "$RUN/nginx/nginx.conf" <<CONF
 daemon off;

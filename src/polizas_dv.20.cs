@@ -81,6 +81,18 @@ namespace GeneXus.Programs {
          {
             AV180SesionId = cgiGet( "vSESIONID");
             AV52ManageFiltersExecutionStep = (short)(context.localUtil.CToN( cgiGet( "vMANAGEFILTERSEXECUTIONSTEP"), ",", "."));
+            AV24DynamicFiltersEnabled2 = StringUtil.StrToBool( cgiGet( "vDYNAMICFILTERSENABLED2"));
+            AV25DynamicFiltersEnabled3 = StringUtil.StrToBool( cgiGet( "vDYNAMICFILTERSENABLED3"));
+            if ( AV24DynamicFiltersEnabled2 )
+            {
+               imgAdddynamicfilters1_Visible = 0;
+               imgRemovedynamicfilters1_Visible = 1;
+            }
+            if ( AV25DynamicFiltersEnabled3 )
+            {
+               imgAdddynamicfilters2_Visible = 0;
+               imgRemovedynamicfilters2_Visible = 1;
+            }
          }
       }
 
@@ -203,6 +215,8 @@ namespace GeneXus.Programs {
       {
          GxWebStd.gx_hidden_field( context, "vSESIONID", StringUtil.RTrim( AV180SesionId));
          GxWebStd.gx_hidden_field( context, "vMANAGEFILTERSEXECUTIONSTEP", StringUtil.LTrim( StringUtil.NToC( (decimal)(AV52ManageFiltersExecutionStep), 1, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, "vDYNAMICFILTERSENABLED2", StringUtil.BoolToStr( AV24DynamicFiltersEnabled2));
+         GxWebStd.gx_hidden_field( context, "vDYNAMICFILTERSENABLED3", StringUtil.BoolToStr( AV25DynamicFiltersEnabled3));
          GxWebStd.gx_hidden_field( context, "vMANAGEFILTERSDATA", AV51ManageFiltersData.ToJSonString(false));
          GxWebStd.gx_hidden_field( context, "vDDO_TITLESETTINGSICONS", AV19DDO_TitleSettingsIcons.ToJSonString());
          GxWebStd.gx_hidden_field( context, "vCOLUMNSSELECTOR", AV7ColumnsSelector.ToJSonString());

@@ -109,6 +109,16 @@ namespace GeneXus.Http
          return json.Serialize(selector);
       }
 
+      int nextPar;
+
+      // The page's parameters: the query string's comma-separated values, in turn.
+      protected string GetNextPar()
+      {
+         string query = request == null ? "" : request.Url.Query.TrimStart('?');
+         string[] pars = query == "" ? new string[0] : query.Split(',');
+         return nextPar < pars.Length ? HttpUtility.UrlDecode(pars[nextPar++]) : "";
+      }
+
       protected void AssignAttri(string cmpContext, bool isMasterPage, string name, string value) { }
       protected void AssignAttri(string cmpContext, bool isMasterPage, string name, bool value) { }
       protected void AssignProp(string cmpContext, bool isMasterPage, string control, string property, string value, bool send) { }
