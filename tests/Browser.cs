@@ -17,6 +17,13 @@ namespace Polizas.Tests
       public string Location { get; private set; }
       public byte[] Download { get; private set; }
 
+      // Another window of the same browser: same cookies, so the same web session.
+      public Browser(Browser opener)
+      {
+         baseUrl = opener.baseUrl;
+         http = opener.http;
+      }
+
       public Browser(string baseUrl)
       {
          this.baseUrl = baseUrl;
@@ -24,6 +31,20 @@ namespace Polizas.Tests
       }
 
       public Browser Get(string path) { return Send(new HttpRequestMessage(HttpMethod.Get, baseUrl + path)); }
+
+      // Posts a form to another page of the program, as its own buttons do.
+      public Browser PostTo(string path, params string[] fieldValues)
+      {
+         var form = new List<KeyValuePair<string, string>>();
+         for (int i = 0; i < fieldValues.Length; i += 2) form.Add(new KeyValuePair<string, string>(fieldValues[i], fieldValues[i + 1]));
+         return Send(new HttpRequestMessage(HttpMethod.Post, baseUrl + path) { Content = new FormUrlEncodedContent(form) });
+      }
+
+      // The windows the last action opens.
+      public List<string> PopUps()
+      {
+         return Regex.Matches(Page, "class=\"PopUp\"><a href=\"([^\"]*)\"").Cast<Match>().Select(m => WebUtility.HtmlDecode(m.Groups[1].Value)).ToList();
+      }
 
       // Presses the button that posts this event; fields given replace or add to the form's.
       public Browser Post(string eventValue, params string[] fieldValues)

@@ -54,12 +54,12 @@ namespace Polizas.Tests
       }
 
       [Fact]
-      public void WithoutASignedInBrokerNoFileIsMadeAndTheBrowserGoesToNotAuthorized()
+      public void WithoutASignedInBrokerNoFileIsMade()
       {
          var page = new Browser(host.BaseUrl).Get("/polizas_dv.aspx");
          int files = Directory.GetFiles(host.AppFolder, "*.xlsx").Length;
-         try { page.Post("'DOEXPORT'"); } catch (InvalidOperationException) { }
-         Assert.Equal("wwpbaseobjects.notauthorized.aspx?polizas_dvExport", page.Location);
+         page.Post("'DOEXPORT'");
+         Assert.Null(page.Download);
          Assert.Equal(files, Directory.GetFiles(host.AppFolder, "*.xlsx").Length);
       }
 

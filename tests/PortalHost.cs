@@ -93,6 +93,16 @@ namespace Polizas.Tests
          catch (SocketException) { return false; }
       }
 
+      // Changes the host's data, as another part of the portal would.
+      public void Sql(string sql)
+      {
+         using (var cn = new Mono.Data.Sqlite.SqliteConnection("Data Source=" + db))
+         {
+            cn.Open();
+            using (var cmd = cn.CreateCommand()) { cmd.CommandText = sql; cmd.ExecuteNonQuery(); }
+         }
+      }
+
       public Browser SignedIn(int corredor = 1)
       {
          var browser = new Browser(BaseUrl);
