@@ -25,9 +25,9 @@ namespace GeneXus.Utils
          context.WriteHtmlText(html.ToString());
       }
 
-      public static void gx_table_start(IGxContext context, string internalName, string htmlName, string htmlClass, string tooltip, int border, string align, string valign, int cellpadding, int cellspacing, string style, string attributes, string cssClass, int visible)
+      public static void gx_table_start(IGxContext context, string internalName, string htmlName, string htmlClass, string tooltip, int border, string align, string valign, int cellpadding, int cellspacing, string style, string attributes, string cssClass, int hasRows)
       {
-         context.WriteHtmlText("<table id=\"" + H(internalName) + "\"" + (visible == 0 ? " hidden" : "") + ">");
+         context.WriteHtmlText("<table id=\"" + H(internalName) + "\" border=\"" + border + "\">");
       }
 
       public static void gx_div_start(IGxContext context, string internalName, int visible, int width, string widthUnit, int height, string heightUnit, string cssClass, string halign, string valign, string attributes, string style, string tag)
