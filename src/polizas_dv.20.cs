@@ -184,16 +184,6 @@ namespace GeneXus.Programs {
          }
       }
 
-      protected void RenderHtmlHeaders( )
-      {
-         context.WriteHtmlText( "<!DOCTYPE html><html><head><meta charset=\"utf-8\"><title>"+System.Web.HttpUtility.HtmlEncode( Form.Caption)+"</title></head><body>") ;
-      }
-
-      protected void RenderHtmlOpenForm( )
-      {
-         context.WriteHtmlText( "<form id=\"MAINFORM\" method=\"post\" action=\""+formatLink("polizas_dv.aspx")+"\">") ;
-      }
-
       protected void RenderHtmlCloseForm472( )
       {
          SendCloseFormHiddens( ) ;

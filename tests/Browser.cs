@@ -35,9 +35,15 @@ namespace Polizas.Tests
       // Posts a form to another page of the program, as its own buttons do.
       public Browser PostTo(string path, params string[] fieldValues)
       {
-         var form = new List<KeyValuePair<string, string>>();
-         for (int i = 0; i < fieldValues.Length; i += 2) form.Add(new KeyValuePair<string, string>(fieldValues[i], fieldValues[i + 1]));
-         return Send(new HttpRequestMessage(HttpMethod.Post, baseUrl + path) { Content = new FormUrlEncodedContent(form) });
+         return Send(new HttpRequestMessage(HttpMethod.Post, baseUrl + path) { Content = new FormUrlEncodedContent(Pairs(fieldValues)) });
+      }
+
+      // Name, value, name, value... as form fields.
+      static List<KeyValuePair<string, string>> Pairs(string[] fieldValues)
+      {
+         var pairs = new List<KeyValuePair<string, string>>();
+         for (int i = 0; i < fieldValues.Length; i += 2) pairs.Add(new KeyValuePair<string, string>(fieldValues[i], fieldValues[i + 1]));
+         return pairs;
       }
 
       // The windows the last action opens.
@@ -49,8 +55,7 @@ namespace Polizas.Tests
       // Presses the button that posts this event; fields given replace or add to the form's.
       public Browser Post(string eventValue, params string[] fieldValues)
       {
-         var given = new List<KeyValuePair<string, string>>();
-         for (int i = 0; i < fieldValues.Length; i += 2) given.Add(new KeyValuePair<string, string>(fieldValues[i], fieldValues[i + 1]));
+         var given = Pairs(fieldValues);
          var form = Fields().Where(f => given.All(g => g.Key != f.Key)).Concat(given).ToList();
          form.Add(new KeyValuePair<string, string>("_EventName", eventValue));
          return Send(new HttpRequestMessage(HttpMethod.Post, baseUrl + "/polizas_dv.aspx") { Content = new FormUrlEncodedContent(form) });

@@ -29,15 +29,7 @@ namespace Polizas.Tests
          db = Path.Combine(Path.GetTempPath(), "polizas-test-" + port + ".db");
          File.Delete(db);
          Mono.Data.Sqlite.SqliteConnection.ClearAllPools();
-         using (var cn = new Mono.Data.Sqlite.SqliteConnection("Data Source=" + db))
-         {
-            cn.Open();
-            using (var cmd = cn.CreateCommand())
-            {
-               cmd.CommandText = File.ReadAllText(Path.Combine(root, "db", "schema.sql")) + Rows();
-               cmd.ExecuteNonQuery();
-            }
-         }
+         TestDatabase.Run(db, File.ReadAllText(Path.Combine(root, "db", "schema.sql")) + Rows());
          process = Process.Start(new ProcessStartInfo("setsid", "bash start.sh " + port + " " + db)
          {
             WorkingDirectory = root, UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true
@@ -94,14 +86,7 @@ namespace Polizas.Tests
       }
 
       // Changes the host's data, as another part of the portal would.
-      public void Sql(string sql)
-      {
-         using (var cn = new Mono.Data.Sqlite.SqliteConnection("Data Source=" + db))
-         {
-            cn.Open();
-            using (var cmd = cn.CreateCommand()) { cmd.CommandText = sql; cmd.ExecuteNonQuery(); }
-         }
-      }
+      public void Sql(string sql) { TestDatabase.Run(db, sql); }
 
       public Browser SignedIn(int corredor = 1)
       {

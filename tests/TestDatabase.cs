@@ -16,9 +16,11 @@ namespace Polizas.Tests
          Run(System.IO.File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "db", "schema.sql")) + rows);
       }
 
-      public static void Run(string sql)
+      public static void Run(string sql) { Run(File, sql); }
+
+      public static void Run(string file, string sql)
       {
-         using (var cn = new SqliteConnection("Data Source=" + File))
+         using (var cn = new SqliteConnection("Data Source=" + file))
          {
             cn.Open();
             using (var cmd = cn.CreateCommand()) { cmd.CommandText = sql; cmd.ExecuteNonQuery(); }

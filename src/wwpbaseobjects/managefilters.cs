@@ -93,16 +93,6 @@ namespace GeneXus.Programs.wwpbaseobjects {
          }
       }
 
-      protected void RenderHtmlHeaders( )
-      {
-         context.WriteHtmlText( "<!DOCTYPE html><html><head><meta charset=\"utf-8\"><title>"+System.Web.HttpUtility.HtmlEncode( Form.Caption)+"</title></head><body>") ;
-      }
-
-      protected void RenderHtmlOpenForm( )
-      {
-         context.WriteHtmlText( "<form id=\"MAINFORM\" method=\"post\" action=\""+formatLink("wwpbaseobjects.managefilters.aspx")+"\">") ;
-      }
-
       /// <summary>
       /// The list: one row per saved filter, its name and its delete button.
       /// </summary>

@@ -25,8 +25,8 @@ namespace GeneXus.Programs.wwpbaseobjects {
       public override void webExecute( )
       {
          initialize();
-         context.WriteHtmlText( "<!DOCTYPE html><html><head><meta charset=\"utf-8\"><title>"+System.Web.HttpUtility.HtmlEncode( Form.Caption)+"</title></head><body>") ;
-         context.WriteHtmlText( "<form id=\"MAINFORM\" method=\"post\" action=\""+formatLink("wwpbaseobjects.notauthorized.aspx")+"\">") ;
+         RenderHtmlHeaders( ) ;
+         RenderHtmlOpenForm( ) ;
          context.WriteHtmlText( "<h1>"+System.Web.HttpUtility.HtmlEncode( Form.Caption)+"</h1>") ;
          GxWebStd.gx_label_ctrl( context, "TEXTBLOCKNOTAUTHORIZED", "No tiene autorización para usar esta funcionalidad.", "TextBlock", 1);
          GxWebStd.gx_hidden_fields( context);

@@ -112,16 +112,6 @@ namespace GeneXus.Programs.wwpbaseobjects {
          GX_msglist.addItem("Filtro guardado.");
       }
 
-      protected void RenderHtmlHeaders( )
-      {
-         context.WriteHtmlText( "<!DOCTYPE html><html><head><meta charset=\"utf-8\"><title>"+System.Web.HttpUtility.HtmlEncode( Form.Caption)+"</title></head><body>") ;
-      }
-
-      protected void RenderHtmlOpenForm( )
-      {
-         context.WriteHtmlText( "<form id=\"MAINFORM\" method=\"post\" action=\""+formatLink("wwpbaseobjects.savefilteras.aspx")+"\">") ;
-      }
-
       protected void WB0S0( )
       {
          context.WriteHtmlText( "<h1>"+System.Web.HttpUtility.HtmlEncode( Form.Caption)+"</h1>") ;

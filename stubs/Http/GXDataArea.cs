@@ -123,6 +123,18 @@ namespace GeneXus.Http
       protected void AssignAttri(string cmpContext, bool isMasterPage, string name, bool value) { }
       protected void AssignProp(string cmpContext, bool isMasterPage, string control, string property, string value, bool send) { }
 
+      // The document's start, titled with the form's caption, and the page's one form, posting
+      // back to the page itself.
+      protected void RenderHtmlHeaders()
+      {
+         context.WriteHtmlText("<!DOCTYPE html><html><head><meta charset=\"utf-8\"><title>" + HttpUtility.HtmlEncode(Form.Caption) + "</title></head><body>");
+      }
+
+      protected void RenderHtmlOpenForm()
+      {
+         context.WriteHtmlText("<form id=\"MAINFORM\" method=\"post\" action=\"" + HttpUtility.HtmlAttributeEncode(VirtualPathUtility.GetFileName(request.FilePath)) + "\">");
+      }
+
       protected void CallWebObject(string url) { context.wjLoc = url; }
       protected string formatLink(string url) { return url; }
       protected string UrlEncode(string s) { return HttpUtility.UrlEncode(s ?? ""); }

@@ -23,6 +23,13 @@ namespace GeneXus.Utils
 
    static class GxJson
    {
+      // A new SDT or collection, given the context where it takes one.
+      internal static object Create(Type t, IGxContext context)
+      {
+         ConstructorInfo withContext = t.GetConstructor(new[] { typeof(IGxContext) });
+         return withContext != null ? withContext.Invoke(new object[] { context }) : Activator.CreateInstance(t);
+      }
+
       internal static JavaScriptSerializer Serializer => new JavaScriptSerializer { MaxJsonLength = int.MaxValue };
 
       internal static object ToValue(object value)
@@ -85,14 +92,8 @@ namespace GeneXus.Utils
             if (t == typeof(string)) p.SetValue(this, "");
             else if (t == typeof(DateTime)) p.SetValue(this, DateTime.MinValue);
             else if (t.IsValueType) p.SetValue(this, Activator.CreateInstance(t));
-            else p.SetValue(this, Create(t));
+            else p.SetValue(this, GxJson.Create(t, context));
          }
-      }
-
-      object Create(Type t)
-      {
-         ConstructorInfo withContext = t.GetConstructor(new[] { typeof(IGxContext) });
-         return withContext != null ? withContext.Invoke(new object[] { context }) : Activator.CreateInstance(t);
       }
 
       object IGxSerializable.ToJsonValue()
@@ -232,11 +233,7 @@ namespace GeneXus.Utils
       public void Add(T item) { items.Add(item); }
       public void RemoveItem(int index) { items.RemoveAt(index - 1); }
 
-      T NewItem()
-      {
-         ConstructorInfo withContext = typeof(T).GetConstructor(new[] { typeof(IGxContext) });
-         return withContext != null ? (T)withContext.Invoke(new object[] { context }) : Activator.CreateInstance<T>();
-      }
+      T NewItem() { return (T)GxJson.Create(typeof(T), context); }
 
       object IGxSerializable.ToJsonValue()
       {
