@@ -4,9 +4,11 @@
 # Usage: ./start.sh [PORT] [DATABASE]   (defaults: 8080, web/App_Data/polizas.db)
 # Stop it with Ctrl-C.
 set -e
+PATH=$PATH:/usr/sbin
 ROOT=$(cd "$(dirname "$0")" && pwd)
 PORT=${1:-8080}
 DB=${2:-$ROOT/web/App_Data/polizas.db}
+case $DB in /*) ;; *) DB=$PWD/$DB ;; esac
 FCGI_PORT=$((PORT + 1000))
 RUN=$ROOT/.run/$PORT
 
@@ -23,21 +25,22 @@ sed -e "s|App_Data/polizas.db|$DB|g" -e "s|127.0.0.1:8080/|127.0.0.1:$PORT/|" -e
 
 cat > "$RUN/nginx/nginx.conf" <<CONF
 daemon off;
-pid $RUN/nginx/nginx.pid;
-error_log $RUN/nginx/error.log;
+pid "$RUN/nginx/nginx.pid";
+error_log "$RUN/nginx/error.log";
 events { worker_connections 64; }
 http {
   access_log off;
-  client_body_temp_path $RUN/nginx/body;
-  fastcgi_temp_path $RUN/nginx/fastcgi;
-  proxy_temp_path $RUN/nginx/proxy;
-  uwsgi_temp_path $RUN/nginx/uwsgi;
-  scgi_temp_path $RUN/nginx/scgi;
+  client_body_temp_path "$RUN/nginx/body";
+  fastcgi_temp_path "$RUN/nginx/fastcgi";
+  proxy_temp_path "$RUN/nginx/proxy";
+  uwsgi_temp_path "$RUN/nginx/uwsgi";
+  scgi_temp_path "$RUN/nginx/scgi";
   types { application/vnd.openxmlformats-officedocument.spreadsheetml.sheet xlsx; }
   server {
     listen 127.0.0.1:$PORT;
-    root $RUN/app;
+    root "$RUN/app";
     location = / { return 302 /signin.aspx; }
+    location ~ ^/(web\.config|bin/) { return 404; }
     location ~ \.aspx\$ {
       include /etc/nginx/fastcgi_params;
       fastcgi_param SCRIPT_FILENAME \$document_root\$fastcgi_script_name;

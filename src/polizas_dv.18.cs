@@ -170,7 +170,7 @@ namespace GeneXus.Programs {
 			sEvtType = "";
 			AV348Visualizapoliza_GXI = "";
 			AV349Endosos_GXI = "";
-			// The Polizas_dvds_ fields repeat the filter set with a running index from 1 to 58:
+			// The Polizas_dvds_ fields repeat the filter set with a running index from 1 to 60:
 			// the three dynamic rows, then the column filters. Only the two multi-select ones are
 			// collections.
 			AV338Polizas_dvds_51_tfpctable_polizapolizaestado_sels = new GxSimpleCollection<short>();

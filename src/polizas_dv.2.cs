@@ -17,7 +17,7 @@ namespace GeneXus.Programs {
    {
       /// <summary>
       /// Page count is the ceiling of record count over records per page, e.g. 25 records at 10 per
-      /// page give 3 pages. Zero records per page makes the remainder check throw.
+      /// page give 3 pages. Records per page is never zero: without a page size it is -1.
       /// </summary>
       protected int subGrid_fnc_Pagecount( )
       {

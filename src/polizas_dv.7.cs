@@ -239,6 +239,9 @@ namespace GeneXus.Programs
 		/// </summary>
 		protected void E16472( )
 		{
+			// The order chosen here goes ascending unless its own name says otherwise.
+			AV56OrderedDsc = false;
+			AssignAttri("", false, "AV56OrderedDsc", AV56OrderedDsc);
 			S172( ) ;
 			if (returnInSub) return;
 			context.DoAjaxRefresh();

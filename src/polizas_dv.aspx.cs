@@ -51,17 +51,17 @@ namespace GeneXus.Programs {
             // below.
             AV90SDTInfoCorredores.FromJSonString(AV174WebSession.Get("SDTInfoCorredores"), null);
             AV10CorredorId = AV90SDTInfoCorredores.gxTpr_Corredorid;
-            // The "Polizas_DV_Carga" session flag toggles between requests: when it is missing or
-            // 0, a new session id is made and the policies are loaded; when it is 1, the stored id
-            // is reused and the flag is cleared, so the next GET loads again.
-            if ( Convert.ToDecimal(0) == NumberUtil.Val( AV92Session.Get("Polizas_DV_Carga"), ".") )
+            // The "Polizas_DV_Carga" session flag toggles between requests: when it does not hold
+            // this broker, a new session id is made and the policies are loaded; when it does, the
+            // stored id is reused and the flag is cleared, so the next GET loads again.
+            if ( ( 0L == AV10CorredorId ) || ( Convert.ToDecimal(AV10CorredorId) != NumberUtil.Val( AV92Session.Get("Polizas_DV_Carga"), ".") ) )
             {
                // A new GUID per load keys the rows that prcobtenerpolizas_dv writes for this page,
                // so separate loads never share rows.
                AV280Key = Guid.NewGuid( );
                AV180SesionId = AV280Key.ToString();
                AssignAttri("", false, "AV180SesionId", AV180SesionId);
-               AV92Session.Set("Polizas_DV_Carga", "1");
+               AV92Session.Set("Polizas_DV_Carga", StringUtil.Trim( StringUtil.Str( (decimal)(AV10CorredorId), 18, 0)));
                AV92Session.Set("Polizas_DV_SesionId", AV180SesionId);
                // A CorredorId of 0 means no broker was found in the web session's
                // SDTInfoCorredores, so nothing is loaded, but the session id and flag are still

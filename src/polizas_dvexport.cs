@@ -156,8 +156,8 @@ namespace GeneXus.Programs {
          // padding. For example, a Random value of 0.4237 gives 4237 and the name
          // polizas_dvExport-4237.xlsx.
          AV12Filename = "polizas_dvExport-" + StringUtil.Trim( StringUtil.Str( (decimal)(AV16Random), 8, 0)) + ".xlsx";
-         // The file name is assigned before S121 runs. If S121 stops the run, execute still
-         // returns this name.
+         // The file name is assigned before S121 runs. If S121 stops the run, it empties the
+         // name first, so execute returns "" and the error text.
          AV11ExcelDocument.Open(AV12Filename);
          S121 ();
          if (returnInSub) return;

@@ -21,6 +21,8 @@ namespace Polizas.Tests
       {
          Browser page = Criterion(host.SignedIn(), 1, "PCTABLE_POLIZAAPOLIZANUMERO");
          Assert.Contains("<input type=\"text\" id=\"vPCTABLE_POLIZAAPOLIZANUMERO1\"", page.Page);
+         // Enter in that box presses the form's first button: it searches.
+         Assert.Equal("RFR", page.Buttons()[0]);
          Assert.DoesNotContain("<select id=\"vPCTABLE_POLIZAPOLIZAESTADO1\"", page.Page);
          page.Post("RFR", "vPCTABLE_POLIZAAPOLIZANUMERO1", "T-1");
          Assert.Equal("T-10,T-11,T-12,T-13,T-14,T-15,T-16,T-17,T-18,T-19", page.Numbers());
@@ -29,15 +31,16 @@ namespace Polizas.Tests
       }
 
       [Fact]
-      public void ADateCriterionFiltersOnTheDayGivenAndAnUnreadableDateIsReported()
+      public void ADateCriterionFiltersOnTodayWithNoDateToType()
       {
-         Browser page = Criterion(host.SignedIn(), 1, "PCTABLE_POLIZAPOLIZAFECHAEMISION");
-         Assert.Equal(DateTime.Today.ToString("dd/MM/yyyy"), page.Field("vPCTABLE_POLIZAPOLIZAFECHAEMISION1"));
-         page.Post("RFR", "vPCTABLE_POLIZAPOLIZAFECHAEMISION1", "21/01/2025");
-         Assert.Equal("T-02", page.Numbers());
-         page.Post("RFR", "vPCTABLE_POLIZAPOLIZAFECHAEMISION1", "31/02/2025");
-         Assert.Contains("Fecha no válida: PCTable_Poliza Poliza Fecha Emision1", page.Text());
-         Assert.Equal(10, page.Rows().Count);
+         host.Sql("UPDATE [Poliza] SET [PolizaFechaEmision] = date('now', 'localtime') WHERE [PolizaNumero] = 'T-02'");
+         try
+         {
+            Browser page = Criterion(host.SignedIn(), 1, "PCTABLE_POLIZAPOLIZAFECHAEMISION");
+            Assert.Contains("<input type=\"hidden\" name=\"vPCTABLE_POLIZAPOLIZAFECHAEMISION1\" value=\"" + DateTime.Today.ToString("dd/MM/yyyy") + "\">", page.Page);
+            Assert.Equal("T-02", page.Numbers());
+         }
+         finally { host.Sql("UPDATE [Poliza] SET [PolizaFechaEmision] = '2025-01-21' WHERE [PolizaNumero] = 'T-02'"); }
       }
 
       [Fact]

@@ -50,7 +50,9 @@ namespace Polizas.Tests
          Browser page = host.SignedIn();
          page.Post(page.Button("OrderDSC", "Selectedvalue_get=3"));
          Assert.Equal("T-24,T-22,T-21", string.Join(",", page.Rows().Take(3).Select(r => r[page.Column("Póliza")])));
-         page.Post("VORDEREDBY.CLICK", "vORDEREDBY", "2", "vORDEREDDSC", "false");
+         page.Post("VORDEREDBY.CLICK", "vORDEREDBY", "1");
+         Assert.Equal("T-00,T-01,T-02", string.Join(",", page.Rows().Take(3).Select(r => r[page.Column("Póliza")])));
+         page.Post("VORDEREDBY.CLICK", "vORDEREDBY", "2");
          Assert.Equal("T-24,T-22,T-21", string.Join(",", page.Rows().Take(3).Select(r => r[page.Column("Póliza")])));
          page.Post("VORDEREDBY.CLICK", "vORDEREDBY", "11");
          Assert.Equal("CLP,CLP,CLP,CLP,CLP,CLP,CLP,CLP,UF,UF", string.Join(",", page.Rows().Select(r => r[page.Column("Moneda")])));
@@ -67,6 +69,21 @@ namespace Polizas.Tests
          Assert.Equal(shown, page.Numbers());
          page.Get("/polizas_dv.aspx");
          Assert.Equal(shown, page.Numbers());
+      }
+
+      [Fact]
+      public void SigningInAsAnotherBrokerListsThatBrokersPolicies()
+      {
+         Browser page = host.SignedIn();
+         page.Get("/signin.aspx?corredor=2");
+         Assert.Equal("B-1,B-2", page.Numbers());
+      }
+
+      [Fact]
+      public void TheHostServesNeitherSettingsNorAssemblies()
+      {
+         Assert.Throws<System.InvalidOperationException>(() => new Browser(host.BaseUrl).Get("/web.config"));
+         Assert.Throws<System.InvalidOperationException>(() => new Browser(host.BaseUrl).Get("/bin/polizas.dll"));
       }
 
       [Fact]

@@ -30,9 +30,10 @@ namespace Polizas.Tests
          File.Delete(db);
          Mono.Data.Sqlite.SqliteConnection.ClearAllPools();
          TestDatabase.Run(db, File.ReadAllText(Path.Combine(root, "db", "schema.sql")) + Rows());
-         process = Process.Start(new ProcessStartInfo("setsid", "bash start.sh " + port + " " + db)
+         // The database is named as a user would, relative to the folder the command runs in.
+         process = Process.Start(new ProcessStartInfo("setsid", "bash \"" + Path.Combine(root, "start.sh") + "\" " + port + " " + Path.GetFileName(db))
          {
-            WorkingDirectory = root, UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true
+            WorkingDirectory = Path.GetDirectoryName(db), UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true
          });
          process.OutputDataReceived += (s, e) => { };
          process.ErrorDataReceived += (s, e) => { };

@@ -26,10 +26,10 @@ namespace Polizas.Tests
          Browser page = host.SignedIn();
          page.Post("VDYNAMICFILTERSSELECTOR1.CLICK", "vDYNAMICFILTERSSELECTOR1", "PCTABLE_POLIZAMONEDACODIGO").Post("RFR", "vPCTABLE_POLIZAMONEDACODIGO1", "USD");
          string usd = page.Numbers();
-         SaveAs(page, "Solo USD");
+         SaveAs(page, "@Solo USD");
          page.Post(page.Button("%3c%23Clean%23%3e"));
          Assert.NotEqual(usd, page.Numbers());
-         page.Post(page.Button("Activeeventkey=Solo+USD"));
+         page.Post(page.Button("Activeeventkey=%40Solo+USD"));
          Assert.Equal(usd, page.Numbers());
          Assert.Equal("USD", page.Field("vPCTABLE_POLIZAMONEDACODIGO1"));
       }

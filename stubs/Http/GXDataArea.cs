@@ -3,7 +3,8 @@
 // value is the event name, optionally followed by ";FIELD=VALUE" pairs that set what the page
 // reads with cgiGet for that action. A VALUE "@NAME" is the posted field NAME, "@[]NAME" the
 // JSON array of NAME's posted values, and "@cols:NAME" a columns selector's JSON (hidden field
-// NAME_json) with the posted NAME check boxes as its visible columns.
+// NAME_json) with the posted NAME check boxes as its visible columns; any other VALUE is
+// URL-encoded.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -70,7 +71,7 @@ namespace GeneXus.Http
          foreach (string part in parts.Skip(1))
          {
             int eq = part.IndexOf('=');
-            if (eq > 0) eventFields[HttpUtility.UrlDecode(part.Substring(0, eq))] = HttpUtility.UrlDecode(part.Substring(eq + 1));
+            if (eq > 0) eventFields[HttpUtility.UrlDecode(part.Substring(0, eq))] = part.Substring(eq + 1);
          }
       }
 
@@ -91,7 +92,7 @@ namespace GeneXus.Http
             return ColumnsWithVisible(value.Substring(6));
          if (value.StartsWith("@"))
             return request.Form[value.Substring(1)] ?? "";
-         return value;
+         return HttpUtility.UrlDecode(value);
       }
 
       string ColumnsWithVisible(string name)
