@@ -40,7 +40,7 @@ namespace Polizas.Tests
             Assert.Contains("<input type=\"hidden\" name=\"vPCTABLE_POLIZAPOLIZAFECHAEMISION1\" value=\"" + DateTime.Today.ToString("dd/MM/yyyy") + "\">", page.Page);
             Assert.Equal("T-02", page.Numbers());
          }
-         finally { host.Sql("UPDATE [Poliza] SET [PolizaFechaEmision] = '2025-01-21' WHERE [PolizaNumero] = 'T-02'"); }
+         finally { host.Sql("UPDATE [Poliza] SET [PolizaFechaEmision] = '" + PortalHost.FirstIssue.AddDays(20).ToString("yyyy-MM-dd") + "' WHERE [PolizaNumero] = 'T-02'"); }
       }
 
       [Fact]
