@@ -32,10 +32,10 @@ namespace GeneXus.Programs
       /// Handles the export action. It exports the currently filtered list to a spreadsheet file
       /// and sends the browser to that file. On failure it shows the error message instead.
       /// </summary>
-      protected void E20472( )
+      protected void DoExport( )
       {
          /* 'DoExport' Routine */
-         S162 ();
+         LoadGridState ();
          // returnInSub is set by the subroutine above. When it is set, this skips the export and
          // also skips the echo of control values further down.
          if (returnInSub) return;
@@ -92,13 +92,13 @@ namespace GeneXus.Programs
       /// Handles a click on the manage-filters menu. Three fixed keys pick clean, save or manage.
       /// Any other key is taken as the name of a saved filter set to apply.
       /// </summary>
-      protected void E11472( )
+      protected void Ddo_managefilters_Onoptionclicked( )
       {
          /* Ddo_managefilters_Onoptionclicked Routine */
          if ( StringUtil.StrCmp(Ddo_managefilters_Activeeventkey, "<#Clean#>") == 0 )
          {
             /* Execute user subroutine: 'CLEANFILTERS' */
-            S322 ();
+            CleanFilters ();
             // Stops here if the clean subroutine set returnInSub, so the grid is neither reset nor
             // refreshed.
             if (returnInSub) return;
@@ -110,7 +110,7 @@ namespace GeneXus.Programs
          else if ( StringUtil.StrCmp(Ddo_managefilters_Activeeventkey, "<#Save#>") == 0 )
          {
             /* Execute user subroutine: 'SAVEGRIDSTATE' */
-            S182 ();
+            SaveGridState ();
             // The grid state is saved before the popup opens, so the popup reads the current
             // filters under the same key it receives.
             if (returnInSub) return;
@@ -150,7 +150,7 @@ namespace GeneXus.Programs
             else
             {
                /* Execute user subroutine: 'CLEANFILTERS' */
-               S322 ();
+               CleanFilters ();
                if (returnInSub) return;
                // The selected filter set becomes the stored grid state before it is parsed, so
                // later loads of this page start from it.
@@ -165,13 +165,13 @@ namespace GeneXus.Programs
                AV56OrderedDsc = AV40GridState.gxTpr_Ordereddsc;
                AssignAttri("", false, "AV56OrderedDsc", AV56OrderedDsc);
                /* Execute user subroutine: 'LOADGRIDSTATE' */
-               S172 ();
+               SetDdoSortedStatus ();
                if (returnInSub) return;
                /* Execute user subroutine: 'LOADCOMPONENTVALUES' */
-               S332 ();
+               LoadColumnFiltersState ();
                if (returnInSub) return;
                /* Execute user subroutine: 'REFRESH' */
-               S222 ();
+               LoadDynamicFiltersValues ();
                if (returnInSub) return;
                // Paging starts again at the first page, because the applied filters can shrink the
                // result below the current page.
@@ -215,7 +215,7 @@ namespace GeneXus.Programs
       /// depends on AV33DynamicFiltersSelector3. Any selector other than the three date ones falls
       /// through with no change and no refresh.
       /// </summary>
-      protected void E28472( )
+      protected void Dynamicfiltersoperator3_Click( )
       {
          /* 'ACTION FILTERRESET' Routine */
          if ( StringUtil.StrCmp(AV33DynamicFiltersSelector3, "PCTABLE_POLIZAPOLIZAFECHAEMISION") == 0 )
@@ -228,7 +228,7 @@ namespace GeneXus.Programs
             AssignAttri("", false, "AV210PCTable_PolizaPolizaFechaEmision_To3", context.localUtil.Format(AV210PCTable_PolizaPolizaFechaEmision_To3, "99/99/9999"));
             // Each date selector has its own follow-up subroutine. If it sets returnInSub, the
             // grid is not refreshed and the operator echo below is skipped.
-            S292 ();
+            HideAndInitializeDynFiltersPCTable_PolizaPolizaFechaEmision ();
             if (returnInSub) return;
             // The refresh takes the whole filter and order state as positional arguments. The list
             // must keep the exact order of the gxgrGrid_refresh signature, including the cleared
@@ -242,7 +242,7 @@ namespace GeneXus.Programs
             AssignAttri("", false, "AV219PCTable_PolizaPolizaVigenciaDesde3", context.localUtil.Format(AV219PCTable_PolizaPolizaVigenciaDesde3, "99/99/9999"));
             AV216PCTable_PolizaPolizaVigenciaDesde_To3 = DateTime.MinValue;
             AssignAttri("", false, "AV216PCTable_PolizaPolizaVigenciaDesde_To3", context.localUtil.Format(AV216PCTable_PolizaPolizaVigenciaDesde_To3, "99/99/9999"));
-            S302 ();
+            HideAndInitializeDynFiltersPCTable_PolizaPolizaVigenciaDesde ();
             if (returnInSub) return;
             gxgrGrid_refresh( subGrid_Rows, AV31DynamicFiltersSelector1, AV27DynamicFiltersOperator1, AV205PCTable_PolizaPolizaEstado1, AV193PCTable_PolizaaPolizaNumero1, AV211PCTable_PolizaPolizaFechaEmision1, AV208PCTable_PolizaPolizaFechaEmision_To1, AV217PCTable_PolizaPolizaVigenciaDesde1, AV214PCTable_PolizaPolizaVigenciaDesde_To1, AV223PCTable_PolizaPolizaVigenciaHasta1, AV220PCTable_PolizaPolizaVigenciaHasta_To1, AV202PCTable_PolizaMonedaCodigo1, AV196PCTable_PolizaContratanteCodIdentificador1, AV199PCTable_PolizaContratanteNombreCompleto1, AV32DynamicFiltersSelector2, AV28DynamicFiltersOperator2, AV206PCTable_PolizaPolizaEstado2, AV194PCTable_PolizaaPolizaNumero2, AV212PCTable_PolizaPolizaFechaEmision2, AV209PCTable_PolizaPolizaFechaEmision_To2, AV218PCTable_PolizaPolizaVigenciaDesde2, AV215PCTable_PolizaPolizaVigenciaDesde_To2, AV224PCTable_PolizaPolizaVigenciaHasta2, AV221PCTable_PolizaPolizaVigenciaHasta_To2, AV203PCTable_PolizaMonedaCodigo2, AV197PCTable_PolizaContratanteCodIdentificador2, AV200PCTable_PolizaContratanteNombreCompleto2, AV33DynamicFiltersSelector3, AV29DynamicFiltersOperator3, AV207PCTable_PolizaPolizaEstado3, AV195PCTable_PolizaaPolizaNumero3, AV213PCTable_PolizaPolizaFechaEmision3, AV210PCTable_PolizaPolizaFechaEmision_To3, AV219PCTable_PolizaPolizaVigenciaDesde3, AV216PCTable_PolizaPolizaVigenciaDesde_To3, AV225PCTable_PolizaPolizaVigenciaHasta3, AV222PCTable_PolizaPolizaVigenciaHasta_To3, AV204PCTable_PolizaMonedaCodigo3, AV198PCTable_PolizaContratanteCodIdentificador3, AV201PCTable_PolizaContratanteNombreCompleto3, AV54OrderedBy, AV56OrderedDsc, AV180SesionId, AV52ManageFiltersExecutionStep, AV24DynamicFiltersEnabled2, AV25DynamicFiltersEnabled3, AV7ColumnsSelector, AV259TFPCTable_PolizaPolizaFechaEmision, AV260TFPCTable_PolizaPolizaFechaEmision_To, AV229TFPCTable_PolizaaPolizaNumero, AV230TFPCTable_PolizaaPolizaNumero_Sel, AV268TFPCTable_PolizaPolizaVigenciaDesde, AV269TFPCTable_PolizaPolizaVigenciaDesde_To, AV270TFPCTable_PolizaPolizaVigenciaHasta, AV271TFPCTable_PolizaPolizaVigenciaHasta_To, AV264TFPCTable_PolizaPolizaReaseguroFacultativo_Sel, AV256TFPCTable_PolizaPolizaEstado_Sels, AV233TFPCTable_PolizaContratanteCodIdentificador, AV234TFPCTable_PolizaContratanteCodIdentificador_Sel, AV235TFPCTable_PolizaContratanteNombreCompleto, AV236TFPCTable_PolizaContratanteNombreCompleto_Sel, AV243TFPCTable_PolizaMonedaCodigo, AV244TFPCTable_PolizaMonedaCodigo_Sel, AV261TFPCTable_PolizaPolizaParticipacion_Sels, AV265TFPCTable_PolizaPolizaRenovacion_Sel, AV249TFPCTable_PolizaPolizaCoaseguro_Sel, AV350Pgmname, AV40GridState, AV26DynamicFiltersIgnoreFirst, AV30DynamicFiltersRemoving, Gx_date) ;
          }
@@ -253,7 +253,7 @@ namespace GeneXus.Programs
             AssignAttri("", false, "AV225PCTable_PolizaPolizaVigenciaHasta3", context.localUtil.Format(AV225PCTable_PolizaPolizaVigenciaHasta3, "99/99/9999"));
             AV222PCTable_PolizaPolizaVigenciaHasta_To3 = DateTime.MinValue;
             AssignAttri("", false, "AV222PCTable_PolizaPolizaVigenciaHasta_To3", context.localUtil.Format(AV222PCTable_PolizaPolizaVigenciaHasta_To3, "99/99/9999"));
-            S312 ();
+            HideAndInitializeDynFiltersPCTable_PolizaPolizaVigenciaHasta ();
             if (returnInSub) return;
             gxgrGrid_refresh( subGrid_Rows, AV31DynamicFiltersSelector1, AV27DynamicFiltersOperator1, AV205PCTable_PolizaPolizaEstado1, AV193PCTable_PolizaaPolizaNumero1, AV211PCTable_PolizaPolizaFechaEmision1, AV208PCTable_PolizaPolizaFechaEmision_To1, AV217PCTable_PolizaPolizaVigenciaDesde1, AV214PCTable_PolizaPolizaVigenciaDesde_To1, AV223PCTable_PolizaPolizaVigenciaHasta1, AV220PCTable_PolizaPolizaVigenciaHasta_To1, AV202PCTable_PolizaMonedaCodigo1, AV196PCTable_PolizaContratanteCodIdentificador1, AV199PCTable_PolizaContratanteNombreCompleto1, AV32DynamicFiltersSelector2, AV28DynamicFiltersOperator2, AV206PCTable_PolizaPolizaEstado2, AV194PCTable_PolizaaPolizaNumero2, AV212PCTable_PolizaPolizaFechaEmision2, AV209PCTable_PolizaPolizaFechaEmision_To2, AV218PCTable_PolizaPolizaVigenciaDesde2, AV215PCTable_PolizaPolizaVigenciaDesde_To2, AV224PCTable_PolizaPolizaVigenciaHasta2, AV221PCTable_PolizaPolizaVigenciaHasta_To2, AV203PCTable_PolizaMonedaCodigo2, AV197PCTable_PolizaContratanteCodIdentificador2, AV200PCTable_PolizaContratanteNombreCompleto2, AV33DynamicFiltersSelector3, AV29DynamicFiltersOperator3, AV207PCTable_PolizaPolizaEstado3, AV195PCTable_PolizaaPolizaNumero3, AV213PCTable_PolizaPolizaFechaEmision3, AV210PCTable_PolizaPolizaFechaEmision_To3, AV219PCTable_PolizaPolizaVigenciaDesde3, AV216PCTable_PolizaPolizaVigenciaDesde_To3, AV225PCTable_PolizaPolizaVigenciaHasta3, AV222PCTable_PolizaPolizaVigenciaHasta_To3, AV204PCTable_PolizaMonedaCodigo3, AV198PCTable_PolizaContratanteCodIdentificador3, AV201PCTable_PolizaContratanteNombreCompleto3, AV54OrderedBy, AV56OrderedDsc, AV180SesionId, AV52ManageFiltersExecutionStep, AV24DynamicFiltersEnabled2, AV25DynamicFiltersEnabled3, AV7ColumnsSelector, AV259TFPCTable_PolizaPolizaFechaEmision, AV260TFPCTable_PolizaPolizaFechaEmision_To, AV229TFPCTable_PolizaaPolizaNumero, AV230TFPCTable_PolizaaPolizaNumero_Sel, AV268TFPCTable_PolizaPolizaVigenciaDesde, AV269TFPCTable_PolizaPolizaVigenciaDesde_To, AV270TFPCTable_PolizaPolizaVigenciaHasta, AV271TFPCTable_PolizaPolizaVigenciaHasta_To, AV264TFPCTable_PolizaPolizaReaseguroFacultativo_Sel, AV256TFPCTable_PolizaPolizaEstado_Sels, AV233TFPCTable_PolizaContratanteCodIdentificador, AV234TFPCTable_PolizaContratanteCodIdentificador_Sel, AV235TFPCTable_PolizaContratanteNombreCompleto, AV236TFPCTable_PolizaContratanteNombreCompleto_Sel, AV243TFPCTable_PolizaMonedaCodigo, AV244TFPCTable_PolizaMonedaCodigo_Sel, AV261TFPCTable_PolizaPolizaParticipacion_Sels, AV265TFPCTable_PolizaPolizaRenovacion_Sel, AV249TFPCTable_PolizaPolizaCoaseguro_Sel, AV350Pgmname, AV40GridState, AV26DynamicFiltersIgnoreFirst, AV30DynamicFiltersRemoving, Gx_date) ;
          }

@@ -32,7 +32,7 @@ namespace GeneXus.Programs
 {
 	public partial class polizas_dv : GXDataArea, System.Web.SessionState.IRequiresSessionState
 	{
-		protected void S172( )
+		protected void SetDdoSortedStatus( )
 		{
 			/* 'SETDDOSORTEDSTATUS' Routine */
 			Ddo_grid_Sortedstatus = StringUtil.Trim( StringUtil.Str( (decimal)(AV54OrderedBy), 4, 0)) + ":" + (AV56OrderedDsc ? "DSC" : "ASC");
@@ -41,7 +41,7 @@ namespace GeneXus.Programs
 			ucDdo_grid.SendProperty(context, "", false, Ddo_grid_Internalname, "SortedStatus", Ddo_grid_Sortedstatus);
 		}
 
-		protected void S192( )
+		protected void InitWrkColumnsSelector( )
 		{
 			/* 'INITWRKCOLUMNSSELECTOR' Routine */
 			AV7ColumnsSelector = new GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector(context);
@@ -78,7 +78,7 @@ namespace GeneXus.Programs
 			}
 		}
 
-		protected void S122( )
+		protected void EnableDisableFilters( )
 		{
 			/* 'ENABLEDISABLEFILTERS' Routine */
 			cmbavPctable_polizapolizaestado1.Visible = 0;
@@ -123,7 +123,7 @@ namespace GeneXus.Programs
 				AssignProp("", false, cmbavDynamicfiltersoperator1_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(cmbavDynamicfiltersoperator1.Visible), 5, 0), true);
 				// The date filters need a second step that depends on the chosen operator, so this
 				// runs only after the date table itself has been made visible.
-				S232 ();
+				EnableDisablePCTable_PolizaPolizaFechaEmisionFilters ();
 				// returnInSub lets a nested routine end this one early; it is checked after each
 				// nested call so that the remaining branches are skipped.
 				if (returnInSub) return;
@@ -134,7 +134,7 @@ namespace GeneXus.Programs
 				AssignProp("", false, tblTablemergeddynamicfilterspctable_polizapolizavigenciadesde1_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(tblTablemergeddynamicfilterspctable_polizapolizavigenciadesde1_Visible), 5, 0), true);
 				cmbavDynamicfiltersoperator1.Visible = 1;
 				AssignProp("", false, cmbavDynamicfiltersoperator1_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(cmbavDynamicfiltersoperator1.Visible), 5, 0), true);
-				S242 ();
+				EnableDisablePCTable_PolizaPolizaVigenciaDesdeFilters ();
 				if (returnInSub) return;
 			}
 			else if ( StringUtil.StrCmp(AV31DynamicFiltersSelector1, "PCTABLE_POLIZAPOLIZAVIGENCIAHASTA") == 0 )
@@ -143,7 +143,7 @@ namespace GeneXus.Programs
 				AssignProp("", false, tblTablemergeddynamicfilterspctable_polizapolizavigenciahasta1_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(tblTablemergeddynamicfilterspctable_polizapolizavigenciahasta1_Visible), 5, 0), true);
 				cmbavDynamicfiltersoperator1.Visible = 1;
 				AssignProp("", false, cmbavDynamicfiltersoperator1_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(cmbavDynamicfiltersoperator1.Visible), 5, 0), true);
-				S252 ();
+				EnableDisablePCTable_PolizaPolizaVigenciaHastaFilters ();
 				if (returnInSub) return;
 			}
 			else if ( StringUtil.StrCmp(AV31DynamicFiltersSelector1, "PCTABLE_POLIZAMONEDACODIGO") == 0 )
@@ -169,7 +169,7 @@ namespace GeneXus.Programs
 			}
 		}
 
-		protected void S232( )
+		protected void EnableDisablePCTable_PolizaPolizaFechaEmisionFilters( )
 		{
 			/* 'ENABLEDISABLEPCTABLE_POLIZAPOLIZAFECHAEMISIONFILTERS' Routine */
 			cellPctable_polizapolizafechaemision_cell1_Class = "Invisible";
@@ -212,7 +212,7 @@ namespace GeneXus.Programs
 			}
 		}
 
-		protected void S242( )
+		protected void EnableDisablePCTable_PolizaPolizaVigenciaDesdeFilters( )
 		{
 			/* 'ENABLEDISABLEPCTABLE_POLIZAPOLIZAVIGENCIADESDEFILTERS' Routine */
 			cellPctable_polizapolizavigenciadesde_cell1_Class = "Invisible";
@@ -249,7 +249,7 @@ namespace GeneXus.Programs
 			}
 		}
 
-		protected void S252( )
+		protected void EnableDisablePCTable_PolizaPolizaVigenciaHastaFilters( )
 		{
 			/* 'ENABLEDISABLEPCTABLE_POLIZAPOLIZAVIGENCIAHASTAFILTERS' Routine */
 			cellPctable_polizapolizavigenciahasta_cell1_Class = "Invisible";

@@ -26,7 +26,7 @@ namespace GeneXus.Programs
       /// Because of that reset, a selector value that matches none of the branches below, including
       /// an empty one, leaves the whole row hidden, operator combo included.
       /// </summary>
-      protected void S132( )
+      protected void CleanFiltersDynamic2( )
       {
          /* 'CLEANFILTERSDYNAMIC2' Routine */
          cmbavPctable_polizapolizaestado2.Visible = 0;
@@ -79,7 +79,7 @@ namespace GeneXus.Programs
             // AV28DynamicFiltersOperator2 whether the second range cell is shown and defaults the
             // date to today. This has to run after the table is made visible, because the routine
             // only touches the cells and label inside that table.
-            S262( ) ;
+            EnableDynamicFiltersInline_PolizaPolizaFechaEmision2( ) ;
             // If the called routine asked to leave the subroutine chain, stop here so nothing
             // later in this routine runs.
             if (returnInSub) return;
@@ -90,7 +90,7 @@ namespace GeneXus.Programs
             AssignProp("", false, tblTablemergeddynamicfilterspctable_polizapolizavigenciadesde2_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(tblTablemergeddynamicfilterspctable_polizapolizavigenciadesde2_Visible), 5, 0), true);
             cmbavDynamicfiltersoperator2.Visible = 1;
             AssignProp("", false, cmbavDynamicfiltersoperator2_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(cmbavDynamicfiltersoperator2.Visible), 5, 0), true);
-            S272( ) ;
+            EnableDynamicFiltersInline_PolizaPolizaVigenciaDesde2( ) ;
             if (returnInSub) return;
          }
          else if ( StringUtil.StrCmp(AV32DynamicFiltersSelector2, "PCTABLE_POLIZAPOLIZAVIGENCIAHASTA") == 0 )
@@ -99,7 +99,7 @@ namespace GeneXus.Programs
             AssignProp("", false, tblTablemergeddynamicfilterspctable_polizapolizavigenciahasta2_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(tblTablemergeddynamicfilterspctable_polizapolizavigenciahasta2_Visible), 5, 0), true);
             cmbavDynamicfiltersoperator2.Visible = 1;
             AssignProp("", false, cmbavDynamicfiltersoperator2_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(cmbavDynamicfiltersoperator2.Visible), 5, 0), true);
-            S282( ) ;
+            EnableDynamicFiltersInline_PolizaPolizaVigenciaHasta2( ) ;
             if (returnInSub) return;
          }
          else if ( StringUtil.StrCmp(AV32DynamicFiltersSelector2, "PCTABLE_POLIZAMONEDACODIGO") == 0 )
@@ -131,7 +131,7 @@ namespace GeneXus.Programs
       /// instead. The range parts are hidden first so that any operator other than 3 ends with them
       /// hidden, including a value outside 0 to 3.
       /// </summary>
-      protected void S262( )
+      protected void EnableDynamicFiltersInline_PolizaPolizaFechaEmision2( )
       {
          /* 'ENABLEDYNAMICFILTERSINLINE_POLIZAPOLIZAFECHAEMISION2' Routine */
          cellPctable_polizapolizafechaemision_cell2_Class = "Invisible";
@@ -176,7 +176,7 @@ namespace GeneXus.Programs
       /// Same rules as the issue-date routine, applied to the validity-from field of the second
       /// row: operators 0 to 2 reset the date to Gx_date, and operator 3 reveals the range cells.
       /// </summary>
-      protected void S272( )
+      protected void EnableDynamicFiltersInline_PolizaPolizaVigenciaDesde2( )
       {
          /* 'ENABLEDYNAMICFILTERSINLINE_POLIZAPOLIZAVIGENCIADESDE2' Routine */
          cellPctable_polizapolizavigenciadesde_cell2_Class = "Invisible";
@@ -215,7 +215,7 @@ namespace GeneXus.Programs
       /// Same rules as the issue-date routine, applied to the validity-to field of the second row:
       /// operators 0 to 2 reset the date to Gx_date, and operator 3 reveals the range cells.
       /// </summary>
-      protected void S282( )
+      protected void EnableDynamicFiltersInline_PolizaPolizaVigenciaHasta2( )
       {
          /* 'ENABLEDYNAMICFILTERSINLINE_POLIZAPOLIZAVIGENCIAHASTA2' Routine */
          cellPctable_polizapolizavigenciahasta_cell2_Class = "Invisible";
@@ -255,7 +255,7 @@ namespace GeneXus.Programs
       /// and the controls ending in 3, but it still hides everything first and then shows only the
       /// matching input and the operator combo.
       /// </summary>
-      protected void S142( )
+      protected void CleanFiltersDynamic3( )
       {
          /* 'CLEANFILTERSDYNAMIC3' Routine */
          cmbavPctable_polizapolizaestado3.Visible = 0;
@@ -296,10 +296,10 @@ namespace GeneXus.Programs
             AssignProp("", false, tblTablemergeddynamicfilterspctable_polizapolizafechaemision3_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(tblTablemergeddynamicfilterspctable_polizapolizafechaemision3_Visible), 5, 0), true);
             cmbavDynamicfiltersoperator3.Visible = 1;
             AssignProp("", false, cmbavDynamicfiltersoperator3_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(cmbavDynamicfiltersoperator3.Visible), 5, 0), true);
-            // The date branches of this row call S292, S302 and S312. The operator value those
+            // The date branches of this row call HideAndInitializeDynFiltersPCTable_PolizaPolizaFechaEmision, HideAndInitializeDynFiltersPCTable_PolizaPolizaVigenciaDesde and HideAndInitializeDynFiltersPCTable_PolizaPolizaVigenciaHasta. The operator value those
             // routines read is not visible here, so check that it belongs to the third row before
             // changing this call.
-            S292( ) ;
+            HideAndInitializeDynFiltersPCTable_PolizaPolizaFechaEmision( ) ;
             // If the called routine asked to leave the subroutine chain, stop here so nothing
             // later in this routine runs.
             if (returnInSub) return;
@@ -310,7 +310,7 @@ namespace GeneXus.Programs
             AssignProp("", false, tblTablemergeddynamicfilterspctable_polizapolizavigenciadesde3_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(tblTablemergeddynamicfilterspctable_polizapolizavigenciadesde3_Visible), 5, 0), true);
             cmbavDynamicfiltersoperator3.Visible = 1;
             AssignProp("", false, cmbavDynamicfiltersoperator3_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(cmbavDynamicfiltersoperator3.Visible), 5, 0), true);
-            S302( ) ;
+            HideAndInitializeDynFiltersPCTable_PolizaPolizaVigenciaDesde( ) ;
             if (returnInSub) return;
          }
          else if ( StringUtil.StrCmp(AV33DynamicFiltersSelector3, "PCTABLE_POLIZAPOLIZAVIGENCIAHASTA") == 0 )
@@ -319,7 +319,7 @@ namespace GeneXus.Programs
             AssignProp("", false, tblTablemergeddynamicfilterspctable_polizapolizavigenciahasta3_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(tblTablemergeddynamicfilterspctable_polizapolizavigenciahasta3_Visible), 5, 0), true);
             cmbavDynamicfiltersoperator3.Visible = 1;
             AssignProp("", false, cmbavDynamicfiltersoperator3_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(cmbavDynamicfiltersoperator3.Visible), 5, 0), true);
-            S312( ) ;
+            HideAndInitializeDynFiltersPCTable_PolizaPolizaVigenciaHasta( ) ;
             if (returnInSub) return;
          }
          else if ( StringUtil.StrCmp(AV33DynamicFiltersSelector3, "PCTABLE_POLIZAMONEDACODIGO") == 0 )

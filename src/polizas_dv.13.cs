@@ -18,7 +18,7 @@ namespace GeneXus.Programs {
 		/// Shows the second date box and the range separator text of row 3 only for operator 3;
 		/// every other operator hides them.
 		/// </summary>
-		protected void S292( )
+		protected void HideAndInitializeDynFiltersPCTable_PolizaPolizaFechaEmision( )
 		{
 			/* 'HIDEANDINITIALIZEDYNFILTERSPCTABLE_POLIZAPOLIZAFECHAEMISION' Routine */
 			cellPctable_polizapolizafechaemision_cell3_Class = "Invisible" ;
@@ -58,10 +58,10 @@ namespace GeneXus.Programs {
 		}
 
 		/// <summary>
-		/// Same rule as S292 for the validity-from date of row 3: both range cells and the
+		/// Same rule as HideAndInitializeDynFiltersPCTable_PolizaPolizaFechaEmision for the validity-from date of row 3: both range cells and the
 		/// separator are hidden, and only operator 3 shows them again.
 		/// </summary>
-		protected void S302( )
+		protected void HideAndInitializeDynFiltersPCTable_PolizaPolizaVigenciaDesde( )
 		{
 			/* 'HIDEANDINITIALIZEDYNFILTERSPCTABLE_POLIZAPOLIZAVIGENCIADESDE' Routine */
 			cellPctable_polizapolizavigenciadesde_cell3_Class = "Invisible" ;
@@ -97,10 +97,10 @@ namespace GeneXus.Programs {
 		}
 
 		/// <summary>
-		/// Same rule as S292 for the validity-to date of row 3: operators 0 to 2 set today's date,
+		/// Same rule as HideAndInitializeDynFiltersPCTable_PolizaPolizaFechaEmision for the validity-to date of row 3: operators 0 to 2 set today's date,
 		/// and operator 3 shows the range cells.
 		/// </summary>
-		protected void S312( )
+		protected void HideAndInitializeDynFiltersPCTable_PolizaPolizaVigenciaHasta( )
 		{
 			/* 'HIDEANDINITIALIZEDYNFILTERSPCTABLE_POLIZAPOLIZAVIGENCIAHASTA' Routine */
 			cellPctable_polizapolizavigenciahasta_cell3_Class = "Invisible" ;
@@ -137,9 +137,9 @@ namespace GeneXus.Programs {
 
 		/// <summary>
 		/// Resets dynamic filter rows 2 and 3 to disabled, status selector, operator 0 and status
-		/// 1; S132 and S142 run after each row's values are set so they act on the reset values.
+		/// 1; CleanFiltersDynamic2 and CleanFiltersDynamic3 run after each row's values are set so they act on the reset values.
 		/// </summary>
-		protected void S212( )
+		protected void ResetDynFilters( )
 		{
 			AV24DynamicFiltersEnabled2 = false;
 			AssignAttri("", false, "AV24DynamicFiltersEnabled2", AV24DynamicFiltersEnabled2);
@@ -149,7 +149,7 @@ namespace GeneXus.Programs {
 			AssignAttri("", false, "AV28DynamicFiltersOperator2", StringUtil.LTrimStr( (decimal)(AV28DynamicFiltersOperator2), 4, 0));
 			AV206PCTable_PolizaPolizaEstado2 = 1;
 			AssignAttri("", false, "AV206PCTable_PolizaPolizaEstado2", StringUtil.LTrimStr( (decimal)(AV206PCTable_PolizaPolizaEstado2), 4, 0));
-			S132 ();
+			CleanFiltersDynamic2 ();
 			if (returnInSub) return;
 			AV25DynamicFiltersEnabled3 = false;
 			AssignAttri("", false, "AV25DynamicFiltersEnabled3", AV25DynamicFiltersEnabled3);
@@ -159,7 +159,7 @@ namespace GeneXus.Programs {
 			AssignAttri("", false, "AV29DynamicFiltersOperator3", StringUtil.LTrimStr( (decimal)(AV29DynamicFiltersOperator3), 4, 0));
 			AV207PCTable_PolizaPolizaEstado3 = 1;
 			AssignAttri("", false, "AV207PCTable_PolizaPolizaEstado3", StringUtil.LTrimStr( (decimal)(AV207PCTable_PolizaPolizaEstado3), 4, 0));
-			S142 ();
+			CleanFiltersDynamic3 ();
 			if (returnInSub) return;
 		}
 
@@ -167,7 +167,7 @@ namespace GeneXus.Programs {
 		/// Loads the saved filter list under the key "polizas_dvFilters"; the script template
 		/// receives the dynamic filters table name in place of %1 and is passed 3 and 0 as written.
 		/// </summary>
-		protected void S112( )
+		protected void LoadManageFilterData( )
 		{
 			/* 'LOADMANAGEFILTERDATA' Routine */
 			GXt_objcol_SdtDVB_SDTDropDownOptionsData_Item3 = AV51ManageFiltersData;
@@ -180,7 +180,7 @@ namespace GeneXus.Programs {
 		/// become DateTime.MinValue, text filters become empty, flag selections become 0 and
 		/// multi-select lists become new empty collections.
 		/// </summary>
-		protected void S322( )
+		protected void CleanFilters( )
 		{
 			AV259TFPCTable_PolizaPolizaFechaEmision = DateTime.MinValue;
 			AssignAttri("", false, "AV259TFPCTable_PolizaPolizaFechaEmision", context.localUtil.Format(AV259TFPCTable_PolizaPolizaFechaEmision, "99/99/9999"));
@@ -229,7 +229,7 @@ namespace GeneXus.Programs {
 			Ddo_grid_Filteredtextto_set = "";
 			ucDdo_grid.SendProperty(context, "", false, Ddo_grid_Internalname, "FilteredTextTo_set", Ddo_grid_Filteredtextto_set);
 			// The first dynamic filter is not disabled, only reset to the status selector with
-			// operator 0 and status 1, the same defaults S212 gives rows 2 and 3.
+			// operator 0 and status 1, the same defaults ResetDynFilters gives rows 2 and 3.
 			AV31DynamicFiltersSelector1 = "PCTABLE_POLIZAPOLIZAESTADO";
 			AssignAttri("", false, "AV31DynamicFiltersSelector1", AV31DynamicFiltersSelector1);
 			AV27DynamicFiltersOperator1 = 0;
@@ -238,15 +238,15 @@ namespace GeneXus.Programs {
 			AssignAttri("", false, "AV205PCTable_PolizaPolizaEstado1", StringUtil.LTrimStr( (decimal)(AV205PCTable_PolizaPolizaEstado1), 4, 0));
 			// returnInSub is checked after every routine call so a routine that ends the request
 			// stops this one too.
-			S122 ();
+			EnableDisableFilters ();
 			if (returnInSub) return;
-			S212 ();
+			ResetDynFilters ();
 			if (returnInSub) return;
-			// The dynamic filters in the grid state are cleared only after both S122 and S212 have
-			// reset the variables, so S222 afterwards rebuilds the UI from defaults rather than
+			// The dynamic filters in the grid state are cleared only after both EnableDisableFilters and ResetDynFilters have
+			// reset the variables, so LoadDynamicFiltersValues afterwards rebuilds the UI from defaults rather than
 			// from stale entries.
 			AV40GridState.gxTpr_Dynamicfilters.Clear();
-			S222 ();
+			LoadDynamicFiltersValues ();
 			if (returnInSub) return;
 		}
 
@@ -254,7 +254,7 @@ namespace GeneXus.Programs {
 		/// Restores order, filters, page size and current page from the saved grid state, keyed by
 		/// the program name plus "GridState".
 		/// </summary>
-		protected void S162( )
+		protected void LoadGridState( )
 		{
 			/* 'LOADGRIDSTATE' Routine */
 			if ( StringUtil.StrCmp(AV92Session.Get(AV350Pgmname+"GridState"), "") == 0 )
@@ -274,14 +274,14 @@ namespace GeneXus.Programs {
 			AssignAttri("", false, "AV54OrderedBy", StringUtil.LTrimStr( (decimal)(AV54OrderedBy), 4, 0));
 			AV56OrderedDsc = AV40GridState.gxTpr_Ordereddsc;
 			AssignAttri("", false, "AV56OrderedDsc", AV56OrderedDsc);
-			// Order matters: orders are applied first, then S172 and S332 run, then S222 rebuilds
+			// Order matters: orders are applied first, then SetDdoSortedStatus and LoadColumnFiltersState run, then LoadDynamicFiltersValues rebuilds
 			// the filter UI; only after that are page size and page restored, so the page number
 			// is applied against the final row count.
-			S172 ();
+			SetDdoSortedStatus ();
 			if (returnInSub) return;
-			S332 ();
+			LoadColumnFiltersState ();
 			if (returnInSub) return;
-			S222 ();
+			LoadDynamicFiltersValues ();
 			if (returnInSub) return;
 			// Trim and RTrim together treat a page size of only spaces as missing.
 			if ( ! String.IsNullOrEmpty(StringUtil.RTrim( StringUtil.Trim( AV40GridState.gxTpr_Pagesize))) )

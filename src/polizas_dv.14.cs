@@ -21,7 +21,7 @@ namespace GeneXus.Programs {
       /// pipe-separated strings the grid's filter drop-down reads. Filters missing from the saved
       /// state are not cleared here, so those variables keep whatever value they already had.
       /// </summary>
-      protected void S332( )
+      protected void LoadColumnFiltersState( )
       {
          // The filter collection is indexed from 1, so the loop runs from 1 to Count inclusive.
          AV352GXV1 = 1;

@@ -19,7 +19,7 @@ namespace GeneXus.Programs
       /// and paging, and stores it under the program name plus "GridState". The previous state is
       /// loaded from the session first, so any fields not set below keep their stored values.
       /// </summary>
-      protected void S182( )
+      protected void SaveGridState( )
       {
          ((GeneXus.Utils.GxUserType)AV40GridState).FromXml(AV92Session.Get(AV350Pgmname+"GridState"), null, "WWPGridState", "PortalCorredores");
          AV40GridState.gxTpr_Orderedby = AV54OrderedBy;
@@ -51,7 +51,7 @@ namespace GeneXus.Programs
          new GeneXus.Programs.wwpbaseobjects.wwp_gridstateaddfiltervalue(context ).execute( ref  AV40GridState, "TFPCTABLE_POLIZAPOLIZACOASEGURO_SEL", ! ((0==AV249TFPCTable_PolizaPolizaCoaseguro_Sel)), 0, StringUtil.Trim( StringUtil.Str( (decimal)(AV249TFPCTable_PolizaPolizaCoaseguro_Sel), 1, 0)), "");
          // Dynamic filters are rebuilt after the column filters and before paging, so the state
          // saved below holds both kinds of filter.
-         this.S202( ) ;
+         this.SaveDynFiltersState( ) ;
          // If the subroutine asks for an early return, the exit is passed up and paging is not
          // written. The grid state is then not saved for this call.
          if ( returnInSub )
@@ -72,7 +72,7 @@ namespace GeneXus.Programs
       /// Writes up to three dynamic filter rows into the grid state. Row 1 is left out when
       /// DynamicFiltersIgnoreFirst is set, and rows 2 and 3 are written only when they are enabled.
       /// </summary>
-      protected void S202( )
+      protected void SaveDynFiltersState( )
       {
          // The list is emptied first, so the saved rows always match the rows on screen now.
          AV40GridState.gxTpr_Dynamicfilters.Clear();
@@ -328,7 +328,7 @@ namespace GeneXus.Programs
       /// Saves a transaction context in the session under "TrnContext", for use when the policy
       /// transaction is opened from this list.
       /// </summary>
-      protected void S152( )
+      protected void PrepareTransactionContext( )
       {
          /* 'PREPARETRANSACTIONCONTEXT' Routine */
          AV158TrnContext = new GeneXus.Programs.wwpbaseobjects.SdtWWPTransactionContext(context);
@@ -346,7 +346,7 @@ namespace GeneXus.Programs
       /// Opens the selected row's policy document in a popup window, using the policy number and
       /// the broker's RUT from the session.
       /// </summary>
-      protected void E32472( )
+      protected void Visualizapoliza_Click( )
       {
          // The RUT comes from the AV174WebSession object, not from AV92Session, which is used for
          // the grid state.

@@ -102,75 +102,75 @@ namespace GeneXus.Programs {
          EvtRowId = cgiGet( "_EventRowId");
          if ( StringUtil.StrCmp(sEvt, "DDO_MANAGEFILTERS.ONOPTIONCLICKED") == 0 )
          {
-            E11472 ();
+            Ddo_managefilters_Onoptionclicked ();
          }
          else if ( StringUtil.StrCmp(sEvt, "GRIDPAGINATIONBAR.CHANGEPAGE") == 0 )
          {
-            E12472 ();
+            Gridpaginationbar_Changepage ();
          }
          else if ( StringUtil.StrCmp(sEvt, "GRIDPAGINATIONBAR.CHANGEROWSPERPAGE") == 0 )
          {
-            E13472 ();
+            Gridpaginationbar_Changerowsperpage ();
          }
          else if ( StringUtil.StrCmp(sEvt, "DDO_GRID.ONOPTIONCLICKED") == 0 )
          {
-            E14472 ();
+            Ddo_grid_Onoptionclicked ();
          }
          else if ( StringUtil.StrCmp(sEvt, "DDO_GRIDCOLUMNSSELECTOR.ONCOLUMNSCHANGED") == 0 )
          {
-            E15472 ();
+            Ddo_gridcolumnsselector_Oncolumnschanged ();
          }
          else if ( StringUtil.StrCmp(sEvt, "VORDEREDBY.CLICK") == 0 )
          {
-            E16472 ();
+            Orderedby_Click ();
          }
          else if ( StringUtil.StrCmp(sEvt, "'REMOVEDYNAMICFILTERS1'") == 0 )
          {
-            E17472 ();
+            RemoveDynamicFilters1 ();
          }
          else if ( StringUtil.StrCmp(sEvt, "'REMOVEDYNAMICFILTERS2'") == 0 )
          {
-            E18472 ();
+            RemoveDynamicFilters2 ();
          }
          else if ( StringUtil.StrCmp(sEvt, "'REMOVEDYNAMICFILTERS3'") == 0 )
          {
-            E19472 ();
+            RemoveDynamicFilters3 ();
          }
          else if ( StringUtil.StrCmp(sEvt, "'DOEXPORT'") == 0 )
          {
-            E20472 ();
+            DoExport ();
          }
          else if ( StringUtil.StrCmp(sEvt, "'ADDDYNAMICFILTERS1'") == 0 )
          {
-            E21472 ();
+            AddDynamicFilters1 ();
          }
          else if ( StringUtil.StrCmp(sEvt, "VDYNAMICFILTERSSELECTOR1.CLICK") == 0 )
          {
-            E22472 ();
+            Dynamicfiltersselector1_Click ();
          }
          else if ( StringUtil.StrCmp(sEvt, "VDYNAMICFILTERSOPERATOR1.CLICK") == 0 )
          {
-            E23472 ();
+            Dynamicfiltersoperator1_Click ();
          }
          else if ( StringUtil.StrCmp(sEvt, "'ADDDYNAMICFILTERS2'") == 0 )
          {
-            E24472 ();
+            AddDynamicFilters2 ();
          }
          else if ( StringUtil.StrCmp(sEvt, "VDYNAMICFILTERSSELECTOR2.CLICK") == 0 )
          {
-            E25472 ();
+            Dynamicfiltersselector2_Click ();
          }
          else if ( StringUtil.StrCmp(sEvt, "VDYNAMICFILTERSOPERATOR2.CLICK") == 0 )
          {
-            E26472 ();
+            Dynamicfiltersoperator2_Click ();
          }
          else if ( StringUtil.StrCmp(sEvt, "VDYNAMICFILTERSSELECTOR3.CLICK") == 0 )
          {
-            E27472 ();
+            Dynamicfiltersselector3_Click ();
          }
          else if ( StringUtil.StrCmp(sEvt, "VDYNAMICFILTERSOPERATOR3.CLICK") == 0 )
          {
-            E28472 ();
+            Dynamicfiltersoperator3_Click ();
          }
          else if ( StringUtil.StrCmp(sEvt, "VVISUALIZAPOLIZA.CLICK") == 0 )
          {
@@ -180,7 +180,7 @@ namespace GeneXus.Programs {
             SubsflControlProps_2432( ) ;
             A573PCTable_PolizaSesionId = cgiGet( edtPCTable_PolizaSesionId_Internalname);
             A575PCTable_PolizaaPolizaNumero = cgiGet( edtPCTable_PolizaaPolizaNumero_Internalname);
-            E32472 ();
+            Visualizapoliza_Click ();
          }
       }
 
@@ -311,7 +311,7 @@ namespace GeneXus.Programs {
          GxWebStd.gx_hidden_field( context, "GXH_vORDEREDDSC", StringUtil.BoolToStr( AV56OrderedDsc));
       }
 
-      protected void E30472( )
+      protected void Refresh( )
       {
          /* Refresh Routine */
          AV288Polizas_dvds_1_dynamicfiltersselector1 = AV31DynamicFiltersSelector1;
@@ -377,7 +377,7 @@ namespace GeneXus.Programs {
          /* Execute user subroutine: 'INITWRKCOLUMNSSELECTOR' */
          if ( AV7ColumnsSelector.gxTpr_Columns.Count == 0 )
          {
-            S192 ();
+            InitWrkColumnsSelector ();
             if (returnInSub) return;
          }
          // Column i of the selector is the i-th data column of the grid.
@@ -421,14 +421,14 @@ namespace GeneXus.Programs {
             AV52ManageFiltersExecutionStep = 0;
             AssignAttri("", false, "AV52ManageFiltersExecutionStep", StringUtil.Str( (decimal)(AV52ManageFiltersExecutionStep), 1, 0));
             /* Execute user subroutine: 'LOADMANAGEFILTERDATA' */
-            S112 ();
+            LoadManageFilterData ();
             if (returnInSub) return;
          }
          /* Execute user subroutine: 'SAVEGRIDSTATE' */
-         S182 ();
+         SaveGridState ();
          if (returnInSub) return;
          /* Execute user subroutine: 'LOADCOMPONENTVALUES' */
-         S332 ();
+         LoadColumnFiltersState ();
          if (returnInSub) return;
          context.httpAjaxContext.ajax_rsp_assign_sdt_attri("", false, "AV7ColumnsSelector", AV7ColumnsSelector);
          context.httpAjaxContext.ajax_rsp_assign_sdt_attri("", false, "AV51ManageFiltersData", AV51ManageFiltersData);

@@ -22,7 +22,7 @@ namespace GeneXus.Programs
 	public partial class polizas_dv : GXDataArea, System.Web.SessionState.IRequiresSessionState
 	{
 		/// <summary>
-		/// Startup for this screen. It runs the stand-alone formulas and the Start event (E29472)
+		/// Startup for this screen. It runs the stand-alone formulas and the Start event
 		/// first. On a POST it then rebuilds the whole screen state from the posted form: hidden
 		/// data structures, paging counters, control settings, the three dynamic filter rows, sort
 		/// order and the column-filter date helpers. Any other request method only runs
@@ -32,13 +32,13 @@ namespace GeneXus.Programs
 		{
 			/* Before Start, stand alone formulas. */
 			before_start_formulas( ) ;
-			// While the Start event runs, wbGlbDoneStart is 0. It is set to 1 only after E29472
+			// While the Start event runs, wbGlbDoneStart is 0. It is set to 1 only after Start
 			// returns, so code that tests this flag sees the Start event as finished only from
 			// that point on.
 			context.wbGlbDoneStart = 0;
 			/* Execute Start event if defined. */
-			/* Execute user event: E29472 */
-			E29472 ();
+			/* Execute user event: Start */
+			Start ();
 			context.wbGlbDoneStart = 1;
 			/* Read saved SDTs. */
 			if ( StringUtil.StrCmp(context.GetRequestMethod( ), "POST") == 0 )

@@ -39,7 +39,7 @@ namespace GeneXus.Programs
 		/// Handles a page request from the pagination bar. The selected value is either the literal
 		/// "Previous", the literal "Next", or a page number given as text.
 		/// </summary>
-		protected void E12472( )
+		protected void Gridpaginationbar_Changepage( )
 		{
 			if (StringUtil.StrCmp(Gridpaginationbar_Selectedpage, "Previous") == 0)
 			{
@@ -65,7 +65,7 @@ namespace GeneXus.Programs
 		/// so the next postback pages with it. Paging then restarts at the first page, because the
 		/// old page index no longer points at the same rows.
 		/// </summary>
-		protected void E13472( )
+		protected void Gridpaginationbar_Changerowsperpage( )
 		{
 			subGrid_Rows = Gridpaginationbar_Rowsperpageselectedvalue;
 			// The row count is formatted as up to 6 integer digits with no decimals. For example,
@@ -79,7 +79,7 @@ namespace GeneXus.Programs
 		/// Filtering stores the typed text, the range end or the selected values for the chosen
 		/// column. Both paths end by returning to the first page.
 		/// </summary>
-		protected void E14472( )
+		protected void Ddo_grid_Onoptionclicked( )
 		{
 			if ( ( StringUtil.StrCmp(Ddo_grid_Activeeventkey, "<#OrderASC#>") == 0 ) || ( StringUtil.StrCmp(Ddo_grid_Activeeventkey, "<#OrderDSC#>") == 0 ) )
 			{
@@ -91,9 +91,9 @@ namespace GeneXus.Programs
 				// this branch is "<#OrderASC#>".
 				AV56OrderedDsc = (StringUtil.StrCmp(Ddo_grid_Activeeventkey, "<#OrderDSC#>")==0);
 				AssignAttri("", false, "AV56OrderedDsc", AV56OrderedDsc);
-				// S172 runs before the page reset. If it sets returnInSub, the handler stops here,
+				// SetDdoSortedStatus runs before the page reset. If it sets returnInSub, the handler stops here,
 				// and neither the page reset nor the combo sync at the end runs.
-				S172 ();
+				SetDdoSortedStatus ();
 				if (returnInSub) return;
 				subgrid_firstpage( ) ;
 			}
@@ -203,7 +203,7 @@ namespace GeneXus.Programs
 		/// Per-row load. It sets the view-policy and view-endorsements icons and their tooltips,
 		/// then emits the row into grid 243.
 		/// </summary>
-		private void E31472( )
+		private void Grid_Load( )
 		{
 			AV173VisualizaPoliza = context.GetImagePath( "c1231e1d-f195-4da1-bc21-288d0cc08ea5", "", context.GetTheme( ));
 			AssignAttri("", false, edtavVisualizapoliza_Internalname, AV173VisualizaPoliza);
@@ -234,15 +234,15 @@ namespace GeneXus.Programs
 		}
 
 		/// <summary>
-		/// Refresh handler. S172 runs first, and a return inside it skips the AJAX refresh and the
+		/// Refresh handler. SetDdoSortedStatus runs first, and a return inside it skips the AJAX refresh and the
 		/// client syncs that follow.
 		/// </summary>
-		protected void E16472( )
+		protected void Orderedby_Click( )
 		{
 			// The order chosen here goes ascending unless its own name says otherwise.
 			AV56OrderedDsc = false;
 			AssignAttri("", false, "AV56OrderedDsc", AV56OrderedDsc);
-			S172( ) ;
+			SetDdoSortedStatus( ) ;
 			if (returnInSub) return;
 			context.DoAjaxRefresh();
 			// After the refresh, the three operator combos, the column selector, the
@@ -262,7 +262,7 @@ namespace GeneXus.Programs
 		/// Columns selector change. The selected columns arrive as JSON, even though the variable
 		/// name says XML.
 		/// </summary>
-		protected void E15472( )
+		protected void Ddo_gridcolumnsselector_Oncolumnschanged( )
 		{
 			/* Ddo_gridcolumnsselector_Oncolumnschanged Routine */
 			AV9ColumnsSelectorXML = Ddo_gridcolumnsselector_Columnsselectorvalues;
@@ -286,7 +286,7 @@ namespace GeneXus.Programs
 		/// Adds the second dynamic filter row. The add icon of row 1 is hidden and its remove icon
 		/// is shown, so row 1 cannot add another row twice.
 		/// </summary>
-		protected void E21472( )
+		protected void AddDynamicFilters1( )
 		{
 			AV24DynamicFiltersEnabled2 = true;
 			AssignAttri("", false, "AV24DynamicFiltersEnabled2", AV24DynamicFiltersEnabled2);

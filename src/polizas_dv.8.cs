@@ -25,12 +25,12 @@ namespace GeneXus.Programs {
    public partial class polizas_dv : GXDataArea, IRequiresSessionState
    {
       /// <summary>
-      /// Handles removal of a dynamic filter row. Both flags stay true while S202, S212 and S222
+      /// Handles removal of a dynamic filter row. Both flags stay true while SaveDynFiltersState, ResetDynFilters and LoadDynamicFiltersValues
       /// run, and the grid refresh passes them along, so that refresh reads the filter rows as
       /// being rebuilt after a removal. They are cleared again before the refresh, so the refresh
       /// gets false for both.
       /// </summary>
-      protected void E17472( )
+      protected void RemoveDynamicFilters1( )
       {
          // Each flag is set through AssignAttri as well as in the field, so the client copy keeps
          // step with the server copy. Changing one without the other leaves the page holding a
@@ -41,7 +41,7 @@ namespace GeneXus.Programs {
          AssignAttri("", false, "AV26DynamicFiltersIgnoreFirst", AV26DynamicFiltersIgnoreFirst);
          // These three steps run in this order, and each one can end the handler by setting
          // returnInSub. When one of them stops early, the flags stay true and no refresh happens.
-         S202( ) ;
+         SaveDynFiltersState( ) ;
          // returnInSub is set inside a called step and means "stop the calling event". Setting it
          // again here only passes the stop on and adds no new state.
          if ( returnInSub )
@@ -49,13 +49,13 @@ namespace GeneXus.Programs {
             returnInSub = true;
             if (true) return;
          }
-         S212( ) ;
+         ResetDynFilters( ) ;
          if ( returnInSub )
          {
             returnInSub = true;
             if (true) return;
          }
-         S222( ) ;
+         LoadDynamicFiltersValues( ) ;
          if ( returnInSub )
          {
             returnInSub = true;
@@ -106,15 +106,15 @@ namespace GeneXus.Programs {
       /// Runs when the field chosen in filter row 1 changes. The operator is reset to 0 first, so
       /// that an operator picked for the old field is not carried over to the new one.
       /// </summary>
-      protected void E22472( )
+      protected void Dynamicfiltersselector1_Click( )
       {
          // Zero is the starting operator. It is sent as a trimmed number with up to 4 digits, the
          // same form the combo values use, for example 0 becomes "0".
          AV27DynamicFiltersOperator1 = 0;
          AssignAttri("", false, "AV27DynamicFiltersOperator1", StringUtil.LTrimStr( (decimal)(AV27DynamicFiltersOperator1), 4, 0));
-         // S122 runs after the reset, so it starts from operator 0 and may change the operator
+         // EnableDisableFilters runs after the reset, so it starts from operator 0 and may change the operator
          // again. That is why the combo is updated only after it returns.
-         S122 ();
+         EnableDisableFilters ();
          if ( returnInSub )
          {
             returnInSub = true;
@@ -132,7 +132,7 @@ namespace GeneXus.Programs {
       /// For any other field nothing is cleared and no refresh takes place, but the combos and the
       /// column selector, saved filter and grid state values are still sent back below.
       /// </summary>
-      protected void E23472( )
+      protected void Dynamicfiltersoperator1_Click( )
       {
          // The selector is matched by exact string compare with these upper-case field keys. A key
          // that differs in case or spelling falls through every branch and clears nothing.
@@ -145,9 +145,9 @@ namespace GeneXus.Programs {
             AssignAttri("", false, "AV211PCTable_PolizaPolizaFechaEmision1", context.localUtil.Format(AV211PCTable_PolizaPolizaFechaEmision1, "99/99/9999"));
             AV208PCTable_PolizaPolizaFechaEmision_To1 = DateTime.MinValue;
             AssignAttri("", false, "AV208PCTable_PolizaPolizaFechaEmision_To1", context.localUtil.Format(AV208PCTable_PolizaPolizaFechaEmision_To1, "99/99/9999"));
-            // S232 runs after both dates are cleared and before the refresh. If it sets
+            // EnableDisablePCTable_PolizaPolizaFechaEmisionFilters runs after both dates are cleared and before the refresh. If it sets
             // returnInSub, the handler stops with no refresh and the combos are not sent.
-            S232 ();
+            EnableDisablePCTable_PolizaPolizaFechaEmisionFilters ();
             if ( returnInSub )
             {
                returnInSub = true;
@@ -160,12 +160,12 @@ namespace GeneXus.Programs {
          else if ( StringUtil.StrCmp(AV31DynamicFiltersSelector1, "PCTABLE_POLIZAPOLIZAVIGENCIADESDE") == 0 )
          {
             // This branch does the same for the start of validity range: both ends are cleared and
-            // S242 runs before the refresh.
+            // EnableDisablePCTable_PolizaPolizaVigenciaDesdeFilters runs before the refresh.
             AV217PCTable_PolizaPolizaVigenciaDesde1 = DateTime.MinValue;
             AssignAttri("", false, "AV217PCTable_PolizaPolizaVigenciaDesde1", context.localUtil.Format(AV217PCTable_PolizaPolizaVigenciaDesde1, "99/99/9999"));
             AV214PCTable_PolizaPolizaVigenciaDesde_To1 = DateTime.MinValue;
             AssignAttri("", false, "AV214PCTable_PolizaPolizaVigenciaDesde_To1", context.localUtil.Format(AV214PCTable_PolizaPolizaVigenciaDesde_To1, "99/99/9999"));
-            S242 ();
+            EnableDisablePCTable_PolizaPolizaVigenciaDesdeFilters ();
             if ( returnInSub )
             {
                returnInSub = true;
@@ -176,12 +176,12 @@ namespace GeneXus.Programs {
          else if ( StringUtil.StrCmp(AV31DynamicFiltersSelector1, "PCTABLE_POLIZAPOLIZAVIGENCIAHASTA") == 0 )
          {
             // This branch does the same for the end of validity range: both ends are cleared and
-            // S252 runs before the refresh.
+            // EnableDisablePCTable_PolizaPolizaVigenciaHastaFilters runs before the refresh.
             AV223PCTable_PolizaPolizaVigenciaHasta1 = DateTime.MinValue;
             AssignAttri("", false, "AV223PCTable_PolizaPolizaVigenciaHasta1", context.localUtil.Format(AV223PCTable_PolizaPolizaVigenciaHasta1, "99/99/9999"));
             AV220PCTable_PolizaPolizaVigenciaHasta_To1 = DateTime.MinValue;
             AssignAttri("", false, "AV220PCTable_PolizaPolizaVigenciaHasta_To1", context.localUtil.Format(AV220PCTable_PolizaPolizaVigenciaHasta_To1, "99/99/9999"));
-            S252 ();
+            EnableDisablePCTable_PolizaPolizaVigenciaHastaFilters ();
             if ( returnInSub )
             {
                returnInSub = true;

@@ -122,7 +122,7 @@ namespace GeneXus.Programs
 		/// remove image, refreshes the grid, and then pushes the operator combos and structured
 		/// state back to the client.
 		/// </summary>
-		protected void E24472( )
+		protected void AddDynamicFilters2( )
 		{
 			// The flag is assigned on the server and then mirrored to the client with AssignAttri.
 			// If only one side is updated, the next postback can bring back the old value.
@@ -160,7 +160,7 @@ namespace GeneXus.Programs
 		/// selector, operator and status combo for all three rows. Any of these values may have
 		/// been changed by the removal, so all of them are re-sent rather than only row 2.
 		/// </summary>
-		protected void E18472( )
+		protected void RemoveDynamicFilters2( )
 		{
 			// The removing flag is raised and sent to the client before the subroutines run, and
 			// lowered only after all three finish. Any code that reads it between those points
@@ -175,11 +175,11 @@ namespace GeneXus.Programs
 			// through returnInSub. If one of them exits early, the method returns at once: no
 			// refresh runs, the combos are not re-sent, and AV30DynamicFiltersRemoving stays true
 			// on both server and client.
-			S202 ();
+			SaveDynFiltersState ();
 			if (returnInSub) return;
-			S212 ();
+			ResetDynFilters ();
 			if (returnInSub) return;
-			S222 ();
+			LoadDynamicFiltersValues ();
 			if (returnInSub) return;
 			AV30DynamicFiltersRemoving = false;
 			AssignAttri("", false, "AV30DynamicFiltersRemoving", AV30DynamicFiltersRemoving);
@@ -217,18 +217,18 @@ namespace GeneXus.Programs
 		}
 
 		/// <summary>
-		/// Handles a change of the row-2 selector. It resets the row-2 operator to 0, runs S132,
-		/// then sends the operator combo. The combo is sent last so it reflects any value S132
-		/// leaves. If S132 exits early, the combo is not updated, although the reset to 0 has
+		/// Handles a change of the row-2 selector. It resets the row-2 operator to 0, runs CleanFiltersDynamic2,
+		/// then sends the operator combo. The combo is sent last so it reflects any value CleanFiltersDynamic2
+		/// leaves. If CleanFiltersDynamic2 exits early, the combo is not updated, although the reset to 0 has
 		/// already reached the client.
 		/// </summary>
-		protected void E25472( )
+		protected void Dynamicfiltersselector2_Click( )
 		{
 			// Operator 0 is the value used after the reset. It is sent as "0" by LTrimStr with
 			// width 4.
 			AV28DynamicFiltersOperator2 = 0;
 			AssignAttri("", false, "AV28DynamicFiltersOperator2", StringUtil.LTrimStr( (decimal)(AV28DynamicFiltersOperator2), 4, 0));
-			S132 ();
+			CleanFiltersDynamic2 ();
 			if (returnInSub) return;
 			cmbavDynamicfiltersoperator2.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(AV28DynamicFiltersOperator2), 4, 0));
 			AssignProp("", false, cmbavDynamicfiltersoperator2_Internalname, "Values", cmbavDynamicfiltersoperator2.ToJavascriptSource(), true);

@@ -37,12 +37,12 @@ namespace GeneXus.Programs {
    {
       protected void GXStart( )
       {
-         /* Execute user event: E29472 */
-         E29472 ();
+         /* Execute user event: Start */
+         Start ();
          if (returnInSub) return;
       }
 
-      protected void E29472( )
+      protected void Start( )
       {
          /* Start Routine */
          if ( StringUtil.StrCmp(AV43HTTPRequest.Method, "GET") == 0 )
@@ -86,30 +86,30 @@ namespace GeneXus.Programs {
          GxWebStd.gx_hidden_field( context, "GRID_Rows", StringUtil.LTrim( StringUtil.NToC( (decimal)(subGrid_Rows), 6, 0, ".", "")));
          if ( StringUtil.StrCmp(AV43HTTPRequest.Method, "GET") == 0 )
          {
-            S112( ) ;
+            LoadManageFilterData( ) ;
             if (returnInSub) return;
          }
          lblJsdynamicfilters_Caption = "";
          AssignProp("", false, lblJsdynamicfilters_Internalname, "Caption", lblJsdynamicfilters_Caption, true);
          // Each of the three dynamic filter rows defaults to the policy status filter with status
-         // 1, and each is set before its own S1x2 routine runs.
+         // 1, and each is set before its own row routine runs.
          AV205PCTable_PolizaPolizaEstado1 = 1;
          AssignAttri("", false, "AV205PCTable_PolizaPolizaEstado1", StringUtil.LTrimStr( (decimal)(AV205PCTable_PolizaPolizaEstado1), 4, 0));
          AV31DynamicFiltersSelector1 = "PCTABLE_POLIZAPOLIZAESTADO";
          AssignAttri("", false, "AV31DynamicFiltersSelector1", AV31DynamicFiltersSelector1);
-         S122 ();
+         EnableDisableFilters ();
          if (returnInSub) return;
          AV206PCTable_PolizaPolizaEstado2 = 1;
          AssignAttri("", false, "AV206PCTable_PolizaPolizaEstado2", StringUtil.LTrimStr( (decimal)(AV206PCTable_PolizaPolizaEstado2), 4, 0));
          AV32DynamicFiltersSelector2 = "PCTABLE_POLIZAPOLIZAESTADO";
          AssignAttri("", false, "AV32DynamicFiltersSelector2", AV32DynamicFiltersSelector2);
-         S132 ();
+         CleanFiltersDynamic2 ();
          if (returnInSub) return;
          AV207PCTable_PolizaPolizaEstado3 = 1;
          AssignAttri("", false, "AV207PCTable_PolizaPolizaEstado3", StringUtil.LTrimStr( (decimal)(AV207PCTable_PolizaPolizaEstado3), 4, 0));
          AV33DynamicFiltersSelector3 = "PCTABLE_POLIZAPOLIZAESTADO";
          AssignAttri("", false, "AV33DynamicFiltersSelector3", AV33DynamicFiltersSelector3);
-         S142 ();
+         CleanFiltersDynamic3 ();
          if (returnInSub) return;
          // The add and remove buttons pass the filter row they show or hide to the client scripts:
          // adding from row 1 shows row 2, adding from row 2 shows row 3, and every remove button
@@ -128,9 +128,9 @@ namespace GeneXus.Programs {
          ucDdo_grid.SendProperty(context, "", false, Ddo_grid_Internalname, "GridInternalName", Ddo_grid_Gridinternalname);
          Form.Caption = "Pólizas";
          AssignProp("", false, "FORM", "Caption", Form.Caption, true);
-         S152 ();
+         PrepareTransactionContext ();
          if (returnInSub) return;
-         S162 ();
+         LoadGridState ();
          if (returnInSub) return;
          // The list is rebuilt on every start, so its codes 1 to 14 must stay in step with the
          // order codes the grid query handles.
@@ -150,12 +150,12 @@ namespace GeneXus.Programs {
          cmbavOrderedby.addItem("13", "Renovación", 0);
          cmbavOrderedby.addItem("14", "Coaseguro", 0);
          // An order below 1 means no order has been chosen yet, so the grid falls back to code 1,
-         // ascending issue date, and S172 runs only in that case.
+         // ascending issue date, and SetDdoSortedStatus runs only in that case.
          if ( AV54OrderedBy < 1 )
          {
             AV54OrderedBy = 1;
             AssignAttri("", false, "AV54OrderedBy", StringUtil.LTrimStr( (decimal)(AV54OrderedBy), 4, 0));
-            S172 ();
+            SetDdoSortedStatus ();
             if (returnInSub) return;
          }
          edtavOrdereddsc_Visible = 0;

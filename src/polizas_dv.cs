@@ -35,8 +35,8 @@ namespace GeneXus.Programs
          // wbStart and, later, wbEnd are set to 243, which is the same number that appears in the
          // grid's row index names.
          wbStart = 243;
-         /* Execute user event: E30472 */
-         E30472 ();
+         /* Execute user event: Refresh */
+         Refresh ();
          // The row index starts at 1 and is left-padded to four digits, giving "0001". That padded
          // string is the suffix for per-row control names and for the per-row hidden hashes. It is
          // reset again before the read loop, so the first fetched row always gets "0001".
@@ -207,7 +207,7 @@ namespace GeneXus.Programs
             while ( ( (pr_sc3.getStatus(0) != 101) ) && ( ( ( subGrid_Rows == 0 ) || ( GRID_nCurrentRecord < subGrid_fnc_Recordsperpage( ) ) ) ) )
             {
                // Each column is copied from the fetched row buffers into the attributes before the
-               // row event runs. E31472 reads these attributes, so the copy has to come first.
+               // row event runs. Grid_Load reads these attributes, so the copy has to come first.
                // Every n-prefixed flag is assigned right after its value, and the two must stay
                // together.
                A576PCTable_PolizaaPolizaEndosoNumero = H00472_A576PCTable_PolizaaPolizaEndosoNumero[0];
@@ -241,8 +241,8 @@ namespace GeneXus.Programs
                A599PCTable_PolizaCorredorId = H00472_A599PCTable_PolizaCorredorId[0];
                A574PCTable_PolizaSecuencia = H00472_A574PCTable_PolizaSecuencia[0];
                A573PCTable_PolizaSesionId = H00472_A573PCTable_PolizaSesionId[0];
-               /* Execute user event: E31472 */
-               E31472 ();
+               /* Execute user event: Grid_Load */
+               Grid_Load ();
                // The next row is fetched only after the current one has been handled, because the
                // row buffers are overwritten by readNext.
                pr_sc3.readNext(0);

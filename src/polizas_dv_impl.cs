@@ -28,7 +28,7 @@ namespace GeneXus.Programs {
       /// Each AssignProp or AssignAttri call pushes the changed value to the client, so every
       /// variable assignment in here is followed by one.
       /// </summary>
-      protected void S222( )
+      protected void LoadDynamicFiltersValues( )
       {
          /* 'LOADDYNAMICFILTERSVALUES' Routine */
          imgAdddynamicfilters1_Visible = 1;
@@ -120,9 +120,9 @@ namespace GeneXus.Programs {
                AV199PCTable_PolizaContratanteNombreCompleto1 = AV41GridStateDynamicFilter.gxTpr_Value;
                AssignAttri("", false, "AV199PCTable_PolizaContratanteNombreCompleto1", AV199PCTable_PolizaContratanteNombreCompleto1);
             }
-            // S122 runs after the first row's values are set. Any code that depends on those
+            // EnableDisableFilters runs after the first row's values are set. Any code that depends on those
             // values must keep this order. It can set returnInSub to stop the rest of the routine.
-            S122 ();
+            EnableDisableFilters ();
             // Returning here skips the later rows and also skips the closing of the script and the
             // removing check at the end. In that case the caption keeps whatever it held before
             // this routine ran.
@@ -221,9 +221,9 @@ namespace GeneXus.Programs {
                   AV200PCTable_PolizaContratanteNombreCompleto2 = AV41GridStateDynamicFilter.gxTpr_Value;
                   AssignAttri("", false, "AV200PCTable_PolizaContratanteNombreCompleto2", AV200PCTable_PolizaContratanteNombreCompleto2);
                }
-               // S132 plays the same role for row 2 that S122 plays for row 1. Its early return
+               // CleanFiltersDynamic2 plays the same role for row 2 that EnableDisableFilters plays for row 1. Its early return
                // also leaves the script without the closing "});</script>".
-               S132 ();
+               CleanFiltersDynamic2 ();
                if ( returnInSub )
                {
                   returnInSub = true;
@@ -312,8 +312,8 @@ namespace GeneXus.Programs {
                      AV201PCTable_PolizaContratanteNombreCompleto3 = AV41GridStateDynamicFilter.gxTpr_Value;
                      AssignAttri("", false, "AV201PCTable_PolizaContratanteNombreCompleto3", AV201PCTable_PolizaContratanteNombreCompleto3);
                   }
-                  // An early return from S142 likewise leaves the script caption unterminated.
-                  S142 ();
+                  // An early return from CleanFiltersDynamic3 likewise leaves the script caption unterminated.
+                  CleanFiltersDynamic3 ();
                   if ( returnInSub )
                   {
                      returnInSub = true;

@@ -9,10 +9,10 @@ namespace GeneXus.Programs {
       /// Writes the header row: one title cell per visible column, packed left from AV15FirstColumn
       /// with no gaps for hidden columns.
       /// </summary>
-      protected void S141( )
+      protected void WriteColumnTitles( )
       {
          AV43VisibleColumnCount = 0 ;
-         // An empty session value means no saved column choice, so the default set from S151 is
+         // An empty session value means no saved column choice, so the default set from LoadColumnSelector is
          // used instead.
          if ( StringUtil.StrCmp((String)((AV31Session.Get("polizas_dvColumnsSelector"))), "") != 0 )
          {
@@ -21,7 +21,7 @@ namespace GeneXus.Programs {
          }
          else
          {
-            S151( ) ;
+            LoadColumnSelector( ) ;
             if (returnInSub) return;
          }
          // Collection indexes start at 1, so the loop runs from 1 to Count.
@@ -48,7 +48,7 @@ namespace GeneXus.Programs {
       /// Takes the rows of this load and the dynamic filter rows from the grid state, and writes
       /// one line per active filter above the column titles, then a blank line.
       /// </summary>
-      protected void S131( )
+      protected void PrintFilters( )
       {
          /* 'PRINTFILTERS' Routine */
          AV185SesionId = StringUtil.Trim( AV31Session.Get("Polizas_DV_SesionId"));
@@ -63,7 +63,7 @@ namespace GeneXus.Programs {
                AV152PCTable_PolizaPolizaEstado1 = (short)(NumberUtil.Val( AV30GridStateDynamicFilter.gxTpr_Value, "."));
                if ( ! (0==AV152PCTable_PolizaPolizaEstado1) )
                {
-                  S132( "Estado", ((AV152PCTable_PolizaPolizaEstado1==1) ? "Vigentes" : "Vencidas"));
+                  PrintFilter( "Estado", ((AV152PCTable_PolizaPolizaEstado1==1) ? "Vigentes" : "Vencidas"));
                }
             }
             else if ( StringUtil.StrCmp(AV19DynamicFiltersSelector1, "PCTABLE_POLIZAAPOLIZANUMERO") == 0 )
@@ -71,7 +71,7 @@ namespace GeneXus.Programs {
                AV21PCTable_PolizaaPolizaNumero1 = AV30GridStateDynamicFilter.gxTpr_Value;
                if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV21PCTable_PolizaaPolizaNumero1)) )
                {
-                  S132( "Póliza", AV21PCTable_PolizaaPolizaNumero1);
+                  PrintFilter( "Póliza", AV21PCTable_PolizaaPolizaNumero1);
                }
             }
             else if ( StringUtil.StrCmp(AV19DynamicFiltersSelector1, "PCTABLE_POLIZAMONEDACODIGO") == 0 )
@@ -79,7 +79,7 @@ namespace GeneXus.Programs {
                AV159PCTable_PolizaMonedaCodigo1 = AV30GridStateDynamicFilter.gxTpr_Value;
                if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV159PCTable_PolizaMonedaCodigo1)) )
                {
-                  S132( "Moneda", AV159PCTable_PolizaMonedaCodigo1);
+                  PrintFilter( "Moneda", AV159PCTable_PolizaMonedaCodigo1);
                }
             }
             else if ( StringUtil.StrCmp(AV19DynamicFiltersSelector1, "PCTABLE_POLIZACONTRATANTECODIDENTIFICADOR") == 0 )
@@ -87,7 +87,7 @@ namespace GeneXus.Programs {
                AV160PCTable_PolizaContratanteCodIdentificador1 = AV30GridStateDynamicFilter.gxTpr_Value;
                if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV160PCTable_PolizaContratanteCodIdentificador1)) )
                {
-                  S132( "Rut contratante", AV160PCTable_PolizaContratanteCodIdentificador1);
+                  PrintFilter( "Rut contratante", AV160PCTable_PolizaContratanteCodIdentificador1);
                }
             }
             else if ( StringUtil.StrCmp(AV19DynamicFiltersSelector1, "PCTABLE_POLIZACONTRATANTENOMBRECOMPLETO") == 0 )
@@ -95,26 +95,26 @@ namespace GeneXus.Programs {
                AV161PCTable_PolizaContratanteNombreCompleto1 = AV30GridStateDynamicFilter.gxTpr_Value;
                if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV161PCTable_PolizaContratanteNombreCompleto1)) )
                {
-                  S132( "Contratante", AV161PCTable_PolizaContratanteNombreCompleto1);
+                  PrintFilter( "Contratante", AV161PCTable_PolizaContratanteNombreCompleto1);
                }
             }
             else if ( StringUtil.StrCmp(AV19DynamicFiltersSelector1, "PCTABLE_POLIZAPOLIZAFECHAEMISION") == 0 )
             {
                AV153PCTable_PolizaPolizaFechaEmision1 = context.localUtil.CToD( AV30GridStateDynamicFilter.gxTpr_Value, 2);
                AV154PCTable_PolizaPolizaFechaEmision_To1 = context.localUtil.CToD( AV30GridStateDynamicFilter.gxTpr_Valueto, 2);
-               S133( "F. Emisión", AV153PCTable_PolizaPolizaFechaEmision1, AV154PCTable_PolizaPolizaFechaEmision_To1);
+               PrintDateFilter( "F. Emisión", AV153PCTable_PolizaPolizaFechaEmision1, AV154PCTable_PolizaPolizaFechaEmision_To1);
             }
             else if ( StringUtil.StrCmp(AV19DynamicFiltersSelector1, "PCTABLE_POLIZAPOLIZAVIGENCIADESDE") == 0 )
             {
                AV155PCTable_PolizaPolizaVigenciaDesde1 = context.localUtil.CToD( AV30GridStateDynamicFilter.gxTpr_Value, 2);
                AV156PCTable_PolizaPolizaVigenciaDesde_To1 = context.localUtil.CToD( AV30GridStateDynamicFilter.gxTpr_Valueto, 2);
-               S133( "Vigencia desde", AV155PCTable_PolizaPolizaVigenciaDesde1, AV156PCTable_PolizaPolizaVigenciaDesde_To1);
+               PrintDateFilter( "Vigencia desde", AV155PCTable_PolizaPolizaVigenciaDesde1, AV156PCTable_PolizaPolizaVigenciaDesde_To1);
             }
             else if ( StringUtil.StrCmp(AV19DynamicFiltersSelector1, "PCTABLE_POLIZAPOLIZAVIGENCIAHASTA") == 0 )
             {
                AV157PCTable_PolizaPolizaVigenciaHasta1 = context.localUtil.CToD( AV30GridStateDynamicFilter.gxTpr_Value, 2);
                AV158PCTable_PolizaPolizaVigenciaHasta_To1 = context.localUtil.CToD( AV30GridStateDynamicFilter.gxTpr_Valueto, 2);
-               S133( "Vigencia hasta", AV157PCTable_PolizaPolizaVigenciaHasta1, AV158PCTable_PolizaPolizaVigenciaHasta_To1);
+               PrintDateFilter( "Vigencia hasta", AV157PCTable_PolizaPolizaVigenciaHasta1, AV158PCTable_PolizaPolizaVigenciaHasta_To1);
             }
          }
          if ( AV33GridState.gxTpr_Dynamicfilters.Count >= 2 )
@@ -128,7 +128,7 @@ namespace GeneXus.Programs {
                AV162PCTable_PolizaPolizaEstado2 = (short)(NumberUtil.Val( AV30GridStateDynamicFilter.gxTpr_Value, "."));
                if ( ! (0==AV162PCTable_PolizaPolizaEstado2) )
                {
-                  S132( "Estado", ((AV162PCTable_PolizaPolizaEstado2==1) ? "Vigentes" : "Vencidas"));
+                  PrintFilter( "Estado", ((AV162PCTable_PolizaPolizaEstado2==1) ? "Vigentes" : "Vencidas"));
                }
             }
             else if ( StringUtil.StrCmp(AV23DynamicFiltersSelector2, "PCTABLE_POLIZAAPOLIZANUMERO") == 0 )
@@ -136,7 +136,7 @@ namespace GeneXus.Programs {
                AV25PCTable_PolizaaPolizaNumero2 = AV30GridStateDynamicFilter.gxTpr_Value;
                if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV25PCTable_PolizaaPolizaNumero2)) )
                {
-                  S132( "Póliza", AV25PCTable_PolizaaPolizaNumero2);
+                  PrintFilter( "Póliza", AV25PCTable_PolizaaPolizaNumero2);
                }
             }
             else if ( StringUtil.StrCmp(AV23DynamicFiltersSelector2, "PCTABLE_POLIZAMONEDACODIGO") == 0 )
@@ -144,7 +144,7 @@ namespace GeneXus.Programs {
                AV169PCTable_PolizaMonedaCodigo2 = AV30GridStateDynamicFilter.gxTpr_Value;
                if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV169PCTable_PolizaMonedaCodigo2)) )
                {
-                  S132( "Moneda", AV169PCTable_PolizaMonedaCodigo2);
+                  PrintFilter( "Moneda", AV169PCTable_PolizaMonedaCodigo2);
                }
             }
             else if ( StringUtil.StrCmp(AV23DynamicFiltersSelector2, "PCTABLE_POLIZACONTRATANTECODIDENTIFICADOR") == 0 )
@@ -152,7 +152,7 @@ namespace GeneXus.Programs {
                AV170PCTable_PolizaContratanteCodIdentificador2 = AV30GridStateDynamicFilter.gxTpr_Value;
                if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV170PCTable_PolizaContratanteCodIdentificador2)) )
                {
-                  S132( "Rut contratante", AV170PCTable_PolizaContratanteCodIdentificador2);
+                  PrintFilter( "Rut contratante", AV170PCTable_PolizaContratanteCodIdentificador2);
                }
             }
             else if ( StringUtil.StrCmp(AV23DynamicFiltersSelector2, "PCTABLE_POLIZACONTRATANTENOMBRECOMPLETO") == 0 )
@@ -160,26 +160,26 @@ namespace GeneXus.Programs {
                AV171PCTable_PolizaContratanteNombreCompleto2 = AV30GridStateDynamicFilter.gxTpr_Value;
                if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV171PCTable_PolizaContratanteNombreCompleto2)) )
                {
-                  S132( "Contratante", AV171PCTable_PolizaContratanteNombreCompleto2);
+                  PrintFilter( "Contratante", AV171PCTable_PolizaContratanteNombreCompleto2);
                }
             }
             else if ( StringUtil.StrCmp(AV23DynamicFiltersSelector2, "PCTABLE_POLIZAPOLIZAFECHAEMISION") == 0 )
             {
                AV163PCTable_PolizaPolizaFechaEmision2 = context.localUtil.CToD( AV30GridStateDynamicFilter.gxTpr_Value, 2);
                AV164PCTable_PolizaPolizaFechaEmision_To2 = context.localUtil.CToD( AV30GridStateDynamicFilter.gxTpr_Valueto, 2);
-               S133( "F. Emisión", AV163PCTable_PolizaPolizaFechaEmision2, AV164PCTable_PolizaPolizaFechaEmision_To2);
+               PrintDateFilter( "F. Emisión", AV163PCTable_PolizaPolizaFechaEmision2, AV164PCTable_PolizaPolizaFechaEmision_To2);
             }
             else if ( StringUtil.StrCmp(AV23DynamicFiltersSelector2, "PCTABLE_POLIZAPOLIZAVIGENCIADESDE") == 0 )
             {
                AV165PCTable_PolizaPolizaVigenciaDesde2 = context.localUtil.CToD( AV30GridStateDynamicFilter.gxTpr_Value, 2);
                AV166PCTable_PolizaPolizaVigenciaDesde_To2 = context.localUtil.CToD( AV30GridStateDynamicFilter.gxTpr_Valueto, 2);
-               S133( "Vigencia desde", AV165PCTable_PolizaPolizaVigenciaDesde2, AV166PCTable_PolizaPolizaVigenciaDesde_To2);
+               PrintDateFilter( "Vigencia desde", AV165PCTable_PolizaPolizaVigenciaDesde2, AV166PCTable_PolizaPolizaVigenciaDesde_To2);
             }
             else if ( StringUtil.StrCmp(AV23DynamicFiltersSelector2, "PCTABLE_POLIZAPOLIZAVIGENCIAHASTA") == 0 )
             {
                AV167PCTable_PolizaPolizaVigenciaHasta2 = context.localUtil.CToD( AV30GridStateDynamicFilter.gxTpr_Value, 2);
                AV168PCTable_PolizaPolizaVigenciaHasta_To2 = context.localUtil.CToD( AV30GridStateDynamicFilter.gxTpr_Valueto, 2);
-               S133( "Vigencia hasta", AV167PCTable_PolizaPolizaVigenciaHasta2, AV168PCTable_PolizaPolizaVigenciaHasta_To2);
+               PrintDateFilter( "Vigencia hasta", AV167PCTable_PolizaPolizaVigenciaHasta2, AV168PCTable_PolizaPolizaVigenciaHasta_To2);
             }
          }
          if ( AV33GridState.gxTpr_Dynamicfilters.Count >= 3 )
@@ -193,7 +193,7 @@ namespace GeneXus.Programs {
                AV172PCTable_PolizaPolizaEstado3 = (short)(NumberUtil.Val( AV30GridStateDynamicFilter.gxTpr_Value, "."));
                if ( ! (0==AV172PCTable_PolizaPolizaEstado3) )
                {
-                  S132( "Estado", ((AV172PCTable_PolizaPolizaEstado3==1) ? "Vigentes" : "Vencidas"));
+                  PrintFilter( "Estado", ((AV172PCTable_PolizaPolizaEstado3==1) ? "Vigentes" : "Vencidas"));
                }
             }
             else if ( StringUtil.StrCmp(AV27DynamicFiltersSelector3, "PCTABLE_POLIZAAPOLIZANUMERO") == 0 )
@@ -201,7 +201,7 @@ namespace GeneXus.Programs {
                AV29PCTable_PolizaaPolizaNumero3 = AV30GridStateDynamicFilter.gxTpr_Value;
                if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV29PCTable_PolizaaPolizaNumero3)) )
                {
-                  S132( "Póliza", AV29PCTable_PolizaaPolizaNumero3);
+                  PrintFilter( "Póliza", AV29PCTable_PolizaaPolizaNumero3);
                }
             }
             else if ( StringUtil.StrCmp(AV27DynamicFiltersSelector3, "PCTABLE_POLIZAMONEDACODIGO") == 0 )
@@ -209,7 +209,7 @@ namespace GeneXus.Programs {
                AV179PCTable_PolizaMonedaCodigo3 = AV30GridStateDynamicFilter.gxTpr_Value;
                if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV179PCTable_PolizaMonedaCodigo3)) )
                {
-                  S132( "Moneda", AV179PCTable_PolizaMonedaCodigo3);
+                  PrintFilter( "Moneda", AV179PCTable_PolizaMonedaCodigo3);
                }
             }
             else if ( StringUtil.StrCmp(AV27DynamicFiltersSelector3, "PCTABLE_POLIZACONTRATANTECODIDENTIFICADOR") == 0 )
@@ -217,7 +217,7 @@ namespace GeneXus.Programs {
                AV180PCTable_PolizaContratanteCodIdentificador3 = AV30GridStateDynamicFilter.gxTpr_Value;
                if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV180PCTable_PolizaContratanteCodIdentificador3)) )
                {
-                  S132( "Rut contratante", AV180PCTable_PolizaContratanteCodIdentificador3);
+                  PrintFilter( "Rut contratante", AV180PCTable_PolizaContratanteCodIdentificador3);
                }
             }
             else if ( StringUtil.StrCmp(AV27DynamicFiltersSelector3, "PCTABLE_POLIZACONTRATANTENOMBRECOMPLETO") == 0 )
@@ -225,47 +225,47 @@ namespace GeneXus.Programs {
                AV181PCTable_PolizaContratanteNombreCompleto3 = AV30GridStateDynamicFilter.gxTpr_Value;
                if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV181PCTable_PolizaContratanteNombreCompleto3)) )
                {
-                  S132( "Contratante", AV181PCTable_PolizaContratanteNombreCompleto3);
+                  PrintFilter( "Contratante", AV181PCTable_PolizaContratanteNombreCompleto3);
                }
             }
             else if ( StringUtil.StrCmp(AV27DynamicFiltersSelector3, "PCTABLE_POLIZAPOLIZAFECHAEMISION") == 0 )
             {
                AV173PCTable_PolizaPolizaFechaEmision3 = context.localUtil.CToD( AV30GridStateDynamicFilter.gxTpr_Value, 2);
                AV174PCTable_PolizaPolizaFechaEmision_To3 = context.localUtil.CToD( AV30GridStateDynamicFilter.gxTpr_Valueto, 2);
-               S133( "F. Emisión", AV173PCTable_PolizaPolizaFechaEmision3, AV174PCTable_PolizaPolizaFechaEmision_To3);
+               PrintDateFilter( "F. Emisión", AV173PCTable_PolizaPolizaFechaEmision3, AV174PCTable_PolizaPolizaFechaEmision_To3);
             }
             else if ( StringUtil.StrCmp(AV27DynamicFiltersSelector3, "PCTABLE_POLIZAPOLIZAVIGENCIADESDE") == 0 )
             {
                AV175PCTable_PolizaPolizaVigenciaDesde3 = context.localUtil.CToD( AV30GridStateDynamicFilter.gxTpr_Value, 2);
                AV176PCTable_PolizaPolizaVigenciaDesde_To3 = context.localUtil.CToD( AV30GridStateDynamicFilter.gxTpr_Valueto, 2);
-               S133( "Vigencia desde", AV175PCTable_PolizaPolizaVigenciaDesde3, AV176PCTable_PolizaPolizaVigenciaDesde_To3);
+               PrintDateFilter( "Vigencia desde", AV175PCTable_PolizaPolizaVigenciaDesde3, AV176PCTable_PolizaPolizaVigenciaDesde_To3);
             }
             else if ( StringUtil.StrCmp(AV27DynamicFiltersSelector3, "PCTABLE_POLIZAPOLIZAVIGENCIAHASTA") == 0 )
             {
                AV177PCTable_PolizaPolizaVigenciaHasta3 = context.localUtil.CToD( AV30GridStateDynamicFilter.gxTpr_Value, 2);
                AV178PCTable_PolizaPolizaVigenciaHasta_To3 = context.localUtil.CToD( AV30GridStateDynamicFilter.gxTpr_Valueto, 2);
-               S133( "Vigencia hasta", AV177PCTable_PolizaPolizaVigenciaHasta3, AV178PCTable_PolizaPolizaVigenciaHasta_To3);
+               PrintDateFilter( "Vigencia hasta", AV177PCTable_PolizaPolizaVigenciaHasta3, AV178PCTable_PolizaPolizaVigenciaHasta_To3);
             }
          }
          // The column filters follow, in the order of the columns.
-         S133( "Fecha Emision", AV62TFPCTable_PolizaPolizaFechaEmision, AV63TFPCTable_PolizaPolizaFechaEmision_To);
+         PrintDateFilter( "Fecha Emision", AV62TFPCTable_PolizaPolizaFechaEmision, AV63TFPCTable_PolizaPolizaFechaEmision_To);
          if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV51TFPCTable_PolizaaPolizaNumero_Sel)) )
          {
-            S132( "Póliza", AV51TFPCTable_PolizaaPolizaNumero_Sel);
+            PrintFilter( "Póliza", AV51TFPCTable_PolizaaPolizaNumero_Sel);
          }
          else if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV50TFPCTable_PolizaaPolizaNumero)) )
          {
-            S132( "Póliza", AV50TFPCTable_PolizaaPolizaNumero);
+            PrintFilter( "Póliza", AV50TFPCTable_PolizaaPolizaNumero);
          }
-         S133( "Vigencia Desde", AV64TFPCTable_PolizaPolizaVigenciaDesde, AV65TFPCTable_PolizaPolizaVigenciaDesde_To);
-         S133( "Vigencia Hasta", AV66TFPCTable_PolizaPolizaVigenciaHasta, AV67TFPCTable_PolizaPolizaVigenciaHasta_To);
+         PrintDateFilter( "Vigencia Desde", AV64TFPCTable_PolizaPolizaVigenciaDesde, AV65TFPCTable_PolizaPolizaVigenciaDesde_To);
+         PrintDateFilter( "Vigencia Hasta", AV66TFPCTable_PolizaPolizaVigenciaHasta, AV67TFPCTable_PolizaPolizaVigenciaHasta_To);
          if ( ! (0==AV81TFPCTable_PolizaPolizaReaseguroFacultativo_Sel) )
          {
-            S132( "Reaseguro facultativo", ((AV81TFPCTable_PolizaPolizaReaseguroFacultativo_Sel==1) ? "Marcado" : "Desmarcado"));
+            PrintFilter( "Reaseguro facultativo", ((AV81TFPCTable_PolizaPolizaReaseguroFacultativo_Sel==1) ? "Marcado" : "Desmarcado"));
          }
          if ( AV183TFPCTable_PolizaPolizaEstado_Sels.Count > 0 )
          {
-            S132( "Estado", "");
+            PrintFilter( "Estado", "");
             // The chosen values go one to a cell after the title, on the line just written.
             AV99i = 1;
             AV189GXV1 = 1;
@@ -279,31 +279,31 @@ namespace GeneXus.Programs {
          }
          if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV71TFPCTable_PolizaContratanteCodIdentificador_Sel)) )
          {
-            S132( "Rut Contratante", AV71TFPCTable_PolizaContratanteCodIdentificador_Sel);
+            PrintFilter( "Rut Contratante", AV71TFPCTable_PolizaContratanteCodIdentificador_Sel);
          }
          else if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV70TFPCTable_PolizaContratanteCodIdentificador)) )
          {
-            S132( "Rut Contratante", AV70TFPCTable_PolizaContratanteCodIdentificador);
+            PrintFilter( "Rut Contratante", AV70TFPCTable_PolizaContratanteCodIdentificador);
          }
          if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV73TFPCTable_PolizaContratanteNombreCompleto_Sel)) )
          {
-            S132( "Contratante", AV73TFPCTable_PolizaContratanteNombreCompleto_Sel);
+            PrintFilter( "Contratante", AV73TFPCTable_PolizaContratanteNombreCompleto_Sel);
          }
          else if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV72TFPCTable_PolizaContratanteNombreCompleto)) )
          {
-            S132( "Contratante", AV72TFPCTable_PolizaContratanteNombreCompleto);
+            PrintFilter( "Contratante", AV72TFPCTable_PolizaContratanteNombreCompleto);
          }
          if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV75TFPCTable_PolizaMonedaCodigo_Sel)) )
          {
-            S132( "Moneda", AV75TFPCTable_PolizaMonedaCodigo_Sel);
+            PrintFilter( "Moneda", AV75TFPCTable_PolizaMonedaCodigo_Sel);
          }
          else if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV74TFPCTable_PolizaMonedaCodigo)) )
          {
-            S132( "Moneda", AV74TFPCTable_PolizaMonedaCodigo);
+            PrintFilter( "Moneda", AV74TFPCTable_PolizaMonedaCodigo);
          }
          if ( AV88TFPCTable_PolizaPolizaParticipacion_Sels.Count > 0 )
          {
-            S132( "Participación", "");
+            PrintFilter( "Participación", "");
             // The chosen values go one to a cell after the title, on the line just written.
             AV99i = 1;
             AV190GXV2 = 1;
@@ -317,11 +317,11 @@ namespace GeneXus.Programs {
          }
          if ( ! (0==AV80TFPCTable_PolizaPolizaRenovacion_Sel) )
          {
-            S132( "Renovación", ((AV80TFPCTable_PolizaPolizaRenovacion_Sel==1) ? "Marcado" : "Desmarcado"));
+            PrintFilter( "Renovación", ((AV80TFPCTable_PolizaPolizaRenovacion_Sel==1) ? "Marcado" : "Desmarcado"));
          }
          if ( ! (0==AV82TFPCTable_PolizaPolizaCoaseguro_Sel) )
          {
-            S132( "Coaseguro", ((AV82TFPCTable_PolizaPolizaCoaseguro_Sel==1) ? "Marcado" : "Desmarcado"));
+            PrintFilter( "Coaseguro", ((AV82TFPCTable_PolizaPolizaCoaseguro_Sel==1) ? "Marcado" : "Desmarcado"));
          }
          // A blank line separates the filters from the column titles.
          if ( AV102PrintFilterValue )
@@ -333,7 +333,7 @@ namespace GeneXus.Programs {
       /// <summary>
       /// Writes one filter line: its title in bold, then its value.
       /// </summary>
-      protected void S132( string sTitle ,
+      protected void PrintFilter( string sTitle ,
                            string sValue )
       {
          AV11ExcelDocument.get_Cells(AV14CellRow, AV15FirstColumn, 1, 1).Bold = 1;
@@ -346,13 +346,13 @@ namespace GeneXus.Programs {
       /// <summary>
       /// Writes one date filter line when either end is set: the title, then the dates from and to.
       /// </summary>
-      protected void S133( string sTitle ,
+      protected void PrintDateFilter( string sTitle ,
                            DateTime dFrom ,
                            DateTime dTo )
       {
          if ( ! ( (DateTime.MinValue==dFrom) && (DateTime.MinValue==dTo) ) )
          {
-            S132( sTitle, "") ;
+            PrintFilter( sTitle, "") ;
             AV11ExcelDocument.SetDateFormat(context, 8, 5, 0, 3, "/", ":", " ");
             if ( ! (DateTime.MinValue==dFrom) )
             {

@@ -10,9 +10,9 @@ namespace GeneXus.Programs {
       /// <summary>
       /// Reads every policy row that matches the current filters, in the requested order, and
       /// writes one spreadsheet row per policy. Only columns marked visible in the column selector
-      /// are written. The loop ends early if S172 or S182 sets returnInSub.
+      /// are written. The loop ends early if BeforeWritingRow or AfterWritingRow sets returnInSub.
       /// </summary>
-      protected void S161( )
+      protected void WritePolicyRows( )
       {
          /* 'LOADCRITERIA' Routine */
          AV193Polizas_dvds_1_dynamicfiltersselector1 = AV19DynamicFiltersSelector1;
@@ -334,11 +334,11 @@ namespace GeneXus.Programs {
             A598PCTable_PolizaPolizaEstado = P006V2_A598PCTable_PolizaPolizaEstado[0];
             n598PCTable_PolizaPolizaEstado = P006V2_n598PCTable_PolizaPolizaEstado[0];
             A574PCTable_PolizaSecuencia = P006V2_A574PCTable_PolizaSecuencia[0];
-            // The row number is advanced before S172 runs, so S172 and the cell writes below all
+            // The row number is advanced before BeforeWritingRow runs, so BeforeWritingRow and the cell writes below all
             // see the row for this policy.
             AV14CellRow = (int)(AV14CellRow+1);
-            S172( ) ;
-            // If S172 asks to leave, the cursor is closed first so it is not left open when the
+            BeforeWritingRow( ) ;
+            // If BeforeWritingRow asks to leave, the cursor is closed first so it is not left open when the
             // method returns.
             if ( returnInSub )
             {
@@ -457,9 +457,9 @@ namespace GeneXus.Programs {
                AV11ExcelDocument.get_Cells(AV14CellRow, (int)(AV15FirstColumn+AV43VisibleColumnCount), 1, 1).Number = A592PCTable_PolizaPolizaCoaseguro;
                AV43VisibleColumnCount = (int)(AV43VisibleColumnCount+1);
             }
-            // S182 runs only after every visible cell of the current row has been written.
-            S182( ) ;
-            // If S182 asks to leave, the cursor is closed before returning, as it is after S172.
+            // AfterWritingRow runs only after every visible cell of the current row has been written.
+            AfterWritingRow( ) ;
+            // If AfterWritingRow asks to leave, the cursor is closed before returning, as it is after BeforeWritingRow.
             if ( returnInSub )
             {
                pr_sc3.close(0);

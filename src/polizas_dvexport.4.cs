@@ -29,12 +29,12 @@ namespace GeneXus.Programs {
       {
       }
 
-      protected void S191( )
+      protected void SaveExcelDocument( )
       {
          /* 'DONEXCELFILES' Routine */
          AV11ExcelDocument.Save();
-         S121 ();
-         // Stops here when S121 found a save error. S121 has already closed the document, so the
+         CheckExcelError ();
+         // Stops here when CheckExcelError found a save error. CheckExcelError has already closed the document, so the
          // Close below never runs a second time on that path.
          if (returnInSub) return;
          AV11ExcelDocument.Close();
@@ -45,7 +45,7 @@ namespace GeneXus.Programs {
       /// closes the document and sets returnInSub so the caller stops. The caller must check
       /// returnInSub after calling this routine.
       /// </summary>
-      protected void S121( )
+      protected void CheckExcelError( )
       {
          /* 'FREE' Routine */
          if ( AV11ExcelDocument.ErrCode != 0 )
@@ -65,7 +65,7 @@ namespace GeneXus.Programs {
       /// the visibility and order where it applies. The order of the add calls sets the default
       /// column order.
       /// </summary>
-      protected void S151( )
+      protected void LoadColumnSelector( )
       {
          /* 'LOADCOLUMNSELECTOR' Routine */
          AV35ColumnsSelector = new SdtWWPColumnsSelector(context);
@@ -101,7 +101,7 @@ namespace GeneXus.Programs {
       /// empty string for "polizas_dvGridState". A filter left unset keeps its earlier value,
       /// because nothing here resets it.
       /// </summary>
-      protected void S201( )
+      protected void LoadGridState( )
       {
          /* 'LOADGRIDSTATE' Routine */
          if ( StringUtil.StrCmp(AV31Session.Get("polizas_dvGridState"), "") == 0 )
@@ -204,12 +204,12 @@ namespace GeneXus.Programs {
          }
       }
 
-      protected void S172( )
+      protected void BeforeWritingRow( )
       {
          /* 'LOADCOLUMNSELECTORFROMSTATE' Routine */
       }
 
-      protected void S182( )
+      protected void AfterWritingRow( )
       {
          /* 'LOADGRIDCOLUMNSSTATE' Routine */
       }

@@ -126,29 +126,29 @@ namespace GeneXus.Programs {
          if ( AV8IsAuthorized )
          {
             new wwpbaseobjects.loadwwpcontext(context ).execute( out  AV9WWPContext) ;
-            S111 ();
+            OpenExcelDocument ();
             // returnInSub is checked after every subroutine and ends the run at once. Every exit
             // path calls cleanup exactly once, either here or at the end.
             if (returnInSub) { cleanup(); return; }
-            // Row and column counters start at 1, after the workbook is opened and before S201 and
+            // Row and column counters start at 1, after the workbook is opened and before LoadGridState and
             // the later subroutines run.
             AV14CellRow = 1;
             AV15FirstColumn = 1;
-            S201 ();
+            LoadGridState ();
             if (returnInSub) { cleanup(); return; }
-            S131 ();
+            PrintFilters ();
             if (returnInSub) { cleanup(); return; }
-            S141 ();
+            WriteColumnTitles ();
             if (returnInSub) { cleanup(); return; }
-            S161 ();
+            WritePolicyRows ();
             if (returnInSub) { cleanup(); return; }
-            S191 ();
+            SaveExcelDocument ();
             if (returnInSub) { cleanup(); return; }
          }
          cleanup();
       }
 
-      protected void S111( )
+      protected void OpenExcelDocument( )
       {
          /* 'INITIALIZE' Routine */
          AV16Random = (int)(NumberUtil.Random( )*10000);
@@ -156,12 +156,12 @@ namespace GeneXus.Programs {
          // padding. For example, a Random value of 0.4237 gives 4237 and the name
          // polizas_dvExport-4237.xlsx.
          AV12Filename = "polizas_dvExport-" + StringUtil.Trim( StringUtil.Str( (decimal)(AV16Random), 8, 0)) + ".xlsx";
-         // The file name is assigned before S121 runs. If S121 stops the run, it empties the
+         // The file name is assigned before CheckExcelError runs. If CheckExcelError stops the run, it empties the
          // name first, so execute returns "" and the error text.
          AV11ExcelDocument.Open(AV12Filename);
-         S121 ();
+         CheckExcelError ();
          if (returnInSub) return;
-         // If S121 sets returnInSub, this Clear is skipped.
+         // If CheckExcelError sets returnInSub, this Clear is skipped.
          AV11ExcelDocument.Clear();
       }
 
@@ -264,7 +264,7 @@ namespace GeneXus.Programs {
       private bool GXt_boolean1 ;
       /// <summary>
       /// This flag is set when a subroutine wants the run to stop. It is checked after every
-      /// subroutine call in executePrivate and S111.
+      /// subroutine call in executePrivate and OpenExcelDocument.
       /// </summary>
       private bool returnInSub ;
       private bool AV102PrintFilterValue ;
