@@ -63,28 +63,28 @@ namespace GeneXus.Programs
          // Numeric combo values are formatted with width 4 and no decimals, then trimmed, so 3
          // becomes "   3" and then "3". CurrentValue must be set before ToJavascriptSource
          // serializes the combo.
-         cmbavOrderedby.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(AV54OrderedBy), 4, 0));
+         cmbavOrderedby.CurrentValue = StringUtil.Trim( StringUtil.Str( AV54OrderedBy, 4, 0));
          AssignProp("", false, cmbavOrderedby_Internalname, "Values", cmbavOrderedby.ToJavascriptSource(), true);
          context.httpAjaxContext.ajax_rsp_assign_sdt_attri("", false, "AV261TFPCTable_PolizaPolizaParticipacion_Sels", AV261TFPCTable_PolizaPolizaParticipacion_Sels);
          context.httpAjaxContext.ajax_rsp_assign_sdt_attri("", false, "AV256TFPCTable_PolizaPolizaEstado_Sels", AV256TFPCTable_PolizaPolizaEstado_Sels);
          // Selectors are character values, so only trailing padding is trimmed, not leading.
          cmbavDynamicfiltersselector1.CurrentValue = StringUtil.RTrim( AV31DynamicFiltersSelector1);
          AssignProp("", false, cmbavDynamicfiltersselector1_Internalname, "Values", cmbavDynamicfiltersselector1.ToJavascriptSource(), true);
-         cmbavDynamicfiltersoperator1.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(AV27DynamicFiltersOperator1), 4, 0));
+         cmbavDynamicfiltersoperator1.CurrentValue = StringUtil.Trim( StringUtil.Str( AV27DynamicFiltersOperator1, 4, 0));
          AssignProp("", false, cmbavDynamicfiltersoperator1_Internalname, "Values", cmbavDynamicfiltersoperator1.ToJavascriptSource(), true);
-         cmbavPctable_polizapolizaestado1.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(AV205PCTable_PolizaPolizaEstado1), 4, 0));
+         cmbavPctable_polizapolizaestado1.CurrentValue = StringUtil.Trim( StringUtil.Str( AV205PCTable_PolizaPolizaEstado1, 4, 0));
          AssignProp("", false, cmbavPctable_polizapolizaestado1_Internalname, "Values", cmbavPctable_polizapolizaestado1.ToJavascriptSource(), true);
          cmbavDynamicfiltersselector2.CurrentValue = StringUtil.RTrim( AV32DynamicFiltersSelector2);
          AssignProp("", false, cmbavDynamicfiltersselector2_Internalname, "Values", cmbavDynamicfiltersselector2.ToJavascriptSource(), true);
-         cmbavDynamicfiltersoperator2.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(AV28DynamicFiltersOperator2), 4, 0));
+         cmbavDynamicfiltersoperator2.CurrentValue = StringUtil.Trim( StringUtil.Str( AV28DynamicFiltersOperator2, 4, 0));
          AssignProp("", false, cmbavDynamicfiltersoperator2_Internalname, "Values", cmbavDynamicfiltersoperator2.ToJavascriptSource(), true);
-         cmbavPctable_polizapolizaestado2.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(AV206PCTable_PolizaPolizaEstado2), 4, 0));
+         cmbavPctable_polizapolizaestado2.CurrentValue = StringUtil.Trim( StringUtil.Str( AV206PCTable_PolizaPolizaEstado2, 4, 0));
          AssignProp("", false, cmbavPctable_polizapolizaestado2_Internalname, "Values", cmbavPctable_polizapolizaestado2.ToJavascriptSource(), true);
          cmbavDynamicfiltersselector3.CurrentValue = StringUtil.RTrim( AV33DynamicFiltersSelector3);
          AssignProp("", false, cmbavDynamicfiltersselector3_Internalname, "Values", cmbavDynamicfiltersselector3.ToJavascriptSource(), true);
-         cmbavDynamicfiltersoperator3.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(AV29DynamicFiltersOperator3), 4, 0));
+         cmbavDynamicfiltersoperator3.CurrentValue = StringUtil.Trim( StringUtil.Str( AV29DynamicFiltersOperator3, 4, 0));
          AssignProp("", false, cmbavDynamicfiltersoperator3_Internalname, "Values", cmbavDynamicfiltersoperator3.ToJavascriptSource(), true);
-         cmbavPctable_polizapolizaestado3.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(AV207PCTable_PolizaPolizaEstado3), 4, 0));
+         cmbavPctable_polizapolizaestado3.CurrentValue = StringUtil.Trim( StringUtil.Str( AV207PCTable_PolizaPolizaEstado3, 4, 0));
          AssignProp("", false, cmbavPctable_polizapolizaestado3_Internalname, "Values", cmbavPctable_polizapolizaestado3.ToJavascriptSource(), true);
       }
 
@@ -121,7 +121,7 @@ namespace GeneXus.Programs
             // Step 2 marks that a filter popup was opened from this page. It is sent to the client
             // with width 1, so it must stay a single digit.
             AV52ManageFiltersExecutionStep = 2;
-            AssignAttri("", false, "AV52ManageFiltersExecutionStep", StringUtil.Str( (decimal)(AV52ManageFiltersExecutionStep), 1, 0));
+            AssignAttri("", false, "AV52ManageFiltersExecutionStep", StringUtil.Str( AV52ManageFiltersExecutionStep, 1, 0));
             context.DoAjaxRefresh();
          }
          else if ( StringUtil.StrCmp(Ddo_managefilters_Activeeventkey, "<#Manage#>") == 0 )
@@ -130,7 +130,7 @@ namespace GeneXus.Programs
             // saved first.
             context.PopUp(formatLink("wwpbaseobjects.managefilters.aspx") + "?" + UrlEncode(StringUtil.RTrim("polizas_dvFilters")), new Object[] {});
             AV52ManageFiltersExecutionStep = 2;
-            AssignAttri("", false, "AV52ManageFiltersExecutionStep", StringUtil.Str( (decimal)(AV52ManageFiltersExecutionStep), 1, 0));
+            AssignAttri("", false, "AV52ManageFiltersExecutionStep", StringUtil.Str( AV52ManageFiltersExecutionStep, 1, 0));
             context.DoAjaxRefresh();
          }
          else
@@ -161,7 +161,7 @@ namespace GeneXus.Programs
                // Ordering is taken from the loaded state and pushed to the client before
                // LOADGRIDSTATE runs, so the order combo matches the applied set.
                AV54OrderedBy = AV40GridState.gxTpr_Orderedby;
-               AssignAttri("", false, "AV54OrderedBy", StringUtil.LTrimStr( (decimal)(AV54OrderedBy), 4, 0));
+               AssignAttri("", false, "AV54OrderedBy", StringUtil.LTrimStr( AV54OrderedBy, 4, 0));
                AV56OrderedDsc = AV40GridState.gxTpr_Ordereddsc;
                AssignAttri("", false, "AV56OrderedDsc", AV56OrderedDsc);
                /* Execute user subroutine: 'LOADGRIDSTATE' */
@@ -182,27 +182,27 @@ namespace GeneXus.Programs
          // This echo runs for every branch, including the "filter not found" message, so the
          // client always gets consistent control values and the rebuilt filter menu data.
          context.httpAjaxContext.ajax_rsp_assign_sdt_attri("", false, "AV40GridState", AV40GridState);
-         cmbavOrderedby.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(AV54OrderedBy), 4, 0));
+         cmbavOrderedby.CurrentValue = StringUtil.Trim( StringUtil.Str( AV54OrderedBy, 4, 0));
          AssignProp("", false, cmbavOrderedby_Internalname, "Values", cmbavOrderedby.ToJavascriptSource(), true);
          context.httpAjaxContext.ajax_rsp_assign_sdt_attri("", false, "AV256TFPCTable_PolizaPolizaEstado_Sels", AV256TFPCTable_PolizaPolizaEstado_Sels);
          context.httpAjaxContext.ajax_rsp_assign_sdt_attri("", false, "AV261TFPCTable_PolizaPolizaParticipacion_Sels", AV261TFPCTable_PolizaPolizaParticipacion_Sels);
          cmbavDynamicfiltersselector1.CurrentValue = StringUtil.RTrim( AV31DynamicFiltersSelector1);
          AssignProp("", false, cmbavDynamicfiltersselector1_Internalname, "Values", cmbavDynamicfiltersselector1.ToJavascriptSource(), true);
-         cmbavDynamicfiltersoperator1.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(AV27DynamicFiltersOperator1), 4, 0));
+         cmbavDynamicfiltersoperator1.CurrentValue = StringUtil.Trim( StringUtil.Str( AV27DynamicFiltersOperator1, 4, 0));
          AssignProp("", false, cmbavDynamicfiltersoperator1_Internalname, "Values", cmbavDynamicfiltersoperator1.ToJavascriptSource(), true);
-         cmbavPctable_polizapolizaestado1.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(AV205PCTable_PolizaPolizaEstado1), 4, 0));
+         cmbavPctable_polizapolizaestado1.CurrentValue = StringUtil.Trim( StringUtil.Str( AV205PCTable_PolizaPolizaEstado1, 4, 0));
          AssignProp("", false, cmbavPctable_polizapolizaestado1_Internalname, "Values", cmbavPctable_polizapolizaestado1.ToJavascriptSource(), true);
          cmbavDynamicfiltersselector2.CurrentValue = StringUtil.RTrim( AV32DynamicFiltersSelector2);
          AssignProp("", false, cmbavDynamicfiltersselector2_Internalname, "Values", cmbavDynamicfiltersselector2.ToJavascriptSource(), true);
-         cmbavDynamicfiltersoperator2.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(AV28DynamicFiltersOperator2), 4, 0));
+         cmbavDynamicfiltersoperator2.CurrentValue = StringUtil.Trim( StringUtil.Str( AV28DynamicFiltersOperator2, 4, 0));
          AssignProp("", false, cmbavDynamicfiltersoperator2_Internalname, "Values", cmbavDynamicfiltersoperator2.ToJavascriptSource(), true);
-         cmbavPctable_polizapolizaestado2.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(AV206PCTable_PolizaPolizaEstado2), 4, 0));
+         cmbavPctable_polizapolizaestado2.CurrentValue = StringUtil.Trim( StringUtil.Str( AV206PCTable_PolizaPolizaEstado2, 4, 0));
          AssignProp("", false, cmbavPctable_polizapolizaestado2_Internalname, "Values", cmbavPctable_polizapolizaestado2.ToJavascriptSource(), true);
          cmbavDynamicfiltersselector3.CurrentValue = StringUtil.RTrim( AV33DynamicFiltersSelector3);
          AssignProp("", false, cmbavDynamicfiltersselector3_Internalname, "Values", cmbavDynamicfiltersselector3.ToJavascriptSource(), true);
-         cmbavDynamicfiltersoperator3.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(AV29DynamicFiltersOperator3), 4, 0));
+         cmbavDynamicfiltersoperator3.CurrentValue = StringUtil.Trim( StringUtil.Str( AV29DynamicFiltersOperator3, 4, 0));
          AssignProp("", false, cmbavDynamicfiltersoperator3_Internalname, "Values", cmbavDynamicfiltersoperator3.ToJavascriptSource(), true);
-         cmbavPctable_polizapolizaestado3.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(AV207PCTable_PolizaPolizaEstado3), 4, 0));
+         cmbavPctable_polizapolizaestado3.CurrentValue = StringUtil.Trim( StringUtil.Str( AV207PCTable_PolizaPolizaEstado3, 4, 0));
          AssignProp("", false, cmbavPctable_polizapolizaestado3_Internalname, "Values", cmbavPctable_polizapolizaestado3.ToJavascriptSource(), true);
          // The column selector and the manage-filters list are also returned, since the steps
          // above can change them.
@@ -259,11 +259,11 @@ namespace GeneXus.Programs
          }
          // The operator combos of all three filter slots are echoed even when no branch matched,
          // so the client is always resynchronized after this action.
-         cmbavDynamicfiltersoperator1.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(AV27DynamicFiltersOperator1), 4, 0));
+         cmbavDynamicfiltersoperator1.CurrentValue = StringUtil.Trim( StringUtil.Str( AV27DynamicFiltersOperator1, 4, 0));
          AssignProp("", false, cmbavDynamicfiltersoperator1_Internalname, "Values", cmbavDynamicfiltersoperator1.ToJavascriptSource(), true);
-         cmbavDynamicfiltersoperator2.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(AV28DynamicFiltersOperator2), 4, 0));
+         cmbavDynamicfiltersoperator2.CurrentValue = StringUtil.Trim( StringUtil.Str( AV28DynamicFiltersOperator2, 4, 0));
          AssignProp("", false, cmbavDynamicfiltersoperator2_Internalname, "Values", cmbavDynamicfiltersoperator2.ToJavascriptSource(), true);
-         cmbavDynamicfiltersoperator3.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(AV29DynamicFiltersOperator3), 4, 0));
+         cmbavDynamicfiltersoperator3.CurrentValue = StringUtil.Trim( StringUtil.Str( AV29DynamicFiltersOperator3, 4, 0));
          AssignProp("", false, cmbavDynamicfiltersoperator3_Internalname, "Values", cmbavDynamicfiltersoperator3.ToJavascriptSource(), true);
          // The grid state is returned last so the client sees the state after any changes made by
          // the subroutine or the refresh.

@@ -105,7 +105,7 @@ namespace GeneXus.Programs {
          GRID_nFirstRecordOnPage = 0;
          // Writes the offset as plain integer text: up to 15 digits, no decimals, "." as the
          // separator, and leading spaces trimmed, so the value reads back as a whole number.
-         GxWebStd.gx_hidden_field( context, "GRID_nFirstRecordOnPage", StringUtil.LTrim( StringUtil.NToC( (decimal)(GRID_nFirstRecordOnPage), 15, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, "GRID_nFirstRecordOnPage", StringUtil.LTrim( StringUtil.NToC( GRID_nFirstRecordOnPage, 15, 0, ".", "")));
          // Outside full Ajax mode no refresh is issued here, and only the hidden field and the
          // footer hashes are written.
          if ( isFullAjaxMode( ) )
@@ -208,7 +208,7 @@ namespace GeneXus.Programs {
          }
          // The hidden field is only rewritten after a successful move. An end-of-data exit keeps
          // the value already on the page.
-         GxWebStd.gx_hidden_field( context, "GRID_nFirstRecordOnPage", StringUtil.LTrim( StringUtil.NToC( (decimal)(GRID_nFirstRecordOnPage), 15, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, "GRID_nFirstRecordOnPage", StringUtil.LTrim( StringUtil.NToC( GRID_nFirstRecordOnPage, 15, 0, ".", "")));
          // The new offset is also set on the grid container, alongside the hidden field.
          GridContainer.AddObjectProperty("GRID_nFirstRecordOnPage", GRID_nFirstRecordOnPage);
          if ( isFullAjaxMode( ) )

@@ -129,7 +129,7 @@ public partial class polizas_dv : GXDataArea, IRequiresSessionState
          // The new first-record offset goes into a hidden field as a trimmed integer string,
          // formatted to 15 digits with no decimals. This keeps the offset with the page across the
          // next round trip.
-         GxWebStd.gx_hidden_field( context, "GRID_nFirstRecordOnPage", StringUtil.LTrim( StringUtil.NToC( (decimal)(GRID_nFirstRecordOnPage), 15, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, "GRID_nFirstRecordOnPage", StringUtil.LTrim( StringUtil.NToC( GRID_nFirstRecordOnPage, 15, 0, ".", "")));
          // The refresh runs only in full Ajax mode. In any other mode, only the offset is updated
          // here.
          if ( isFullAjaxMode( ) )

@@ -70,7 +70,7 @@ namespace GeneXus.Programs
 			subGrid_Rows = Gridpaginationbar_Rowsperpageselectedvalue;
 			// The row count is formatted as up to 6 integer digits with no decimals. For example,
 			// 25 becomes "25" after the left trim.
-			GxWebStd.gx_hidden_field( context, "GRID_Rows", StringUtil.LTrim( StringUtil.NToC( (decimal)(subGrid_Rows), 6, 0, ".", "")));
+			GxWebStd.gx_hidden_field( context, "GRID_Rows", StringUtil.LTrim( StringUtil.NToC( subGrid_Rows, 6, 0, ".", "")));
 			subgrid_firstpage( ) ;
 		}
 
@@ -86,7 +86,7 @@ namespace GeneXus.Programs
 				// For a sort event, the selected value carries the numeric order code, not a
 				// column name.
 				AV54OrderedBy = (short)(NumberUtil.Val( Ddo_grid_Selectedvalue_get, "."));
-				AssignAttri("", false, "AV54OrderedBy", StringUtil.LTrimStr( (decimal)(AV54OrderedBy), 4, 0));
+				AssignAttri("", false, "AV54OrderedBy", StringUtil.LTrimStr( AV54OrderedBy, 4, 0));
 				// Descending is true only for the "<#OrderDSC#>" key. Any other event that reaches
 				// this branch is "<#OrderASC#>".
 				AV56OrderedDsc = (StringUtil.StrCmp(Ddo_grid_Activeeventkey, "<#OrderDSC#>")==0);
@@ -138,7 +138,7 @@ namespace GeneXus.Programs
 					// Flag columns take one numeric choice from the selected value. It is sent
 					// back as a single-digit string.
 					AV264TFPCTable_PolizaPolizaReaseguroFacultativo_Sel = (short)(NumberUtil.Val( Ddo_grid_Selectedvalue_get, "."));
-					AssignAttri("", false, "AV264TFPCTable_PolizaPolizaReaseguroFacultativo_Sel", StringUtil.Str( (decimal)(AV264TFPCTable_PolizaPolizaReaseguroFacultativo_Sel), 1, 0));
+					AssignAttri("", false, "AV264TFPCTable_PolizaPolizaReaseguroFacultativo_Sel", StringUtil.Str( AV264TFPCTable_PolizaPolizaReaseguroFacultativo_Sel, 1, 0));
 				}
 				else if ( StringUtil.StrCmp(Ddo_grid_Selectedcolumn, "PCTable_PolizaPolizaEstado") == 0 )
 				{
@@ -181,19 +181,19 @@ namespace GeneXus.Programs
 				else if ( StringUtil.StrCmp(Ddo_grid_Selectedcolumn, "PCTable_PolizaPolizaRenovacion") == 0 )
 				{
 					AV265TFPCTable_PolizaPolizaRenovacion_Sel = (short)(NumberUtil.Val( Ddo_grid_Selectedvalue_get, "."));
-					AssignAttri("", false, "AV265TFPCTable_PolizaPolizaRenovacion_Sel", StringUtil.Str( (decimal)(AV265TFPCTable_PolizaPolizaRenovacion_Sel), 1, 0));
+					AssignAttri("", false, "AV265TFPCTable_PolizaPolizaRenovacion_Sel", StringUtil.Str( AV265TFPCTable_PolizaPolizaRenovacion_Sel, 1, 0));
 				}
 				else if ( StringUtil.StrCmp(Ddo_grid_Selectedcolumn, "PCTable_PolizaPolizaCoaseguro") == 0 )
 				{
 					AV249TFPCTable_PolizaPolizaCoaseguro_Sel = (short)(NumberUtil.Val( Ddo_grid_Selectedvalue_get, "."));
-					AssignAttri("", false, "AV249TFPCTable_PolizaPolizaCoaseguro_Sel", StringUtil.Str( (decimal)(AV249TFPCTable_PolizaPolizaCoaseguro_Sel), 1, 0));
+					AssignAttri("", false, "AV249TFPCTable_PolizaPolizaCoaseguro_Sel", StringUtil.Str( AV249TFPCTable_PolizaPolizaCoaseguro_Sel, 1, 0));
 				}
 				subgrid_firstpage( ) ;
 			}
 			// The order combo and both multi-select collections are pushed to the client after
 			// every event, including the sort path, so the client view stays in step with the
 			// server values.
-			cmbavOrderedby.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(AV54OrderedBy), 4, 0));
+			cmbavOrderedby.CurrentValue = StringUtil.Trim( StringUtil.Str( AV54OrderedBy, 4, 0));
 			AssignProp("", false, cmbavOrderedby_Internalname, "Values", cmbavOrderedby.ToJavascriptSource(), true);
 			context.httpAjaxContext.ajax_rsp_assign_sdt_attri("", false, "AV261TFPCTable_PolizaPolizaParticipacion_Sels", AV261TFPCTable_PolizaPolizaParticipacion_Sels);
 			context.httpAjaxContext.ajax_rsp_assign_sdt_attri("", false, "AV256TFPCTable_PolizaPolizaEstado_Sels", AV256TFPCTable_PolizaPolizaEstado_Sels);
@@ -247,11 +247,11 @@ namespace GeneXus.Programs
 			context.DoAjaxRefresh();
 			// After the refresh, the three operator combos, the column selector, the
 			// manage-filters data and the grid state are sent back to the client.
-			cmbavDynamicfiltersoperator1.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(AV27DynamicFiltersOperator1), 4, 0));
+			cmbavDynamicfiltersoperator1.CurrentValue = StringUtil.Trim( StringUtil.Str( AV27DynamicFiltersOperator1, 4, 0));
 			AssignProp("", false, cmbavDynamicfiltersoperator1_Internalname, "Values", cmbavDynamicfiltersoperator1.ToJavascriptSource(), true);
-			cmbavDynamicfiltersoperator2.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(AV28DynamicFiltersOperator2), 4, 0));
+			cmbavDynamicfiltersoperator2.CurrentValue = StringUtil.Trim( StringUtil.Str( AV28DynamicFiltersOperator2, 4, 0));
 			AssignProp("", false, cmbavDynamicfiltersoperator2_Internalname, "Values", cmbavDynamicfiltersoperator2.ToJavascriptSource(), true);
-			cmbavDynamicfiltersoperator3.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(AV29DynamicFiltersOperator3), 4, 0));
+			cmbavDynamicfiltersoperator3.CurrentValue = StringUtil.Trim( StringUtil.Str( AV29DynamicFiltersOperator3, 4, 0));
 			AssignProp("", false, cmbavDynamicfiltersoperator3_Internalname, "Values", cmbavDynamicfiltersoperator3.ToJavascriptSource(), true);
 			context.httpAjaxContext.ajax_rsp_assign_sdt_attri("", false, "AV7ColumnsSelector", AV7ColumnsSelector);
 			context.httpAjaxContext.ajax_rsp_assign_sdt_attri("", false, "AV51ManageFiltersData", AV51ManageFiltersData);
@@ -272,11 +272,11 @@ namespace GeneXus.Programs
 			new GeneXus.Programs.wwpbaseobjects.savecolumnsselectorstate(context ).execute(  "polizas_dvColumnsSelector",  AV7ColumnsSelector.ToXml(false, true, "WWPColumnsSelector", "PortalCorredores")) ;
 			context.DoAjaxRefresh();
 			context.httpAjaxContext.ajax_rsp_assign_sdt_attri("", false, "AV7ColumnsSelector", AV7ColumnsSelector);
-			cmbavDynamicfiltersoperator1.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(AV27DynamicFiltersOperator1), 4, 0));
+			cmbavDynamicfiltersoperator1.CurrentValue = StringUtil.Trim( StringUtil.Str( AV27DynamicFiltersOperator1, 4, 0));
 			AssignProp("", false, cmbavDynamicfiltersoperator1_Internalname, "Values", cmbavDynamicfiltersoperator1.ToJavascriptSource(), true);
-			cmbavDynamicfiltersoperator2.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(AV28DynamicFiltersOperator2), 4, 0));
+			cmbavDynamicfiltersoperator2.CurrentValue = StringUtil.Trim( StringUtil.Str( AV28DynamicFiltersOperator2, 4, 0));
 			AssignProp("", false, cmbavDynamicfiltersoperator2_Internalname, "Values", cmbavDynamicfiltersoperator2.ToJavascriptSource(), true);
-			cmbavDynamicfiltersoperator3.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(AV29DynamicFiltersOperator3), 4, 0));
+			cmbavDynamicfiltersoperator3.CurrentValue = StringUtil.Trim( StringUtil.Str( AV29DynamicFiltersOperator3, 4, 0));
 			AssignProp("", false, cmbavDynamicfiltersoperator3_Internalname, "Values", cmbavDynamicfiltersoperator3.ToJavascriptSource(), true);
 			context.httpAjaxContext.ajax_rsp_assign_sdt_attri("", false, "AV51ManageFiltersData", AV51ManageFiltersData);
 			context.httpAjaxContext.ajax_rsp_assign_sdt_attri("", false, "AV40GridState", AV40GridState);
@@ -291,18 +291,18 @@ namespace GeneXus.Programs
 			AV24DynamicFiltersEnabled2 = true;
 			AssignAttri("", false, "AV24DynamicFiltersEnabled2", AV24DynamicFiltersEnabled2);
 			imgAdddynamicfilters1_Visible = 0;
-			AssignProp("", false, imgAdddynamicfilters1_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgAdddynamicfilters1_Visible), 5, 0), true);
+			AssignProp("", false, imgAdddynamicfilters1_Internalname, "Visible", StringUtil.LTrimStr( imgAdddynamicfilters1_Visible, 5, 0), true);
 			imgRemovedynamicfilters1_Visible = 1;
-			AssignProp("", false, imgRemovedynamicfilters1_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgRemovedynamicfilters1_Visible), 5, 0), true);
+			AssignProp("", false, imgRemovedynamicfilters1_Internalname, "Visible", StringUtil.LTrimStr( imgRemovedynamicfilters1_Visible, 5, 0), true);
 			// A full grid refresh with every filter, order and state value. The argument list must
 			// keep the order of the gxgrGrid_refresh parameters, and the new
 			// AV24DynamicFiltersEnabled2 = true is passed in it.
 			gxgrGrid_refresh( subGrid_Rows, AV31DynamicFiltersSelector1, AV27DynamicFiltersOperator1, AV205PCTable_PolizaPolizaEstado1, AV193PCTable_PolizaaPolizaNumero1, AV211PCTable_PolizaPolizaFechaEmision1, AV208PCTable_PolizaPolizaFechaEmision_To1, AV217PCTable_PolizaPolizaVigenciaDesde1, AV214PCTable_PolizaPolizaVigenciaDesde_To1, AV223PCTable_PolizaPolizaVigenciaHasta1, AV220PCTable_PolizaPolizaVigenciaHasta_To1, AV202PCTable_PolizaMonedaCodigo1, AV196PCTable_PolizaContratanteCodIdentificador1, AV199PCTable_PolizaContratanteNombreCompleto1, AV32DynamicFiltersSelector2, AV28DynamicFiltersOperator2, AV206PCTable_PolizaPolizaEstado2, AV194PCTable_PolizaaPolizaNumero2, AV212PCTable_PolizaPolizaFechaEmision2, AV209PCTable_PolizaPolizaFechaEmision_To2, AV218PCTable_PolizaPolizaVigenciaDesde2, AV215PCTable_PolizaPolizaVigenciaDesde_To2, AV224PCTable_PolizaPolizaVigenciaHasta2, AV221PCTable_PolizaPolizaVigenciaHasta_To2, AV203PCTable_PolizaMonedaCodigo2, AV197PCTable_PolizaContratanteCodIdentificador2, AV200PCTable_PolizaContratanteNombreCompleto2, AV33DynamicFiltersSelector3, AV29DynamicFiltersOperator3, AV207PCTable_PolizaPolizaEstado3, AV195PCTable_PolizaaPolizaNumero3, AV213PCTable_PolizaPolizaFechaEmision3, AV210PCTable_PolizaPolizaFechaEmision_To3, AV219PCTable_PolizaPolizaVigenciaDesde3, AV216PCTable_PolizaPolizaVigenciaDesde_To3, AV225PCTable_PolizaPolizaVigenciaHasta3, AV222PCTable_PolizaPolizaVigenciaHasta_To3, AV204PCTable_PolizaMonedaCodigo3, AV198PCTable_PolizaContratanteCodIdentificador3, AV201PCTable_PolizaContratanteNombreCompleto3, AV54OrderedBy, AV56OrderedDsc, AV180SesionId, AV52ManageFiltersExecutionStep, AV24DynamicFiltersEnabled2, AV25DynamicFiltersEnabled3, AV7ColumnsSelector, AV259TFPCTable_PolizaPolizaFechaEmision, AV260TFPCTable_PolizaPolizaFechaEmision_To, AV229TFPCTable_PolizaaPolizaNumero, AV230TFPCTable_PolizaaPolizaNumero_Sel, AV268TFPCTable_PolizaPolizaVigenciaDesde, AV269TFPCTable_PolizaPolizaVigenciaDesde_To, AV270TFPCTable_PolizaPolizaVigenciaHasta, AV271TFPCTable_PolizaPolizaVigenciaHasta_To, AV264TFPCTable_PolizaPolizaReaseguroFacultativo_Sel, AV256TFPCTable_PolizaPolizaEstado_Sels, AV233TFPCTable_PolizaContratanteCodIdentificador, AV234TFPCTable_PolizaContratanteCodIdentificador_Sel, AV235TFPCTable_PolizaContratanteNombreCompleto, AV236TFPCTable_PolizaContratanteNombreCompleto_Sel, AV243TFPCTable_PolizaMonedaCodigo, AV244TFPCTable_PolizaMonedaCodigo_Sel, AV261TFPCTable_PolizaPolizaParticipacion_Sels, AV265TFPCTable_PolizaPolizaRenovacion_Sel, AV249TFPCTable_PolizaPolizaCoaseguro_Sel, AV350Pgmname, AV40GridState, AV26DynamicFiltersIgnoreFirst, AV30DynamicFiltersRemoving, Gx_date) ;
-			cmbavDynamicfiltersoperator1.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(AV27DynamicFiltersOperator1), 4, 0));
+			cmbavDynamicfiltersoperator1.CurrentValue = StringUtil.Trim( StringUtil.Str( AV27DynamicFiltersOperator1, 4, 0));
 			AssignProp("", false, cmbavDynamicfiltersoperator1_Internalname, "Values", cmbavDynamicfiltersoperator1.ToJavascriptSource(), true);
-			cmbavDynamicfiltersoperator2.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(AV28DynamicFiltersOperator2), 4, 0));
+			cmbavDynamicfiltersoperator2.CurrentValue = StringUtil.Trim( StringUtil.Str( AV28DynamicFiltersOperator2, 4, 0));
 			AssignProp("", false, cmbavDynamicfiltersoperator2_Internalname, "Values", cmbavDynamicfiltersoperator2.ToJavascriptSource(), true);
-			cmbavDynamicfiltersoperator3.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(AV29DynamicFiltersOperator3), 4, 0));
+			cmbavDynamicfiltersoperator3.CurrentValue = StringUtil.Trim( StringUtil.Str( AV29DynamicFiltersOperator3, 4, 0));
 			AssignProp("", false, cmbavDynamicfiltersoperator3_Internalname, "Values", cmbavDynamicfiltersoperator3.ToJavascriptSource(), true);
 			context.httpAjaxContext.ajax_rsp_assign_sdt_attri("", false, "AV7ColumnsSelector", AV7ColumnsSelector);
 			context.httpAjaxContext.ajax_rsp_assign_sdt_attri("", false, "AV51ManageFiltersData", AV51ManageFiltersData);

@@ -70,7 +70,7 @@ namespace GeneXus.Programs {
                // of 1, so only single-digit values round-trip intact. Zero is later treated as "no
                // filter".
                AV264TFPCTable_PolizaPolizaReaseguroFacultativo_Sel = (short)(NumberUtil.Val( AV42GridStateFilterValue.gxTpr_Value, "."));
-               AssignAttri("", false, "AV264TFPCTable_PolizaPolizaReaseguroFacultativo_Sel", StringUtil.Str( (decimal)(AV264TFPCTable_PolizaPolizaReaseguroFacultativo_Sel), 1, 0));
+               AssignAttri("", false, "AV264TFPCTable_PolizaPolizaReaseguroFacultativo_Sel", StringUtil.Str( AV264TFPCTable_PolizaPolizaReaseguroFacultativo_Sel, 1, 0));
             }
             else if ( StringUtil.StrCmp(AV42GridStateFilterValue.gxTpr_Name, "TFPCTABLE_POLIZAPOLIZAESTADO_SEL") == 0 )
             {
@@ -121,12 +121,12 @@ namespace GeneXus.Programs {
             else if ( StringUtil.StrCmp(AV42GridStateFilterValue.gxTpr_Name, "TFPCTABLE_POLIZAPOLIZARENOVACION_SEL") == 0 )
             {
                AV265TFPCTable_PolizaPolizaRenovacion_Sel = (short)(NumberUtil.Val( AV42GridStateFilterValue.gxTpr_Value, "."));
-               AssignAttri("", false, "AV265TFPCTable_PolizaPolizaRenovacion_Sel", StringUtil.Str( (decimal)(AV265TFPCTable_PolizaPolizaRenovacion_Sel), 1, 0));
+               AssignAttri("", false, "AV265TFPCTable_PolizaPolizaRenovacion_Sel", StringUtil.Str( AV265TFPCTable_PolizaPolizaRenovacion_Sel, 1, 0));
             }
             else if ( StringUtil.StrCmp(AV42GridStateFilterValue.gxTpr_Name, "TFPCTABLE_POLIZAPOLIZACOASEGURO_SEL") == 0 )
             {
                AV249TFPCTable_PolizaPolizaCoaseguro_Sel = (short)(NumberUtil.Val( AV42GridStateFilterValue.gxTpr_Value, "."));
-               AssignAttri("", false, "AV249TFPCTable_PolizaPolizaCoaseguro_Sel", StringUtil.Str( (decimal)(AV249TFPCTable_PolizaPolizaCoaseguro_Sel), 1, 0));
+               AssignAttri("", false, "AV249TFPCTable_PolizaPolizaCoaseguro_Sel", StringUtil.Str( AV249TFPCTable_PolizaPolizaCoaseguro_Sel, 1, 0));
             }
             AV352GXV1 = (int)(AV352GXV1+1);
          }
@@ -150,7 +150,7 @@ namespace GeneXus.Programs {
          // flag, status, holder code, holder name, currency, participation, renewal, coinsurance.
          // A zero flag becomes an empty slot. Adding, removing or reordering a column means
          // changing every slot in all three strings.
-         Ddo_grid_Selectedvalue_set = "|" + GXt_char2 + "|||" + (AV264TFPCTable_PolizaPolizaReaseguroFacultativo_Sel==0 ? "" : StringUtil.Str( (decimal)(AV264TFPCTable_PolizaPolizaReaseguroFacultativo_Sel), 1, 0)) + "|" + (AV256TFPCTable_PolizaPolizaEstado_Sels.Count==0 ? "" : AV257TFPCTable_PolizaPolizaEstado_SelsJson) + "|" + GXt_char4 + "|" + GXt_char5 + "|" + GXt_char6 + "|" + GXt_char7 + "|" + (AV265TFPCTable_PolizaPolizaRenovacion_Sel==0 ? "" : StringUtil.Str( (decimal)(AV265TFPCTable_PolizaPolizaRenovacion_Sel), 1, 0)) + "|" + (AV249TFPCTable_PolizaPolizaCoaseguro_Sel==0 ? "" : StringUtil.Str( (decimal)(AV249TFPCTable_PolizaPolizaCoaseguro_Sel), 1, 0));
+         Ddo_grid_Selectedvalue_set = "|" + GXt_char2 + "|||" + (AV264TFPCTable_PolizaPolizaReaseguroFacultativo_Sel==0 ? "" : StringUtil.Str( AV264TFPCTable_PolizaPolizaReaseguroFacultativo_Sel, 1, 0)) + "|" + (AV256TFPCTable_PolizaPolizaEstado_Sels.Count==0 ? "" : AV257TFPCTable_PolizaPolizaEstado_SelsJson) + "|" + GXt_char4 + "|" + GXt_char5 + "|" + GXt_char6 + "|" + GXt_char7 + "|" + (AV265TFPCTable_PolizaPolizaRenovacion_Sel==0 ? "" : StringUtil.Str( AV265TFPCTable_PolizaPolizaRenovacion_Sel, 1, 0)) + "|" + (AV249TFPCTable_PolizaPolizaCoaseguro_Sel==0 ? "" : StringUtil.Str( AV249TFPCTable_PolizaPolizaCoaseguro_Sel, 1, 0));
          // This must be sent before the temporaries are reused below, because GXt_char4 to
          // GXt_char7 are overwritten with free-text values from here on.
          ucDdo_grid.SendProperty(context, "", false, Ddo_grid_Internalname, "SelectedValue_set", Ddo_grid_Selectedvalue_set);

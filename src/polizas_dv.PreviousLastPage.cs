@@ -114,7 +114,7 @@ namespace GeneXus.Programs {
          }
          // The new offset is written as an integer of up to 15 digits with no decimals,
          // left-trimmed, in a hidden field. The page then carries it to the next request.
-         GxWebStd.gx_hidden_field( context, "GRID_nFirstRecordOnPage", StringUtil.LTrim( StringUtil.NToC( (decimal)(GRID_nFirstRecordOnPage), 15, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, "GRID_nFirstRecordOnPage", StringUtil.LTrim( StringUtil.NToC( GRID_nFirstRecordOnPage, 15, 0, ".", "")));
          // The grid is reloaded here only in full Ajax mode. In any other mode, only the hidden
          // offset and the hashes are sent from this method.
          if ( isFullAjaxMode( ) )
@@ -227,7 +227,7 @@ namespace GeneXus.Programs {
          }
          // This is written in the same format as in subgrid_previouspage, so both paging paths
          // leave the same hidden state.
-         GxWebStd.gx_hidden_field( context, "GRID_nFirstRecordOnPage", StringUtil.LTrim( StringUtil.NToC( (decimal)(GRID_nFirstRecordOnPage), 15, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, "GRID_nFirstRecordOnPage", StringUtil.LTrim( StringUtil.NToC( GRID_nFirstRecordOnPage, 15, 0, ".", "")));
          if ( isFullAjaxMode( ) )
          {
             // The argument list is the same as in subgrid_previouspage. Changing one call without

@@ -204,18 +204,18 @@ namespace GeneXus.Programs {
       protected void SendCloseFormHiddens( )
       {
          GxWebStd.gx_hidden_field( context, "vSESIONID", StringUtil.RTrim( AV180SesionId));
-         GxWebStd.gx_hidden_field( context, "vMANAGEFILTERSEXECUTIONSTEP", StringUtil.LTrim( StringUtil.NToC( (decimal)(AV52ManageFiltersExecutionStep), 1, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, "vMANAGEFILTERSEXECUTIONSTEP", StringUtil.LTrim( StringUtil.NToC( AV52ManageFiltersExecutionStep, 1, 0, ".", "")));
          GxWebStd.gx_hidden_field( context, "vDYNAMICFILTERSENABLED2", StringUtil.BoolToStr( AV24DynamicFiltersEnabled2));
          GxWebStd.gx_hidden_field( context, "vDYNAMICFILTERSENABLED3", StringUtil.BoolToStr( AV25DynamicFiltersEnabled3));
          GxWebStd.gx_hidden_field( context, "vMANAGEFILTERSDATA", AV51ManageFiltersData.ToJSonString(false));
          GxWebStd.gx_hidden_field( context, "vDDO_TITLESETTINGSICONS", AV19DDO_TitleSettingsIcons.ToJSonString());
          GxWebStd.gx_hidden_field( context, "vCOLUMNSSELECTOR", AV7ColumnsSelector.ToJSonString());
-         GxWebStd.gx_hidden_field( context, "nRC_GXsfl_243", StringUtil.LTrim( StringUtil.NToC( (decimal)(nGXsfl_243_idx-1), 8, 0, ".", "")));
-         GxWebStd.gx_hidden_field( context, "vGRIDCURRENTPAGE", StringUtil.LTrim( StringUtil.NToC( (decimal)(AV38GridCurrentPage), 10, 0, ".", "")));
-         GxWebStd.gx_hidden_field( context, "vGRIDPAGECOUNT", StringUtil.LTrim( StringUtil.NToC( (decimal)(AV39GridPageCount), 10, 0, ".", "")));
-         GxWebStd.gx_hidden_field( context, "GRID_nFirstRecordOnPage", StringUtil.LTrim( StringUtil.NToC( (decimal)(GRID_nFirstRecordOnPage), 15, 0, ".", "")));
-         GxWebStd.gx_hidden_field( context, "GRID_nEOF", StringUtil.LTrim( StringUtil.NToC( (decimal)(GRID_nEOF), 1, 0, ".", "")));
-         GxWebStd.gx_hidden_field( context, "GRID_Rows", StringUtil.LTrim( StringUtil.NToC( (decimal)(subGrid_Rows), 6, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, "nRC_GXsfl_243", StringUtil.LTrim( StringUtil.NToC( nGXsfl_243_idx-1, 8, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, "vGRIDCURRENTPAGE", StringUtil.LTrim( StringUtil.NToC( AV38GridCurrentPage, 10, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, "vGRIDPAGECOUNT", StringUtil.LTrim( StringUtil.NToC( AV39GridPageCount, 10, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, "GRID_nFirstRecordOnPage", StringUtil.LTrim( StringUtil.NToC( GRID_nFirstRecordOnPage, 15, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, "GRID_nEOF", StringUtil.LTrim( StringUtil.NToC( GRID_nEOF, 1, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, "GRID_Rows", StringUtil.LTrim( StringUtil.NToC( subGrid_Rows, 6, 0, ".", "")));
          GxWebStd.gx_hidden_field( context, "DDO_MANAGEFILTERS_Icontype", StringUtil.RTrim( Ddo_managefilters_Icontype));
          GxWebStd.gx_hidden_field( context, "DDO_MANAGEFILTERS_Icon", StringUtil.RTrim( Ddo_managefilters_Icon));
          GxWebStd.gx_hidden_field( context, "DDO_MANAGEFILTERS_Tooltip", StringUtil.RTrim( Ddo_managefilters_Tooltip));
@@ -225,12 +225,12 @@ namespace GeneXus.Programs {
          GxWebStd.gx_hidden_field( context, "GRIDPAGINATIONBAR_Showprevious", StringUtil.BoolToStr( Gridpaginationbar_Showprevious));
          GxWebStd.gx_hidden_field( context, "GRIDPAGINATIONBAR_Shownext", StringUtil.BoolToStr( Gridpaginationbar_Shownext));
          GxWebStd.gx_hidden_field( context, "GRIDPAGINATIONBAR_Showlast", StringUtil.BoolToStr( Gridpaginationbar_Showlast));
-         GxWebStd.gx_hidden_field( context, "GRIDPAGINATIONBAR_Pagestoshow", StringUtil.LTrim( StringUtil.NToC( (decimal)(Gridpaginationbar_Pagestoshow), 9, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, "GRIDPAGINATIONBAR_Pagestoshow", StringUtil.LTrim( StringUtil.NToC( Gridpaginationbar_Pagestoshow, 9, 0, ".", "")));
          GxWebStd.gx_hidden_field( context, "GRIDPAGINATIONBAR_Pagingbuttonsposition", StringUtil.RTrim( Gridpaginationbar_Pagingbuttonsposition));
          GxWebStd.gx_hidden_field( context, "GRIDPAGINATIONBAR_Pagingcaptionposition", StringUtil.RTrim( Gridpaginationbar_Pagingcaptionposition));
          GxWebStd.gx_hidden_field( context, "GRIDPAGINATIONBAR_Emptygridclass", StringUtil.RTrim( Gridpaginationbar_Emptygridclass));
          GxWebStd.gx_hidden_field( context, "GRIDPAGINATIONBAR_Rowsperpageselector", StringUtil.BoolToStr( Gridpaginationbar_Rowsperpageselector));
-         GxWebStd.gx_hidden_field( context, "GRIDPAGINATIONBAR_Rowsperpageselectedvalue", StringUtil.LTrim( StringUtil.NToC( (decimal)(Gridpaginationbar_Rowsperpageselectedvalue), 9, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, "GRIDPAGINATIONBAR_Rowsperpageselectedvalue", StringUtil.LTrim( StringUtil.NToC( Gridpaginationbar_Rowsperpageselectedvalue, 9, 0, ".", "")));
          GxWebStd.gx_hidden_field( context, "GRIDPAGINATIONBAR_Rowsperpageoptions", StringUtil.RTrim( Gridpaginationbar_Rowsperpageoptions));
          GxWebStd.gx_hidden_field( context, "GRIDPAGINATIONBAR_Previous", StringUtil.RTrim( Gridpaginationbar_Previous));
          GxWebStd.gx_hidden_field( context, "GRIDPAGINATIONBAR_Next", StringUtil.RTrim( Gridpaginationbar_Next));
@@ -269,8 +269,8 @@ namespace GeneXus.Programs {
          GxWebStd.gx_hidden_field( context, "DDO_GRIDCOLUMNSSELECTOR_Titlecontrolidtoreplace", StringUtil.RTrim( Ddo_gridcolumnsselector_Titlecontrolidtoreplace));
          GxWebStd.gx_hidden_field( context, "DDO_GRIDCOLUMNSSELECTOR_Updatebuttontext", StringUtil.RTrim( Ddo_gridcolumnsselector_Updatebuttontext));
          GxWebStd.gx_hidden_field( context, "GXH_vDYNAMICFILTERSSELECTOR1", StringUtil.RTrim( AV31DynamicFiltersSelector1));
-         GxWebStd.gx_hidden_field( context, "GXH_vDYNAMICFILTERSOPERATOR1", StringUtil.LTrim( StringUtil.NToC( (decimal)(AV27DynamicFiltersOperator1), 4, 0, ".", "")));
-         GxWebStd.gx_hidden_field( context, "GXH_vPCTABLE_POLIZAPOLIZAESTADO1", StringUtil.LTrim( StringUtil.NToC( (decimal)(AV205PCTable_PolizaPolizaEstado1), 4, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, "GXH_vDYNAMICFILTERSOPERATOR1", StringUtil.LTrim( StringUtil.NToC( AV27DynamicFiltersOperator1, 4, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, "GXH_vPCTABLE_POLIZAPOLIZAESTADO1", StringUtil.LTrim( StringUtil.NToC( AV205PCTable_PolizaPolizaEstado1, 4, 0, ".", "")));
          GxWebStd.gx_hidden_field( context, "GXH_vPCTABLE_POLIZAAPOLIZANUMERO1", StringUtil.RTrim( AV193PCTable_PolizaaPolizaNumero1));
          GxWebStd.gx_hidden_field( context, "GXH_vPCTABLE_POLIZAPOLIZAFECHAEMISION1", context.localUtil.Format( AV211PCTable_PolizaPolizaFechaEmision1, "99/99/9999"));
          GxWebStd.gx_hidden_field( context, "GXH_vPCTABLE_POLIZAPOLIZAFECHAEMISION_TO1", context.localUtil.Format( AV208PCTable_PolizaPolizaFechaEmision_To1, "99/99/9999"));
@@ -282,8 +282,8 @@ namespace GeneXus.Programs {
          GxWebStd.gx_hidden_field( context, "GXH_vPCTABLE_POLIZACONTRATANTECODIDENTIFICADOR1", StringUtil.RTrim( AV196PCTable_PolizaContratanteCodIdentificador1));
          GxWebStd.gx_hidden_field( context, "GXH_vPCTABLE_POLIZACONTRATANTENOMBRECOMPLETO1", StringUtil.RTrim( AV199PCTable_PolizaContratanteNombreCompleto1));
          GxWebStd.gx_hidden_field( context, "GXH_vDYNAMICFILTERSSELECTOR2", StringUtil.RTrim( AV32DynamicFiltersSelector2));
-         GxWebStd.gx_hidden_field( context, "GXH_vDYNAMICFILTERSOPERATOR2", StringUtil.LTrim( StringUtil.NToC( (decimal)(AV28DynamicFiltersOperator2), 4, 0, ".", "")));
-         GxWebStd.gx_hidden_field( context, "GXH_vPCTABLE_POLIZAPOLIZAESTADO2", StringUtil.LTrim( StringUtil.NToC( (decimal)(AV206PCTable_PolizaPolizaEstado2), 4, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, "GXH_vDYNAMICFILTERSOPERATOR2", StringUtil.LTrim( StringUtil.NToC( AV28DynamicFiltersOperator2, 4, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, "GXH_vPCTABLE_POLIZAPOLIZAESTADO2", StringUtil.LTrim( StringUtil.NToC( AV206PCTable_PolizaPolizaEstado2, 4, 0, ".", "")));
          GxWebStd.gx_hidden_field( context, "GXH_vPCTABLE_POLIZAAPOLIZANUMERO2", StringUtil.RTrim( AV194PCTable_PolizaaPolizaNumero2));
          GxWebStd.gx_hidden_field( context, "GXH_vPCTABLE_POLIZAPOLIZAFECHAEMISION2", context.localUtil.Format( AV212PCTable_PolizaPolizaFechaEmision2, "99/99/9999"));
          GxWebStd.gx_hidden_field( context, "GXH_vPCTABLE_POLIZAPOLIZAFECHAEMISION_TO2", context.localUtil.Format( AV209PCTable_PolizaPolizaFechaEmision_To2, "99/99/9999"));
@@ -295,8 +295,8 @@ namespace GeneXus.Programs {
          GxWebStd.gx_hidden_field( context, "GXH_vPCTABLE_POLIZACONTRATANTECODIDENTIFICADOR2", StringUtil.RTrim( AV197PCTable_PolizaContratanteCodIdentificador2));
          GxWebStd.gx_hidden_field( context, "GXH_vPCTABLE_POLIZACONTRATANTENOMBRECOMPLETO2", StringUtil.RTrim( AV200PCTable_PolizaContratanteNombreCompleto2));
          GxWebStd.gx_hidden_field( context, "GXH_vDYNAMICFILTERSSELECTOR3", StringUtil.RTrim( AV33DynamicFiltersSelector3));
-         GxWebStd.gx_hidden_field( context, "GXH_vDYNAMICFILTERSOPERATOR3", StringUtil.LTrim( StringUtil.NToC( (decimal)(AV29DynamicFiltersOperator3), 4, 0, ".", "")));
-         GxWebStd.gx_hidden_field( context, "GXH_vPCTABLE_POLIZAPOLIZAESTADO3", StringUtil.LTrim( StringUtil.NToC( (decimal)(AV207PCTable_PolizaPolizaEstado3), 4, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, "GXH_vDYNAMICFILTERSOPERATOR3", StringUtil.LTrim( StringUtil.NToC( AV29DynamicFiltersOperator3, 4, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, "GXH_vPCTABLE_POLIZAPOLIZAESTADO3", StringUtil.LTrim( StringUtil.NToC( AV207PCTable_PolizaPolizaEstado3, 4, 0, ".", "")));
          GxWebStd.gx_hidden_field( context, "GXH_vPCTABLE_POLIZAAPOLIZANUMERO3", StringUtil.RTrim( AV195PCTable_PolizaaPolizaNumero3));
          GxWebStd.gx_hidden_field( context, "GXH_vPCTABLE_POLIZAPOLIZAFECHAEMISION3", context.localUtil.Format( AV213PCTable_PolizaPolizaFechaEmision3, "99/99/9999"));
          GxWebStd.gx_hidden_field( context, "GXH_vPCTABLE_POLIZAPOLIZAFECHAEMISION_TO3", context.localUtil.Format( AV210PCTable_PolizaPolizaFechaEmision_To3, "99/99/9999"));
@@ -307,7 +307,7 @@ namespace GeneXus.Programs {
          GxWebStd.gx_hidden_field( context, "GXH_vPCTABLE_POLIZAMONEDACODIGO3", StringUtil.RTrim( AV204PCTable_PolizaMonedaCodigo3));
          GxWebStd.gx_hidden_field( context, "GXH_vPCTABLE_POLIZACONTRATANTECODIDENTIFICADOR3", StringUtil.RTrim( AV198PCTable_PolizaContratanteCodIdentificador3));
          GxWebStd.gx_hidden_field( context, "GXH_vPCTABLE_POLIZACONTRATANTENOMBRECOMPLETO3", StringUtil.RTrim( AV201PCTable_PolizaContratanteNombreCompleto3));
-         GxWebStd.gx_hidden_field( context, "GXH_vORDEREDBY", StringUtil.LTrim( StringUtil.NToC( (decimal)(AV54OrderedBy), 4, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, "GXH_vORDEREDBY", StringUtil.LTrim( StringUtil.NToC( AV54OrderedBy, 4, 0, ".", "")));
          GxWebStd.gx_hidden_field( context, "GXH_vORDEREDDSC", StringUtil.BoolToStr( AV56OrderedDsc));
       }
 
@@ -382,44 +382,44 @@ namespace GeneXus.Programs {
          }
          // Column i of the selector is the i-th data column of the grid.
          edtPCTable_PolizaPolizaFechaEmision_Visible = (((GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector_Column)AV7ColumnsSelector.gxTpr_Columns.Item(1)).gxTpr_Isvisible ? 1 : 0);
-         AssignProp("", false, edtPCTable_PolizaPolizaFechaEmision_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(edtPCTable_PolizaPolizaFechaEmision_Visible), 5, 0), !bGXsfl_243_Refreshing);
+         AssignProp("", false, edtPCTable_PolizaPolizaFechaEmision_Internalname, "Visible", StringUtil.LTrimStr( edtPCTable_PolizaPolizaFechaEmision_Visible, 5, 0), !bGXsfl_243_Refreshing);
          edtPCTable_PolizaaPolizaNumero_Visible = (((GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector_Column)AV7ColumnsSelector.gxTpr_Columns.Item(2)).gxTpr_Isvisible ? 1 : 0);
-         AssignProp("", false, edtPCTable_PolizaaPolizaNumero_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(edtPCTable_PolizaaPolizaNumero_Visible), 5, 0), !bGXsfl_243_Refreshing);
+         AssignProp("", false, edtPCTable_PolizaaPolizaNumero_Internalname, "Visible", StringUtil.LTrimStr( edtPCTable_PolizaaPolizaNumero_Visible, 5, 0), !bGXsfl_243_Refreshing);
          edtPCTable_PolizaPolizaVigenciaDesde_Visible = (((GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector_Column)AV7ColumnsSelector.gxTpr_Columns.Item(3)).gxTpr_Isvisible ? 1 : 0);
-         AssignProp("", false, edtPCTable_PolizaPolizaVigenciaDesde_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(edtPCTable_PolizaPolizaVigenciaDesde_Visible), 5, 0), !bGXsfl_243_Refreshing);
+         AssignProp("", false, edtPCTable_PolizaPolizaVigenciaDesde_Internalname, "Visible", StringUtil.LTrimStr( edtPCTable_PolizaPolizaVigenciaDesde_Visible, 5, 0), !bGXsfl_243_Refreshing);
          edtPCTable_PolizaPolizaVigenciaHasta_Visible = (((GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector_Column)AV7ColumnsSelector.gxTpr_Columns.Item(4)).gxTpr_Isvisible ? 1 : 0);
-         AssignProp("", false, edtPCTable_PolizaPolizaVigenciaHasta_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(edtPCTable_PolizaPolizaVigenciaHasta_Visible), 5, 0), !bGXsfl_243_Refreshing);
+         AssignProp("", false, edtPCTable_PolizaPolizaVigenciaHasta_Internalname, "Visible", StringUtil.LTrimStr( edtPCTable_PolizaPolizaVigenciaHasta_Visible, 5, 0), !bGXsfl_243_Refreshing);
          chkPCTable_PolizaPolizaReaseguroFacultativo.Visible = (((GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector_Column)AV7ColumnsSelector.gxTpr_Columns.Item(5)).gxTpr_Isvisible ? 1 : 0);
-         AssignProp("", false, chkPCTable_PolizaPolizaReaseguroFacultativo_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(chkPCTable_PolizaPolizaReaseguroFacultativo.Visible), 5, 0), !bGXsfl_243_Refreshing);
+         AssignProp("", false, chkPCTable_PolizaPolizaReaseguroFacultativo_Internalname, "Visible", StringUtil.LTrimStr( chkPCTable_PolizaPolizaReaseguroFacultativo.Visible, 5, 0), !bGXsfl_243_Refreshing);
          cmbPCTable_PolizaPolizaEstado.Visible = (((GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector_Column)AV7ColumnsSelector.gxTpr_Columns.Item(6)).gxTpr_Isvisible ? 1 : 0);
-         AssignProp("", false, cmbPCTable_PolizaPolizaEstado_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(cmbPCTable_PolizaPolizaEstado.Visible), 5, 0), !bGXsfl_243_Refreshing);
+         AssignProp("", false, cmbPCTable_PolizaPolizaEstado_Internalname, "Visible", StringUtil.LTrimStr( cmbPCTable_PolizaPolizaEstado.Visible, 5, 0), !bGXsfl_243_Refreshing);
          edtPCTable_PolizaContratanteCodIdentificador_Visible = (((GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector_Column)AV7ColumnsSelector.gxTpr_Columns.Item(7)).gxTpr_Isvisible ? 1 : 0);
-         AssignProp("", false, edtPCTable_PolizaContratanteCodIdentificador_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(edtPCTable_PolizaContratanteCodIdentificador_Visible), 5, 0), !bGXsfl_243_Refreshing);
+         AssignProp("", false, edtPCTable_PolizaContratanteCodIdentificador_Internalname, "Visible", StringUtil.LTrimStr( edtPCTable_PolizaContratanteCodIdentificador_Visible, 5, 0), !bGXsfl_243_Refreshing);
          edtPCTable_PolizaContratanteNombreCompleto_Visible = (((GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector_Column)AV7ColumnsSelector.gxTpr_Columns.Item(8)).gxTpr_Isvisible ? 1 : 0);
-         AssignProp("", false, edtPCTable_PolizaContratanteNombreCompleto_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(edtPCTable_PolizaContratanteNombreCompleto_Visible), 5, 0), !bGXsfl_243_Refreshing);
+         AssignProp("", false, edtPCTable_PolizaContratanteNombreCompleto_Internalname, "Visible", StringUtil.LTrimStr( edtPCTable_PolizaContratanteNombreCompleto_Visible, 5, 0), !bGXsfl_243_Refreshing);
          edtPCTable_PolizaMonedaCodigo_Visible = (((GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector_Column)AV7ColumnsSelector.gxTpr_Columns.Item(9)).gxTpr_Isvisible ? 1 : 0);
-         AssignProp("", false, edtPCTable_PolizaMonedaCodigo_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(edtPCTable_PolizaMonedaCodigo_Visible), 5, 0), !bGXsfl_243_Refreshing);
+         AssignProp("", false, edtPCTable_PolizaMonedaCodigo_Internalname, "Visible", StringUtil.LTrimStr( edtPCTable_PolizaMonedaCodigo_Visible, 5, 0), !bGXsfl_243_Refreshing);
          cmbPCTable_PolizaPolizaParticipacion.Visible = (((GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector_Column)AV7ColumnsSelector.gxTpr_Columns.Item(10)).gxTpr_Isvisible ? 1 : 0);
-         AssignProp("", false, cmbPCTable_PolizaPolizaParticipacion_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(cmbPCTable_PolizaPolizaParticipacion.Visible), 5, 0), !bGXsfl_243_Refreshing);
+         AssignProp("", false, cmbPCTable_PolizaPolizaParticipacion_Internalname, "Visible", StringUtil.LTrimStr( cmbPCTable_PolizaPolizaParticipacion.Visible, 5, 0), !bGXsfl_243_Refreshing);
          chkPCTable_PolizaPolizaRenovacion.Visible = (((GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector_Column)AV7ColumnsSelector.gxTpr_Columns.Item(11)).gxTpr_Isvisible ? 1 : 0);
-         AssignProp("", false, chkPCTable_PolizaPolizaRenovacion_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(chkPCTable_PolizaPolizaRenovacion.Visible), 5, 0), !bGXsfl_243_Refreshing);
+         AssignProp("", false, chkPCTable_PolizaPolizaRenovacion_Internalname, "Visible", StringUtil.LTrimStr( chkPCTable_PolizaPolizaRenovacion.Visible, 5, 0), !bGXsfl_243_Refreshing);
          chkPCTable_PolizaPolizaCoaseguro.Visible = (((GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector_Column)AV7ColumnsSelector.gxTpr_Columns.Item(12)).gxTpr_Isvisible ? 1 : 0);
-         AssignProp("", false, chkPCTable_PolizaPolizaCoaseguro_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(chkPCTable_PolizaPolizaCoaseguro.Visible), 5, 0), !bGXsfl_243_Refreshing);
+         AssignProp("", false, chkPCTable_PolizaPolizaCoaseguro_Internalname, "Visible", StringUtil.LTrimStr( chkPCTable_PolizaPolizaCoaseguro.Visible, 5, 0), !bGXsfl_243_Refreshing);
          AV38GridCurrentPage = subGrid_fnc_Currentpage( );
-         AssignAttri("", false, "AV38GridCurrentPage", StringUtil.LTrimStr( (decimal)(AV38GridCurrentPage), 10, 0));
+         AssignAttri("", false, "AV38GridCurrentPage", StringUtil.LTrimStr( AV38GridCurrentPage, 10, 0));
          AV39GridPageCount = subGrid_fnc_Pagecount( );
-         AssignAttri("", false, "AV39GridPageCount", StringUtil.LTrimStr( (decimal)(AV39GridPageCount), 10, 0));
+         AssignAttri("", false, "AV39GridPageCount", StringUtil.LTrimStr( AV39GridPageCount, 10, 0));
          // After a saved-filters popup (step 2, set by the action that opened it) the saved-filter
          // list is read again on the next refresh, once the popup has had its turn.
          if ( AV52ManageFiltersExecutionStep == 2 )
          {
             AV52ManageFiltersExecutionStep = 1;
-            AssignAttri("", false, "AV52ManageFiltersExecutionStep", StringUtil.Str( (decimal)(AV52ManageFiltersExecutionStep), 1, 0));
+            AssignAttri("", false, "AV52ManageFiltersExecutionStep", StringUtil.Str( AV52ManageFiltersExecutionStep, 1, 0));
          }
          else if ( AV52ManageFiltersExecutionStep == 1 )
          {
             AV52ManageFiltersExecutionStep = 0;
-            AssignAttri("", false, "AV52ManageFiltersExecutionStep", StringUtil.Str( (decimal)(AV52ManageFiltersExecutionStep), 1, 0));
+            AssignAttri("", false, "AV52ManageFiltersExecutionStep", StringUtil.Str( AV52ManageFiltersExecutionStep, 1, 0));
             /* Execute user subroutine: 'LOADMANAGEFILTERDATA' */
             LoadManageFilterData ();
             if (returnInSub) return;
@@ -461,8 +461,8 @@ namespace GeneXus.Programs {
          GxWebStd.gx_div_start( context, tblTablemergeddynamicfilters1_Internalname, nRowVisible, 0, "px", 0, "px", "DynamicFilter", "left", "top", "", "", "div");
          GxWebStd.gx_label_ctrl( context, lblDynamicfiltersprefix1_Internalname, "Filtrar por", "DataFilterDescription", 1);
          GxWebStd.gx_combobox_ctrl1( context, cmbavDynamicfiltersselector1, cmbavDynamicfiltersselector1_Internalname, StringUtil.RTrim( AV31DynamicFiltersSelector1), 1, cmbavDynamicfiltersselector1_Jsonclick, 5, "'"+""+"'"+",false,"+"'"+"EVDYNAMICFILTERSSELECTOR1.CLICK."+"'", "char", "", nRowVisible, 1, 0, 0, 0, "em", 0, "", "", "Attribute", "", "", "", "", true, "");
-         GxWebStd.gx_combobox_ctrl1( context, cmbavDynamicfiltersoperator1, cmbavDynamicfiltersoperator1_Internalname, StringUtil.Trim( StringUtil.Str( (decimal)(AV27DynamicFiltersOperator1), 4, 0)), 1, cmbavDynamicfiltersoperator1_Jsonclick, 5, "'"+""+"'"+",false,"+"'"+"EVDYNAMICFILTERSOPERATOR1.CLICK."+"'", "int", "", nRowVisible*cmbavDynamicfiltersoperator1.Visible, cmbavDynamicfiltersoperator1.Enabled, 0, 0, 0, "em", 0, "", "", "Attribute", "", "", "", "", true, "");
-         GxWebStd.gx_combobox_ctrl1( context, cmbavPctable_polizapolizaestado1, cmbavPctable_polizapolizaestado1_Internalname, StringUtil.Trim( StringUtil.Str( (decimal)(AV205PCTable_PolizaPolizaEstado1), 4, 0)), 1, cmbavPctable_polizapolizaestado1_Jsonclick, 0, "", "int", "", nRowVisible*cmbavPctable_polizapolizaestado1.Visible, cmbavPctable_polizapolizaestado1.Enabled, 0, 0, 0, "em", 0, "", "", "Attribute", "", "", "", "", true, "");
+         GxWebStd.gx_combobox_ctrl1( context, cmbavDynamicfiltersoperator1, cmbavDynamicfiltersoperator1_Internalname, StringUtil.Trim( StringUtil.Str( AV27DynamicFiltersOperator1, 4, 0)), 1, cmbavDynamicfiltersoperator1_Jsonclick, 5, "'"+""+"'"+",false,"+"'"+"EVDYNAMICFILTERSOPERATOR1.CLICK."+"'", "int", "", nRowVisible*cmbavDynamicfiltersoperator1.Visible, cmbavDynamicfiltersoperator1.Enabled, 0, 0, 0, "em", 0, "", "", "Attribute", "", "", "", "", true, "");
+         GxWebStd.gx_combobox_ctrl1( context, cmbavPctable_polizapolizaestado1, cmbavPctable_polizapolizaestado1_Internalname, StringUtil.Trim( StringUtil.Str( AV205PCTable_PolizaPolizaEstado1, 4, 0)), 1, cmbavPctable_polizapolizaestado1_Jsonclick, 0, "", "int", "", nRowVisible*cmbavPctable_polizapolizaestado1.Visible, cmbavPctable_polizapolizaestado1.Enabled, 0, 0, 0, "em", 0, "", "", "Attribute", "", "", "", "", true, "");
          GxWebStd.gx_single_line_edit( context, edtavPctable_polizaapolizanumero1_Internalname, AV193PCTable_PolizaaPolizaNumero1, nRowVisible*edtavPctable_polizaapolizanumero1_Visible, edtavPctable_polizaapolizanumero1_Enabled, "");
          nDateVisible = nRowVisible*tblTablemergeddynamicfilterspctable_polizapolizafechaemision1_Visible;
          GxWebStd.gx_single_line_edit( context, edtavPctable_polizapolizafechaemision1_Internalname, context.localUtil.Format( AV211PCTable_PolizaPolizaFechaEmision1, "99/99/9999"), ((StringUtil.StrCmp(cellPctable_polizapolizafechaemision_cell1_Class, "Invisible")==0) ? 0 : nDateVisible), edtavPctable_polizapolizafechaemision1_Enabled, "dd/mm/aaaa");
@@ -487,8 +487,8 @@ namespace GeneXus.Programs {
          GxWebStd.gx_div_start( context, tblTablemergeddynamicfilters2_Internalname, nRowVisible, 0, "px", 0, "px", "DynamicFilter", "left", "top", "", "", "div");
          GxWebStd.gx_label_ctrl( context, lblDynamicfiltersprefix2_Internalname, "y", "DataFilterDescription", 1);
          GxWebStd.gx_combobox_ctrl1( context, cmbavDynamicfiltersselector2, cmbavDynamicfiltersselector2_Internalname, StringUtil.RTrim( AV32DynamicFiltersSelector2), 1, cmbavDynamicfiltersselector2_Jsonclick, 5, "'"+""+"'"+",false,"+"'"+"EVDYNAMICFILTERSSELECTOR2.CLICK."+"'", "char", "", nRowVisible, 1, 0, 0, 0, "em", 0, "", "", "Attribute", "", "", "", "", true, "");
-         GxWebStd.gx_combobox_ctrl1( context, cmbavDynamicfiltersoperator2, cmbavDynamicfiltersoperator2_Internalname, StringUtil.Trim( StringUtil.Str( (decimal)(AV28DynamicFiltersOperator2), 4, 0)), 1, cmbavDynamicfiltersoperator2_Jsonclick, 5, "'"+""+"'"+",false,"+"'"+"EVDYNAMICFILTERSOPERATOR2.CLICK."+"'", "int", "", nRowVisible*cmbavDynamicfiltersoperator2.Visible, cmbavDynamicfiltersoperator2.Enabled, 0, 0, 0, "em", 0, "", "", "Attribute", "", "", "", "", true, "");
-         GxWebStd.gx_combobox_ctrl1( context, cmbavPctable_polizapolizaestado2, cmbavPctable_polizapolizaestado2_Internalname, StringUtil.Trim( StringUtil.Str( (decimal)(AV206PCTable_PolizaPolizaEstado2), 4, 0)), 1, cmbavPctable_polizapolizaestado2_Jsonclick, 0, "", "int", "", nRowVisible*cmbavPctable_polizapolizaestado2.Visible, cmbavPctable_polizapolizaestado2.Enabled, 0, 0, 0, "em", 0, "", "", "Attribute", "", "", "", "", true, "");
+         GxWebStd.gx_combobox_ctrl1( context, cmbavDynamicfiltersoperator2, cmbavDynamicfiltersoperator2_Internalname, StringUtil.Trim( StringUtil.Str( AV28DynamicFiltersOperator2, 4, 0)), 1, cmbavDynamicfiltersoperator2_Jsonclick, 5, "'"+""+"'"+",false,"+"'"+"EVDYNAMICFILTERSOPERATOR2.CLICK."+"'", "int", "", nRowVisible*cmbavDynamicfiltersoperator2.Visible, cmbavDynamicfiltersoperator2.Enabled, 0, 0, 0, "em", 0, "", "", "Attribute", "", "", "", "", true, "");
+         GxWebStd.gx_combobox_ctrl1( context, cmbavPctable_polizapolizaestado2, cmbavPctable_polizapolizaestado2_Internalname, StringUtil.Trim( StringUtil.Str( AV206PCTable_PolizaPolizaEstado2, 4, 0)), 1, cmbavPctable_polizapolizaestado2_Jsonclick, 0, "", "int", "", nRowVisible*cmbavPctable_polizapolizaestado2.Visible, cmbavPctable_polizapolizaestado2.Enabled, 0, 0, 0, "em", 0, "", "", "Attribute", "", "", "", "", true, "");
          GxWebStd.gx_single_line_edit( context, edtavPctable_polizaapolizanumero2_Internalname, AV194PCTable_PolizaaPolizaNumero2, nRowVisible*edtavPctable_polizaapolizanumero2_Visible, edtavPctable_polizaapolizanumero2_Enabled, "");
          nDateVisible = nRowVisible*tblTablemergeddynamicfilterspctable_polizapolizafechaemision2_Visible;
          GxWebStd.gx_single_line_edit( context, edtavPctable_polizapolizafechaemision2_Internalname, context.localUtil.Format( AV212PCTable_PolizaPolizaFechaEmision2, "99/99/9999"), ((StringUtil.StrCmp(cellPctable_polizapolizafechaemision_cell2_Class, "Invisible")==0) ? 0 : nDateVisible), edtavPctable_polizapolizafechaemision2_Enabled, "dd/mm/aaaa");
@@ -513,8 +513,8 @@ namespace GeneXus.Programs {
          GxWebStd.gx_div_start( context, tblTablemergeddynamicfilters3_Internalname, nRowVisible, 0, "px", 0, "px", "DynamicFilter", "left", "top", "", "", "div");
          GxWebStd.gx_label_ctrl( context, lblDynamicfiltersprefix3_Internalname, "y", "DataFilterDescription", 1);
          GxWebStd.gx_combobox_ctrl1( context, cmbavDynamicfiltersselector3, cmbavDynamicfiltersselector3_Internalname, StringUtil.RTrim( AV33DynamicFiltersSelector3), 1, cmbavDynamicfiltersselector3_Jsonclick, 5, "'"+""+"'"+",false,"+"'"+"EVDYNAMICFILTERSSELECTOR3.CLICK."+"'", "char", "", nRowVisible, 1, 0, 0, 0, "em", 0, "", "", "Attribute", "", "", "", "", true, "");
-         GxWebStd.gx_combobox_ctrl1( context, cmbavDynamicfiltersoperator3, cmbavDynamicfiltersoperator3_Internalname, StringUtil.Trim( StringUtil.Str( (decimal)(AV29DynamicFiltersOperator3), 4, 0)), 1, cmbavDynamicfiltersoperator3_Jsonclick, 5, "'"+""+"'"+",false,"+"'"+"EVDYNAMICFILTERSOPERATOR3.CLICK."+"'", "int", "", nRowVisible*cmbavDynamicfiltersoperator3.Visible, cmbavDynamicfiltersoperator3.Enabled, 0, 0, 0, "em", 0, "", "", "Attribute", "", "", "", "", true, "");
-         GxWebStd.gx_combobox_ctrl1( context, cmbavPctable_polizapolizaestado3, cmbavPctable_polizapolizaestado3_Internalname, StringUtil.Trim( StringUtil.Str( (decimal)(AV207PCTable_PolizaPolizaEstado3), 4, 0)), 1, cmbavPctable_polizapolizaestado3_Jsonclick, 0, "", "int", "", nRowVisible*cmbavPctable_polizapolizaestado3.Visible, cmbavPctable_polizapolizaestado3.Enabled, 0, 0, 0, "em", 0, "", "", "Attribute", "", "", "", "", true, "");
+         GxWebStd.gx_combobox_ctrl1( context, cmbavDynamicfiltersoperator3, cmbavDynamicfiltersoperator3_Internalname, StringUtil.Trim( StringUtil.Str( AV29DynamicFiltersOperator3, 4, 0)), 1, cmbavDynamicfiltersoperator3_Jsonclick, 5, "'"+""+"'"+",false,"+"'"+"EVDYNAMICFILTERSOPERATOR3.CLICK."+"'", "int", "", nRowVisible*cmbavDynamicfiltersoperator3.Visible, cmbavDynamicfiltersoperator3.Enabled, 0, 0, 0, "em", 0, "", "", "Attribute", "", "", "", "", true, "");
+         GxWebStd.gx_combobox_ctrl1( context, cmbavPctable_polizapolizaestado3, cmbavPctable_polizapolizaestado3_Internalname, StringUtil.Trim( StringUtil.Str( AV207PCTable_PolizaPolizaEstado3, 4, 0)), 1, cmbavPctable_polizapolizaestado3_Jsonclick, 0, "", "int", "", nRowVisible*cmbavPctable_polizapolizaestado3.Visible, cmbavPctable_polizapolizaestado3.Enabled, 0, 0, 0, "em", 0, "", "", "Attribute", "", "", "", "", true, "");
          GxWebStd.gx_single_line_edit( context, edtavPctable_polizaapolizanumero3_Internalname, AV195PCTable_PolizaaPolizaNumero3, nRowVisible*edtavPctable_polizaapolizanumero3_Visible, edtavPctable_polizaapolizanumero3_Enabled, "");
          nDateVisible = nRowVisible*tblTablemergeddynamicfilterspctable_polizapolizafechaemision3_Visible;
          GxWebStd.gx_single_line_edit( context, edtavPctable_polizapolizafechaemision3_Internalname, context.localUtil.Format( AV213PCTable_PolizaPolizaFechaEmision3, "99/99/9999"), ((StringUtil.StrCmp(cellPctable_polizapolizafechaemision_cell3_Class, "Invisible")==0) ? 0 : nDateVisible), edtavPctable_polizapolizafechaemision3_Enabled, "dd/mm/aaaa");
@@ -561,71 +561,71 @@ namespace GeneXus.Programs {
          GxWebStd.gx_div_start( context, divGridtablewithpaginationbar_Internalname, 1, 0, "px", 0, "px", "GridWithPaginationBar", "left", "top", "", "", "div");
          GridColumn = new GXWebColumn();
          GridColumn.AddObjectProperty("Title", "");
-         GridColumn.AddObjectProperty("Visible", StringUtil.LTrimStr( (decimal)(edtavVisualizapoliza_Visible), 5, 0));
+         GridColumn.AddObjectProperty("Visible", StringUtil.LTrimStr( edtavVisualizapoliza_Visible, 5, 0));
          GridContainer.AddColumnProperties(GridColumn);
          GridColumn = new GXWebColumn();
          GridColumn.AddObjectProperty("Title", "");
-         GridColumn.AddObjectProperty("Visible", StringUtil.LTrimStr( (decimal)(edtavEndosos_Visible), 5, 0));
+         GridColumn.AddObjectProperty("Visible", StringUtil.LTrimStr( edtavEndosos_Visible, 5, 0));
          GridContainer.AddColumnProperties(GridColumn);
          GridColumn = new GXWebColumn();
          GridColumn.AddObjectProperty("Title", "Sesion Id");
-         GridColumn.AddObjectProperty("Visible", StringUtil.LTrimStr( (decimal)(0), 5, 0));
+         GridColumn.AddObjectProperty("Visible", StringUtil.LTrimStr( 0, 5, 0));
          GridContainer.AddColumnProperties(GridColumn);
          GridColumn = new GXWebColumn();
          GridColumn.AddObjectProperty("Title", "Secuencia");
-         GridColumn.AddObjectProperty("Visible", StringUtil.LTrimStr( (decimal)(0), 5, 0));
+         GridColumn.AddObjectProperty("Visible", StringUtil.LTrimStr( 0, 5, 0));
          GridContainer.AddColumnProperties(GridColumn);
          GridColumn = new GXWebColumn();
          GridColumn.AddObjectProperty("Title", "Corredor Id");
-         GridColumn.AddObjectProperty("Visible", StringUtil.LTrimStr( (decimal)(0), 5, 0));
+         GridColumn.AddObjectProperty("Visible", StringUtil.LTrimStr( 0, 5, 0));
          GridContainer.AddColumnProperties(GridColumn);
          GridColumn = new GXWebColumn();
          GridColumn.AddObjectProperty("Title", "Fecha Emision");
-         GridColumn.AddObjectProperty("Visible", StringUtil.LTrimStr( (decimal)(edtPCTable_PolizaPolizaFechaEmision_Visible), 5, 0));
+         GridColumn.AddObjectProperty("Visible", StringUtil.LTrimStr( edtPCTable_PolizaPolizaFechaEmision_Visible, 5, 0));
          GridContainer.AddColumnProperties(GridColumn);
          GridColumn = new GXWebColumn();
          GridColumn.AddObjectProperty("Title", "Póliza");
-         GridColumn.AddObjectProperty("Visible", StringUtil.LTrimStr( (decimal)(edtPCTable_PolizaaPolizaNumero_Visible), 5, 0));
+         GridColumn.AddObjectProperty("Visible", StringUtil.LTrimStr( edtPCTable_PolizaaPolizaNumero_Visible, 5, 0));
          GridContainer.AddColumnProperties(GridColumn);
          GridColumn = new GXWebColumn();
          GridColumn.AddObjectProperty("Title", "Vigencia Desde");
-         GridColumn.AddObjectProperty("Visible", StringUtil.LTrimStr( (decimal)(edtPCTable_PolizaPolizaVigenciaDesde_Visible), 5, 0));
+         GridColumn.AddObjectProperty("Visible", StringUtil.LTrimStr( edtPCTable_PolizaPolizaVigenciaDesde_Visible, 5, 0));
          GridContainer.AddColumnProperties(GridColumn);
          GridColumn = new GXWebColumn();
          GridColumn.AddObjectProperty("Title", "Vigencia Hasta");
-         GridColumn.AddObjectProperty("Visible", StringUtil.LTrimStr( (decimal)(edtPCTable_PolizaPolizaVigenciaHasta_Visible), 5, 0));
+         GridColumn.AddObjectProperty("Visible", StringUtil.LTrimStr( edtPCTable_PolizaPolizaVigenciaHasta_Visible, 5, 0));
          GridContainer.AddColumnProperties(GridColumn);
          GridColumn = new GXWebColumn();
          GridColumn.AddObjectProperty("Title", "Reaseguro facultativo");
-         GridColumn.AddObjectProperty("Visible", StringUtil.LTrimStr( (decimal)(chkPCTable_PolizaPolizaReaseguroFacultativo.Visible), 5, 0));
+         GridColumn.AddObjectProperty("Visible", StringUtil.LTrimStr( chkPCTable_PolizaPolizaReaseguroFacultativo.Visible, 5, 0));
          GridContainer.AddColumnProperties(GridColumn);
          GridColumn = new GXWebColumn();
          GridColumn.AddObjectProperty("Title", "Estado");
-         GridColumn.AddObjectProperty("Visible", StringUtil.LTrimStr( (decimal)(cmbPCTable_PolizaPolizaEstado.Visible), 5, 0));
+         GridColumn.AddObjectProperty("Visible", StringUtil.LTrimStr( cmbPCTable_PolizaPolizaEstado.Visible, 5, 0));
          GridContainer.AddColumnProperties(GridColumn);
          GridColumn = new GXWebColumn();
          GridColumn.AddObjectProperty("Title", "Rut Contratante");
-         GridColumn.AddObjectProperty("Visible", StringUtil.LTrimStr( (decimal)(edtPCTable_PolizaContratanteCodIdentificador_Visible), 5, 0));
+         GridColumn.AddObjectProperty("Visible", StringUtil.LTrimStr( edtPCTable_PolizaContratanteCodIdentificador_Visible, 5, 0));
          GridContainer.AddColumnProperties(GridColumn);
          GridColumn = new GXWebColumn();
          GridColumn.AddObjectProperty("Title", "Contratante");
-         GridColumn.AddObjectProperty("Visible", StringUtil.LTrimStr( (decimal)(edtPCTable_PolizaContratanteNombreCompleto_Visible), 5, 0));
+         GridColumn.AddObjectProperty("Visible", StringUtil.LTrimStr( edtPCTable_PolizaContratanteNombreCompleto_Visible, 5, 0));
          GridContainer.AddColumnProperties(GridColumn);
          GridColumn = new GXWebColumn();
          GridColumn.AddObjectProperty("Title", "Moneda");
-         GridColumn.AddObjectProperty("Visible", StringUtil.LTrimStr( (decimal)(edtPCTable_PolizaMonedaCodigo_Visible), 5, 0));
+         GridColumn.AddObjectProperty("Visible", StringUtil.LTrimStr( edtPCTable_PolizaMonedaCodigo_Visible, 5, 0));
          GridContainer.AddColumnProperties(GridColumn);
          GridColumn = new GXWebColumn();
          GridColumn.AddObjectProperty("Title", "Participación");
-         GridColumn.AddObjectProperty("Visible", StringUtil.LTrimStr( (decimal)(cmbPCTable_PolizaPolizaParticipacion.Visible), 5, 0));
+         GridColumn.AddObjectProperty("Visible", StringUtil.LTrimStr( cmbPCTable_PolizaPolizaParticipacion.Visible, 5, 0));
          GridContainer.AddColumnProperties(GridColumn);
          GridColumn = new GXWebColumn();
          GridColumn.AddObjectProperty("Title", "Renovación");
-         GridColumn.AddObjectProperty("Visible", StringUtil.LTrimStr( (decimal)(chkPCTable_PolizaPolizaRenovacion.Visible), 5, 0));
+         GridColumn.AddObjectProperty("Visible", StringUtil.LTrimStr( chkPCTable_PolizaPolizaRenovacion.Visible, 5, 0));
          GridContainer.AddColumnProperties(GridColumn);
          GridColumn = new GXWebColumn();
          GridColumn.AddObjectProperty("Title", "Coaseguro");
-         GridColumn.AddObjectProperty("Visible", StringUtil.LTrimStr( (decimal)(chkPCTable_PolizaPolizaCoaseguro.Visible), 5, 0));
+         GridColumn.AddObjectProperty("Visible", StringUtil.LTrimStr( chkPCTable_PolizaPolizaCoaseguro.Visible, 5, 0));
          GridContainer.AddColumnProperties(GridColumn);
          GridContainer.Render(subGrid_Internalname, "");
          ucGridpaginationbar.SetProperty("Class", Gridpaginationbar_Class);
@@ -662,24 +662,24 @@ namespace GeneXus.Programs {
          /* The endorsements image (not in this project) is a blank placeholder. */
          GridRow.AddColumnProperties("text", edtavEndosos_Visible, edtavEndosos_Internalname, "");
          GridRow.AddColumnProperties("edit", 0, edtPCTable_PolizaSesionId_Internalname, StringUtil.RTrim( A573PCTable_PolizaSesionId));
-         GridRow.AddColumnProperties("edit", 0, edtPCTable_PolizaSecuencia_Internalname, StringUtil.LTrimStr( (decimal)(A574PCTable_PolizaSecuencia), 8, 0));
-         GridRow.AddColumnProperties("edit", 0, edtPCTable_PolizaCorredorId_Internalname, StringUtil.LTrimStr( (decimal)(A599PCTable_PolizaCorredorId), 10, 0));
+         GridRow.AddColumnProperties("edit", 0, edtPCTable_PolizaSecuencia_Internalname, StringUtil.LTrimStr( A574PCTable_PolizaSecuencia, 8, 0));
+         GridRow.AddColumnProperties("edit", 0, edtPCTable_PolizaCorredorId_Internalname, StringUtil.LTrimStr( A599PCTable_PolizaCorredorId, 10, 0));
          GridRow.AddColumnProperties("edit", edtPCTable_PolizaPolizaFechaEmision_Visible, edtPCTable_PolizaPolizaFechaEmision_Internalname, context.localUtil.Format(A581PCTable_PolizaPolizaFechaEmision, "99/99/9999"));
          GridRow.AddColumnProperties("edit", edtPCTable_PolizaaPolizaNumero_Visible, edtPCTable_PolizaaPolizaNumero_Internalname, StringUtil.RTrim( A575PCTable_PolizaaPolizaNumero));
          GridRow.AddColumnProperties("edit", edtPCTable_PolizaPolizaVigenciaDesde_Visible, edtPCTable_PolizaPolizaVigenciaDesde_Internalname, context.localUtil.Format(A582PCTable_PolizaPolizaVigenciaDesde, "99/99/9999"));
          GridRow.AddColumnProperties("edit", edtPCTable_PolizaPolizaVigenciaHasta_Visible, edtPCTable_PolizaPolizaVigenciaHasta_Internalname, context.localUtil.Format(A583PCTable_PolizaPolizaVigenciaHasta, "99/99/9999"));
-         GridRow.AddColumnProperties("checkbox", chkPCTable_PolizaPolizaReaseguroFacultativo.Visible, chkPCTable_PolizaPolizaReaseguroFacultativo_Internalname, StringUtil.LTrimStr( (decimal)(A591PCTable_PolizaPolizaReaseguroFacultativo), 1, 0));
-         GridRow.AddColumnProperties("combobox", cmbPCTable_PolizaPolizaEstado.Visible, cmbPCTable_PolizaPolizaEstado_Internalname, cmbPCTable_PolizaPolizaEstado.getDescription(StringUtil.Trim( StringUtil.Str( (decimal)(A598PCTable_PolizaPolizaEstado), 4, 0))));
+         GridRow.AddColumnProperties("checkbox", chkPCTable_PolizaPolizaReaseguroFacultativo.Visible, chkPCTable_PolizaPolizaReaseguroFacultativo_Internalname, StringUtil.LTrimStr( A591PCTable_PolizaPolizaReaseguroFacultativo, 1, 0));
+         GridRow.AddColumnProperties("combobox", cmbPCTable_PolizaPolizaEstado.Visible, cmbPCTable_PolizaPolizaEstado_Internalname, cmbPCTable_PolizaPolizaEstado.getDescription(StringUtil.Trim( StringUtil.Str( A598PCTable_PolizaPolizaEstado, 4, 0))));
          GridRow.AddColumnProperties("edit", edtPCTable_PolizaContratanteCodIdentificador_Visible, edtPCTable_PolizaContratanteCodIdentificador_Internalname, A585PCTable_PolizaContratanteCodIdentificador);
          GridRow.AddColumnProperties("edit", edtPCTable_PolizaContratanteNombreCompleto_Visible, edtPCTable_PolizaContratanteNombreCompleto_Internalname, A586PCTable_PolizaContratanteNombreCompleto);
          GridRow.AddColumnProperties("edit", edtPCTable_PolizaMonedaCodigo_Visible, edtPCTable_PolizaMonedaCodigo_Internalname, StringUtil.RTrim( A587PCTable_PolizaMonedaCodigo));
          GridRow.AddColumnProperties("combobox", cmbPCTable_PolizaPolizaParticipacion.Visible, cmbPCTable_PolizaPolizaParticipacion_Internalname, cmbPCTable_PolizaPolizaParticipacion.getDescription(StringUtil.RTrim( A595PCTable_PolizaPolizaParticipacion)));
-         GridRow.AddColumnProperties("checkbox", chkPCTable_PolizaPolizaRenovacion.Visible, chkPCTable_PolizaPolizaRenovacion_Internalname, StringUtil.LTrimStr( (decimal)(A590PCTable_PolizaPolizaRenovacion), 1, 0));
-         GridRow.AddColumnProperties("checkbox", chkPCTable_PolizaPolizaCoaseguro.Visible, chkPCTable_PolizaPolizaCoaseguro_Internalname, StringUtil.LTrimStr( (decimal)(A592PCTable_PolizaPolizaCoaseguro), 1, 0));
+         GridRow.AddColumnProperties("checkbox", chkPCTable_PolizaPolizaRenovacion.Visible, chkPCTable_PolizaPolizaRenovacion_Internalname, StringUtil.LTrimStr( A590PCTable_PolizaPolizaRenovacion, 1, 0));
+         GridRow.AddColumnProperties("checkbox", chkPCTable_PolizaPolizaCoaseguro.Visible, chkPCTable_PolizaPolizaCoaseguro_Internalname, StringUtil.LTrimStr( A592PCTable_PolizaPolizaCoaseguro, 1, 0));
          send_integrity_lvl_hashes472( ) ;
          GridContainer.AddRow(GridRow);
          nGXsfl_243_idx = (int)(nGXsfl_243_idx+1);
-         sGXsfl_243_idx = StringUtil.PadL( StringUtil.LTrimStr( (decimal)(nGXsfl_243_idx), 4, 0), 4, "0");
+         sGXsfl_243_idx = StringUtil.PadL( StringUtil.LTrimStr( nGXsfl_243_idx, 4, 0), 4, "0");
          SubsflControlProps_2432( ) ;
       }
 
@@ -886,23 +886,23 @@ namespace GeneXus.Programs {
       {
          cmbavDynamicfiltersselector1.CurrentValue = StringUtil.RTrim( AV31DynamicFiltersSelector1);
          AssignProp("", false, cmbavDynamicfiltersselector1_Internalname, "Values", cmbavDynamicfiltersselector1.ToJavascriptSource(), true);
-         cmbavDynamicfiltersoperator1.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(AV27DynamicFiltersOperator1), 4, 0));
+         cmbavDynamicfiltersoperator1.CurrentValue = StringUtil.Trim( StringUtil.Str( AV27DynamicFiltersOperator1, 4, 0));
          AssignProp("", false, cmbavDynamicfiltersoperator1_Internalname, "Values", cmbavDynamicfiltersoperator1.ToJavascriptSource(), true);
-         cmbavPctable_polizapolizaestado1.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(AV205PCTable_PolizaPolizaEstado1), 4, 0));
+         cmbavPctable_polizapolizaestado1.CurrentValue = StringUtil.Trim( StringUtil.Str( AV205PCTable_PolizaPolizaEstado1, 4, 0));
          AssignProp("", false, cmbavPctable_polizapolizaestado1_Internalname, "Values", cmbavPctable_polizapolizaestado1.ToJavascriptSource(), true);
          cmbavDynamicfiltersselector2.CurrentValue = StringUtil.RTrim( AV32DynamicFiltersSelector2);
          AssignProp("", false, cmbavDynamicfiltersselector2_Internalname, "Values", cmbavDynamicfiltersselector2.ToJavascriptSource(), true);
-         cmbavDynamicfiltersoperator2.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(AV28DynamicFiltersOperator2), 4, 0));
+         cmbavDynamicfiltersoperator2.CurrentValue = StringUtil.Trim( StringUtil.Str( AV28DynamicFiltersOperator2, 4, 0));
          AssignProp("", false, cmbavDynamicfiltersoperator2_Internalname, "Values", cmbavDynamicfiltersoperator2.ToJavascriptSource(), true);
-         cmbavPctable_polizapolizaestado2.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(AV206PCTable_PolizaPolizaEstado2), 4, 0));
+         cmbavPctable_polizapolizaestado2.CurrentValue = StringUtil.Trim( StringUtil.Str( AV206PCTable_PolizaPolizaEstado2, 4, 0));
          AssignProp("", false, cmbavPctable_polizapolizaestado2_Internalname, "Values", cmbavPctable_polizapolizaestado2.ToJavascriptSource(), true);
          cmbavDynamicfiltersselector3.CurrentValue = StringUtil.RTrim( AV33DynamicFiltersSelector3);
          AssignProp("", false, cmbavDynamicfiltersselector3_Internalname, "Values", cmbavDynamicfiltersselector3.ToJavascriptSource(), true);
-         cmbavDynamicfiltersoperator3.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(AV29DynamicFiltersOperator3), 4, 0));
+         cmbavDynamicfiltersoperator3.CurrentValue = StringUtil.Trim( StringUtil.Str( AV29DynamicFiltersOperator3, 4, 0));
          AssignProp("", false, cmbavDynamicfiltersoperator3_Internalname, "Values", cmbavDynamicfiltersoperator3.ToJavascriptSource(), true);
-         cmbavPctable_polizapolizaestado3.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(AV207PCTable_PolizaPolizaEstado3), 4, 0));
+         cmbavPctable_polizapolizaestado3.CurrentValue = StringUtil.Trim( StringUtil.Str( AV207PCTable_PolizaPolizaEstado3, 4, 0));
          AssignProp("", false, cmbavPctable_polizapolizaestado3_Internalname, "Values", cmbavPctable_polizapolizaestado3.ToJavascriptSource(), true);
-         cmbavOrderedby.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(AV54OrderedBy), 4, 0));
+         cmbavOrderedby.CurrentValue = StringUtil.Trim( StringUtil.Str( AV54OrderedBy, 4, 0));
          AssignProp("", false, cmbavOrderedby_Internalname, "Values", cmbavOrderedby.ToJavascriptSource(), true);
       }
 

@@ -146,9 +146,9 @@ namespace GeneXus.Programs {
 			AV32DynamicFiltersSelector2 = "PCTABLE_POLIZAPOLIZAESTADO";
 			AssignAttri("", false, "AV32DynamicFiltersSelector2", AV32DynamicFiltersSelector2);
 			AV28DynamicFiltersOperator2 = 0;
-			AssignAttri("", false, "AV28DynamicFiltersOperator2", StringUtil.LTrimStr( (decimal)(AV28DynamicFiltersOperator2), 4, 0));
+			AssignAttri("", false, "AV28DynamicFiltersOperator2", StringUtil.LTrimStr( AV28DynamicFiltersOperator2, 4, 0));
 			AV206PCTable_PolizaPolizaEstado2 = 1;
-			AssignAttri("", false, "AV206PCTable_PolizaPolizaEstado2", StringUtil.LTrimStr( (decimal)(AV206PCTable_PolizaPolizaEstado2), 4, 0));
+			AssignAttri("", false, "AV206PCTable_PolizaPolizaEstado2", StringUtil.LTrimStr( AV206PCTable_PolizaPolizaEstado2, 4, 0));
 			CleanFiltersDynamic2 ();
 			if (returnInSub) return;
 			AV25DynamicFiltersEnabled3 = false;
@@ -156,9 +156,9 @@ namespace GeneXus.Programs {
 			AV33DynamicFiltersSelector3 = "PCTABLE_POLIZAPOLIZAESTADO";
 			AssignAttri("", false, "AV33DynamicFiltersSelector3", AV33DynamicFiltersSelector3);
 			AV29DynamicFiltersOperator3 = 0;
-			AssignAttri("", false, "AV29DynamicFiltersOperator3", StringUtil.LTrimStr( (decimal)(AV29DynamicFiltersOperator3), 4, 0));
+			AssignAttri("", false, "AV29DynamicFiltersOperator3", StringUtil.LTrimStr( AV29DynamicFiltersOperator3, 4, 0));
 			AV207PCTable_PolizaPolizaEstado3 = 1;
-			AssignAttri("", false, "AV207PCTable_PolizaPolizaEstado3", StringUtil.LTrimStr( (decimal)(AV207PCTable_PolizaPolizaEstado3), 4, 0));
+			AssignAttri("", false, "AV207PCTable_PolizaPolizaEstado3", StringUtil.LTrimStr( AV207PCTable_PolizaPolizaEstado3, 4, 0));
 			CleanFiltersDynamic3 ();
 			if (returnInSub) return;
 		}
@@ -199,7 +199,7 @@ namespace GeneXus.Programs {
 			AV271TFPCTable_PolizaPolizaVigenciaHasta_To = DateTime.MinValue;
 			AssignAttri("", false, "AV271TFPCTable_PolizaPolizaVigenciaHasta_To", context.localUtil.Format(AV271TFPCTable_PolizaPolizaVigenciaHasta_To, "99/99/9999"));
 			AV264TFPCTable_PolizaPolizaReaseguroFacultativo_Sel = 0;
-			AssignAttri("", false, "AV264TFPCTable_PolizaPolizaReaseguroFacultativo_Sel", StringUtil.Str( (decimal)(AV264TFPCTable_PolizaPolizaReaseguroFacultativo_Sel), 1, 0));
+			AssignAttri("", false, "AV264TFPCTable_PolizaPolizaReaseguroFacultativo_Sel", StringUtil.Str( AV264TFPCTable_PolizaPolizaReaseguroFacultativo_Sel, 1, 0));
 			// The status and participation selections are replaced by new empty collections and,
 			// unlike the scalar filters, are not pushed with AssignAttri here.
 			AV256TFPCTable_PolizaPolizaEstado_Sels = new GxSimpleCollection<short>();
@@ -217,9 +217,9 @@ namespace GeneXus.Programs {
 			AssignAttri("", false, "AV244TFPCTable_PolizaMonedaCodigo_Sel", AV244TFPCTable_PolizaMonedaCodigo_Sel);
 			AV261TFPCTable_PolizaPolizaParticipacion_Sels = new GxSimpleCollection<string>();
 			AV265TFPCTable_PolizaPolizaRenovacion_Sel = 0;
-			AssignAttri("", false, "AV265TFPCTable_PolizaPolizaRenovacion_Sel", StringUtil.Str( (decimal)(AV265TFPCTable_PolizaPolizaRenovacion_Sel), 1, 0));
+			AssignAttri("", false, "AV265TFPCTable_PolizaPolizaRenovacion_Sel", StringUtil.Str( AV265TFPCTable_PolizaPolizaRenovacion_Sel, 1, 0));
 			AV249TFPCTable_PolizaPolizaCoaseguro_Sel = 0;
-			AssignAttri("", false, "AV249TFPCTable_PolizaPolizaCoaseguro_Sel", StringUtil.Str( (decimal)(AV249TFPCTable_PolizaPolizaCoaseguro_Sel), 1, 0));
+			AssignAttri("", false, "AV249TFPCTable_PolizaPolizaCoaseguro_Sel", StringUtil.Str( AV249TFPCTable_PolizaPolizaCoaseguro_Sel, 1, 0));
 			// The grid's dropdown options keep their own selected and filtered text, so these are
 			// sent to the control explicitly or the header would still show the old filter.
 			Ddo_grid_Selectedvalue_set = "";
@@ -233,9 +233,9 @@ namespace GeneXus.Programs {
 			AV31DynamicFiltersSelector1 = "PCTABLE_POLIZAPOLIZAESTADO";
 			AssignAttri("", false, "AV31DynamicFiltersSelector1", AV31DynamicFiltersSelector1);
 			AV27DynamicFiltersOperator1 = 0;
-			AssignAttri("", false, "AV27DynamicFiltersOperator1", StringUtil.LTrimStr( (decimal)(AV27DynamicFiltersOperator1), 4, 0));
+			AssignAttri("", false, "AV27DynamicFiltersOperator1", StringUtil.LTrimStr( AV27DynamicFiltersOperator1, 4, 0));
 			AV205PCTable_PolizaPolizaEstado1 = 1;
-			AssignAttri("", false, "AV205PCTable_PolizaPolizaEstado1", StringUtil.LTrimStr( (decimal)(AV205PCTable_PolizaPolizaEstado1), 4, 0));
+			AssignAttri("", false, "AV205PCTable_PolizaPolizaEstado1", StringUtil.LTrimStr( AV205PCTable_PolizaPolizaEstado1, 4, 0));
 			// returnInSub is checked after every routine call so a routine that ends the request
 			// stops this one too.
 			EnableDisableFilters ();
@@ -271,7 +271,7 @@ namespace GeneXus.Programs {
 				AV40GridState.FromXml(AV92Session.Get(AV350Pgmname+"GridState"), null, "WWPGridState", "PortalCorredores");
 			}
 			AV54OrderedBy = AV40GridState.gxTpr_Orderedby;
-			AssignAttri("", false, "AV54OrderedBy", StringUtil.LTrimStr( (decimal)(AV54OrderedBy), 4, 0));
+			AssignAttri("", false, "AV54OrderedBy", StringUtil.LTrimStr( AV54OrderedBy, 4, 0));
 			AV56OrderedDsc = AV40GridState.gxTpr_Ordereddsc;
 			AssignAttri("", false, "AV56OrderedDsc", AV56OrderedDsc);
 			// Order matters: orders are applied first, then SetDdoSortedStatus and LoadColumnFiltersState run, then LoadDynamicFiltersValues rebuilds
@@ -290,7 +290,7 @@ namespace GeneXus.Programs {
 				// other text is parsed with "." as the decimal separator and truncated to an int,
 				// so "25" gives 25 rows.
 				subGrid_Rows = (int)(NumberUtil.Val( AV40GridState.gxTpr_Pagesize, "."));
-				GxWebStd.gx_hidden_field( context, "GRID_Rows", StringUtil.LTrim( StringUtil.NToC( (decimal)(subGrid_Rows), 6, 0, ".", "")));
+				GxWebStd.gx_hidden_field( context, "GRID_Rows", StringUtil.LTrim( StringUtil.NToC( subGrid_Rows, 6, 0, ".", "")));
 			}
 			// The current page comes from the grid state as is, after subGrid_Rows has been set,
 			// so the same page index addresses rows under the restored page size.

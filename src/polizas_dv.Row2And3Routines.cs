@@ -34,47 +34,47 @@ namespace GeneXus.Programs
          // the field. Visible is formatted as a plain integer string, so 0 becomes "0" and 1
          // becomes "1". If only the field were set, the page could keep showing the old state
          // after a partial refresh.
-         AssignProp("", false, cmbavPctable_polizapolizaestado2_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(cmbavPctable_polizapolizaestado2.Visible), 5, 0), true);
+         AssignProp("", false, cmbavPctable_polizapolizaestado2_Internalname, "Visible", StringUtil.LTrimStr( cmbavPctable_polizapolizaestado2.Visible, 5, 0), true);
          edtavPctable_polizaapolizanumero2_Visible = 0;
-         AssignProp("", false, edtavPctable_polizaapolizanumero2_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(edtavPctable_polizaapolizanumero2_Visible), 5, 0), true);
+         AssignProp("", false, edtavPctable_polizaapolizanumero2_Internalname, "Visible", StringUtil.LTrimStr( edtavPctable_polizaapolizanumero2_Visible, 5, 0), true);
          tblTablemergeddynamicfilterspctable_polizapolizafechaemision2_Visible = 0;
-         AssignProp("", false, tblTablemergeddynamicfilterspctable_polizapolizafechaemision2_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(tblTablemergeddynamicfilterspctable_polizapolizafechaemision2_Visible), 5, 0), true);
+         AssignProp("", false, tblTablemergeddynamicfilterspctable_polizapolizafechaemision2_Internalname, "Visible", StringUtil.LTrimStr( tblTablemergeddynamicfilterspctable_polizapolizafechaemision2_Visible, 5, 0), true);
          tblTablemergeddynamicfilterspctable_polizapolizavigenciadesde2_Visible = 0;
-         AssignProp("", false, tblTablemergeddynamicfilterspctable_polizapolizavigenciadesde2_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(tblTablemergeddynamicfilterspctable_polizapolizavigenciadesde2_Visible), 5, 0), true);
+         AssignProp("", false, tblTablemergeddynamicfilterspctable_polizapolizavigenciadesde2_Internalname, "Visible", StringUtil.LTrimStr( tblTablemergeddynamicfilterspctable_polizapolizavigenciadesde2_Visible, 5, 0), true);
          tblTablemergeddynamicfilterspctable_polizapolizavigenciahasta2_Visible = 0;
-         AssignProp("", false, tblTablemergeddynamicfilterspctable_polizapolizavigenciahasta2_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(tblTablemergeddynamicfilterspctable_polizapolizavigenciahasta2_Visible), 5, 0), true);
+         AssignProp("", false, tblTablemergeddynamicfilterspctable_polizapolizavigenciahasta2_Internalname, "Visible", StringUtil.LTrimStr( tblTablemergeddynamicfilterspctable_polizapolizavigenciahasta2_Visible, 5, 0), true);
          edtavPctable_polizamonedacodigo2_Visible = 0;
-         AssignProp("", false, edtavPctable_polizamonedacodigo2_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(edtavPctable_polizamonedacodigo2_Visible), 5, 0), true);
+         AssignProp("", false, edtavPctable_polizamonedacodigo2_Internalname, "Visible", StringUtil.LTrimStr( edtavPctable_polizamonedacodigo2_Visible, 5, 0), true);
          edtavPctable_polizacontratantecodidentificador2_Visible = 0;
-         AssignProp("", false, edtavPctable_polizacontratantecodidentificador2_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(edtavPctable_polizacontratantecodidentificador2_Visible), 5, 0), true);
+         AssignProp("", false, edtavPctable_polizacontratantecodidentificador2_Internalname, "Visible", StringUtil.LTrimStr( edtavPctable_polizacontratantecodidentificador2_Visible, 5, 0), true);
          edtavPctable_polizacontratantenombrecompleto2_Visible = 0;
-         AssignProp("", false, edtavPctable_polizacontratantenombrecompleto2_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(edtavPctable_polizacontratantenombrecompleto2_Visible), 5, 0), true);
+         AssignProp("", false, edtavPctable_polizacontratantenombrecompleto2_Internalname, "Visible", StringUtil.LTrimStr( edtavPctable_polizacontratantenombrecompleto2_Visible, 5, 0), true);
          // The operator combo is hidden along with the value inputs. Every matching branch turns
          // it back on, so it is only visible when a known field is selected.
          cmbavDynamicfiltersoperator2.Visible = 0;
-         AssignProp("", false, cmbavDynamicfiltersoperator2_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(cmbavDynamicfiltersoperator2.Visible), 5, 0), true);
+         AssignProp("", false, cmbavDynamicfiltersoperator2_Internalname, "Visible", StringUtil.LTrimStr( cmbavDynamicfiltersoperator2.Visible, 5, 0), true);
          // The selector is compared with StrCmp against fixed upper-case field keys. A key spelled
          // any other way falls through every branch and leaves the row empty.
          if ( StringUtil.StrCmp(AV32DynamicFiltersSelector2, "PCTABLE_POLIZAPOLIZAESTADO") == 0 )
          {
             cmbavPctable_polizapolizaestado2.Visible = 1;
-            AssignProp("", false, cmbavPctable_polizapolizaestado2_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(cmbavPctable_polizapolizaestado2.Visible), 5, 0), true);
+            AssignProp("", false, cmbavPctable_polizapolizaestado2_Internalname, "Visible", StringUtil.LTrimStr( cmbavPctable_polizapolizaestado2.Visible, 5, 0), true);
             cmbavDynamicfiltersoperator2.Visible = 1;
-            AssignProp("", false, cmbavDynamicfiltersoperator2_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(cmbavDynamicfiltersoperator2.Visible), 5, 0), true);
+            AssignProp("", false, cmbavDynamicfiltersoperator2_Internalname, "Visible", StringUtil.LTrimStr( cmbavDynamicfiltersoperator2.Visible, 5, 0), true);
          }
          else if ( StringUtil.StrCmp(AV32DynamicFiltersSelector2, "PCTABLE_POLIZAAPOLIZANUMERO") == 0 )
          {
             edtavPctable_polizaapolizanumero2_Visible = 1;
-            AssignProp("", false, edtavPctable_polizaapolizanumero2_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(edtavPctable_polizaapolizanumero2_Visible), 5, 0), true);
+            AssignProp("", false, edtavPctable_polizaapolizanumero2_Internalname, "Visible", StringUtil.LTrimStr( edtavPctable_polizaapolizanumero2_Visible, 5, 0), true);
             cmbavDynamicfiltersoperator2.Visible = 1;
-            AssignProp("", false, cmbavDynamicfiltersoperator2_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(cmbavDynamicfiltersoperator2.Visible), 5, 0), true);
+            AssignProp("", false, cmbavDynamicfiltersoperator2_Internalname, "Visible", StringUtil.LTrimStr( cmbavDynamicfiltersoperator2.Visible, 5, 0), true);
          }
          else if ( StringUtil.StrCmp(AV32DynamicFiltersSelector2, "PCTABLE_POLIZAPOLIZAFECHAEMISION") == 0 )
          {
             tblTablemergeddynamicfilterspctable_polizapolizafechaemision2_Visible = 1;
-            AssignProp("", false, tblTablemergeddynamicfilterspctable_polizapolizafechaemision2_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(tblTablemergeddynamicfilterspctable_polizapolizafechaemision2_Visible), 5, 0), true);
+            AssignProp("", false, tblTablemergeddynamicfilterspctable_polizapolizafechaemision2_Internalname, "Visible", StringUtil.LTrimStr( tblTablemergeddynamicfilterspctable_polizapolizafechaemision2_Visible, 5, 0), true);
             cmbavDynamicfiltersoperator2.Visible = 1;
-            AssignProp("", false, cmbavDynamicfiltersoperator2_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(cmbavDynamicfiltersoperator2.Visible), 5, 0), true);
+            AssignProp("", false, cmbavDynamicfiltersoperator2_Internalname, "Visible", StringUtil.LTrimStr( cmbavDynamicfiltersoperator2.Visible, 5, 0), true);
             // The three date fields also run their inline routine. It decides from
             // AV28DynamicFiltersOperator2 whether the second range cell is shown and defaults the
             // date to today. This has to run after the table is made visible, because the routine
@@ -87,41 +87,41 @@ namespace GeneXus.Programs
          else if ( StringUtil.StrCmp(AV32DynamicFiltersSelector2, "PCTABLE_POLIZAPOLIZAVIGENCIADESDE") == 0 )
          {
             tblTablemergeddynamicfilterspctable_polizapolizavigenciadesde2_Visible = 1;
-            AssignProp("", false, tblTablemergeddynamicfilterspctable_polizapolizavigenciadesde2_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(tblTablemergeddynamicfilterspctable_polizapolizavigenciadesde2_Visible), 5, 0), true);
+            AssignProp("", false, tblTablemergeddynamicfilterspctable_polizapolizavigenciadesde2_Internalname, "Visible", StringUtil.LTrimStr( tblTablemergeddynamicfilterspctable_polizapolizavigenciadesde2_Visible, 5, 0), true);
             cmbavDynamicfiltersoperator2.Visible = 1;
-            AssignProp("", false, cmbavDynamicfiltersoperator2_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(cmbavDynamicfiltersoperator2.Visible), 5, 0), true);
+            AssignProp("", false, cmbavDynamicfiltersoperator2_Internalname, "Visible", StringUtil.LTrimStr( cmbavDynamicfiltersoperator2.Visible, 5, 0), true);
             EnableDynamicFiltersInline_PolizaPolizaVigenciaDesde2( ) ;
             if (returnInSub) return;
          }
          else if ( StringUtil.StrCmp(AV32DynamicFiltersSelector2, "PCTABLE_POLIZAPOLIZAVIGENCIAHASTA") == 0 )
          {
             tblTablemergeddynamicfilterspctable_polizapolizavigenciahasta2_Visible = 1;
-            AssignProp("", false, tblTablemergeddynamicfilterspctable_polizapolizavigenciahasta2_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(tblTablemergeddynamicfilterspctable_polizapolizavigenciahasta2_Visible), 5, 0), true);
+            AssignProp("", false, tblTablemergeddynamicfilterspctable_polizapolizavigenciahasta2_Internalname, "Visible", StringUtil.LTrimStr( tblTablemergeddynamicfilterspctable_polizapolizavigenciahasta2_Visible, 5, 0), true);
             cmbavDynamicfiltersoperator2.Visible = 1;
-            AssignProp("", false, cmbavDynamicfiltersoperator2_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(cmbavDynamicfiltersoperator2.Visible), 5, 0), true);
+            AssignProp("", false, cmbavDynamicfiltersoperator2_Internalname, "Visible", StringUtil.LTrimStr( cmbavDynamicfiltersoperator2.Visible, 5, 0), true);
             EnableDynamicFiltersInline_PolizaPolizaVigenciaHasta2( ) ;
             if (returnInSub) return;
          }
          else if ( StringUtil.StrCmp(AV32DynamicFiltersSelector2, "PCTABLE_POLIZAMONEDACODIGO") == 0 )
          {
             edtavPctable_polizamonedacodigo2_Visible = 1;
-            AssignProp("", false, edtavPctable_polizamonedacodigo2_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(edtavPctable_polizamonedacodigo2_Visible), 5, 0), true);
+            AssignProp("", false, edtavPctable_polizamonedacodigo2_Internalname, "Visible", StringUtil.LTrimStr( edtavPctable_polizamonedacodigo2_Visible, 5, 0), true);
             cmbavDynamicfiltersoperator2.Visible = 1;
-            AssignProp("", false, cmbavDynamicfiltersoperator2_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(cmbavDynamicfiltersoperator2.Visible), 5, 0), true);
+            AssignProp("", false, cmbavDynamicfiltersoperator2_Internalname, "Visible", StringUtil.LTrimStr( cmbavDynamicfiltersoperator2.Visible, 5, 0), true);
          }
          else if ( StringUtil.StrCmp(AV32DynamicFiltersSelector2, "PCTABLE_POLIZACONTRATANTECODIDENTIFICADOR") == 0 )
          {
             edtavPctable_polizacontratantecodidentificador2_Visible = 1;
-            AssignProp("", false, edtavPctable_polizacontratantecodidentificador2_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(edtavPctable_polizacontratantecodidentificador2_Visible), 5, 0), true);
+            AssignProp("", false, edtavPctable_polizacontratantecodidentificador2_Internalname, "Visible", StringUtil.LTrimStr( edtavPctable_polizacontratantecodidentificador2_Visible, 5, 0), true);
             cmbavDynamicfiltersoperator2.Visible = 1;
-            AssignProp("", false, cmbavDynamicfiltersoperator2_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(cmbavDynamicfiltersoperator2.Visible), 5, 0), true);
+            AssignProp("", false, cmbavDynamicfiltersoperator2_Internalname, "Visible", StringUtil.LTrimStr( cmbavDynamicfiltersoperator2.Visible, 5, 0), true);
          }
          else if ( StringUtil.StrCmp(AV32DynamicFiltersSelector2, "PCTABLE_POLIZACONTRATANTENOMBRECOMPLETO") == 0 )
          {
             edtavPctable_polizacontratantenombrecompleto2_Visible = 1;
-            AssignProp("", false, edtavPctable_polizacontratantenombrecompleto2_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(edtavPctable_polizacontratantenombrecompleto2_Visible), 5, 0), true);
+            AssignProp("", false, edtavPctable_polizacontratantenombrecompleto2_Internalname, "Visible", StringUtil.LTrimStr( edtavPctable_polizacontratantenombrecompleto2_Visible, 5, 0), true);
             cmbavDynamicfiltersoperator2.Visible = 1;
-            AssignProp("", false, cmbavDynamicfiltersoperator2_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(cmbavDynamicfiltersoperator2.Visible), 5, 0), true);
+            AssignProp("", false, cmbavDynamicfiltersoperator2_Internalname, "Visible", StringUtil.LTrimStr( cmbavDynamicfiltersoperator2.Visible, 5, 0), true);
          }
       }
 
@@ -259,43 +259,43 @@ namespace GeneXus.Programs
       {
          /* 'CLEANFILTERSDYNAMIC3' Routine */
          cmbavPctable_polizapolizaestado3.Visible = 0;
-         AssignProp("", false, cmbavPctable_polizapolizaestado3_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(cmbavPctable_polizapolizaestado3.Visible), 5, 0), true);
+         AssignProp("", false, cmbavPctable_polizapolizaestado3_Internalname, "Visible", StringUtil.LTrimStr( cmbavPctable_polizapolizaestado3.Visible, 5, 0), true);
          edtavPctable_polizaapolizanumero3_Visible = 0;
-         AssignProp("", false, edtavPctable_polizaapolizanumero3_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(edtavPctable_polizaapolizanumero3_Visible), 5, 0), true);
+         AssignProp("", false, edtavPctable_polizaapolizanumero3_Internalname, "Visible", StringUtil.LTrimStr( edtavPctable_polizaapolizanumero3_Visible, 5, 0), true);
          tblTablemergeddynamicfilterspctable_polizapolizafechaemision3_Visible = 0;
-         AssignProp("", false, tblTablemergeddynamicfilterspctable_polizapolizafechaemision3_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(tblTablemergeddynamicfilterspctable_polizapolizafechaemision3_Visible), 5, 0), true);
+         AssignProp("", false, tblTablemergeddynamicfilterspctable_polizapolizafechaemision3_Internalname, "Visible", StringUtil.LTrimStr( tblTablemergeddynamicfilterspctable_polizapolizafechaemision3_Visible, 5, 0), true);
          tblTablemergeddynamicfilterspctable_polizapolizavigenciadesde3_Visible = 0;
-         AssignProp("", false, tblTablemergeddynamicfilterspctable_polizapolizavigenciadesde3_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(tblTablemergeddynamicfilterspctable_polizapolizavigenciadesde3_Visible), 5, 0), true);
+         AssignProp("", false, tblTablemergeddynamicfilterspctable_polizapolizavigenciadesde3_Internalname, "Visible", StringUtil.LTrimStr( tblTablemergeddynamicfilterspctable_polizapolizavigenciadesde3_Visible, 5, 0), true);
          tblTablemergeddynamicfilterspctable_polizapolizavigenciahasta3_Visible = 0;
-         AssignProp("", false, tblTablemergeddynamicfilterspctable_polizapolizavigenciahasta3_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(tblTablemergeddynamicfilterspctable_polizapolizavigenciahasta3_Visible), 5, 0), true);
+         AssignProp("", false, tblTablemergeddynamicfilterspctable_polizapolizavigenciahasta3_Internalname, "Visible", StringUtil.LTrimStr( tblTablemergeddynamicfilterspctable_polizapolizavigenciahasta3_Visible, 5, 0), true);
          edtavPctable_polizamonedacodigo3_Visible = 0;
-         AssignProp("", false, edtavPctable_polizamonedacodigo3_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(edtavPctable_polizamonedacodigo3_Visible), 5, 0), true);
+         AssignProp("", false, edtavPctable_polizamonedacodigo3_Internalname, "Visible", StringUtil.LTrimStr( edtavPctable_polizamonedacodigo3_Visible, 5, 0), true);
          edtavPctable_polizacontratantecodidentificador3_Visible = 0;
-         AssignProp("", false, edtavPctable_polizacontratantecodidentificador3_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(edtavPctable_polizacontratantecodidentificador3_Visible), 5, 0), true);
+         AssignProp("", false, edtavPctable_polizacontratantecodidentificador3_Internalname, "Visible", StringUtil.LTrimStr( edtavPctable_polizacontratantecodidentificador3_Visible, 5, 0), true);
          edtavPctable_polizacontratantenombrecompleto3_Visible = 0;
-         AssignProp("", false, edtavPctable_polizacontratantenombrecompleto3_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(edtavPctable_polizacontratantenombrecompleto3_Visible), 5, 0), true);
+         AssignProp("", false, edtavPctable_polizacontratantenombrecompleto3_Internalname, "Visible", StringUtil.LTrimStr( edtavPctable_polizacontratantenombrecompleto3_Visible, 5, 0), true);
          cmbavDynamicfiltersoperator3.Visible = 0;
-         AssignProp("", false, cmbavDynamicfiltersoperator3_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(cmbavDynamicfiltersoperator3.Visible), 5, 0), true);
+         AssignProp("", false, cmbavDynamicfiltersoperator3_Internalname, "Visible", StringUtil.LTrimStr( cmbavDynamicfiltersoperator3.Visible, 5, 0), true);
          if ( StringUtil.StrCmp(AV33DynamicFiltersSelector3, "PCTABLE_POLIZAPOLIZAESTADO") == 0 )
          {
             cmbavPctable_polizapolizaestado3.Visible = 1;
-            AssignProp("", false, cmbavPctable_polizapolizaestado3_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(cmbavPctable_polizapolizaestado3.Visible), 5, 0), true);
+            AssignProp("", false, cmbavPctable_polizapolizaestado3_Internalname, "Visible", StringUtil.LTrimStr( cmbavPctable_polizapolizaestado3.Visible, 5, 0), true);
             cmbavDynamicfiltersoperator3.Visible = 1;
-            AssignProp("", false, cmbavDynamicfiltersoperator3_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(cmbavDynamicfiltersoperator3.Visible), 5, 0), true);
+            AssignProp("", false, cmbavDynamicfiltersoperator3_Internalname, "Visible", StringUtil.LTrimStr( cmbavDynamicfiltersoperator3.Visible, 5, 0), true);
          }
          else if ( StringUtil.StrCmp(AV33DynamicFiltersSelector3, "PCTABLE_POLIZAAPOLIZANUMERO") == 0 )
          {
             edtavPctable_polizaapolizanumero3_Visible = 1;
-            AssignProp("", false, edtavPctable_polizaapolizanumero3_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(edtavPctable_polizaapolizanumero3_Visible), 5, 0), true);
+            AssignProp("", false, edtavPctable_polizaapolizanumero3_Internalname, "Visible", StringUtil.LTrimStr( edtavPctable_polizaapolizanumero3_Visible, 5, 0), true);
             cmbavDynamicfiltersoperator3.Visible = 1;
-            AssignProp("", false, cmbavDynamicfiltersoperator3_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(cmbavDynamicfiltersoperator3.Visible), 5, 0), true);
+            AssignProp("", false, cmbavDynamicfiltersoperator3_Internalname, "Visible", StringUtil.LTrimStr( cmbavDynamicfiltersoperator3.Visible, 5, 0), true);
          }
          else if ( StringUtil.StrCmp(AV33DynamicFiltersSelector3, "PCTABLE_POLIZAPOLIZAFECHAEMISION") == 0 )
          {
             tblTablemergeddynamicfilterspctable_polizapolizafechaemision3_Visible = 1;
-            AssignProp("", false, tblTablemergeddynamicfilterspctable_polizapolizafechaemision3_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(tblTablemergeddynamicfilterspctable_polizapolizafechaemision3_Visible), 5, 0), true);
+            AssignProp("", false, tblTablemergeddynamicfilterspctable_polizapolizafechaemision3_Internalname, "Visible", StringUtil.LTrimStr( tblTablemergeddynamicfilterspctable_polizapolizafechaemision3_Visible, 5, 0), true);
             cmbavDynamicfiltersoperator3.Visible = 1;
-            AssignProp("", false, cmbavDynamicfiltersoperator3_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(cmbavDynamicfiltersoperator3.Visible), 5, 0), true);
+            AssignProp("", false, cmbavDynamicfiltersoperator3_Internalname, "Visible", StringUtil.LTrimStr( cmbavDynamicfiltersoperator3.Visible, 5, 0), true);
             // The date branches of this row call HideAndInitializeDynFiltersPCTable_PolizaPolizaFechaEmision, HideAndInitializeDynFiltersPCTable_PolizaPolizaVigenciaDesde and HideAndInitializeDynFiltersPCTable_PolizaPolizaVigenciaHasta. The operator value those
             // routines read is not visible here, so check that it belongs to the third row before
             // changing this call.
@@ -307,41 +307,41 @@ namespace GeneXus.Programs
          else if ( StringUtil.StrCmp(AV33DynamicFiltersSelector3, "PCTABLE_POLIZAPOLIZAVIGENCIADESDE") == 0 )
          {
             tblTablemergeddynamicfilterspctable_polizapolizavigenciadesde3_Visible = 1;
-            AssignProp("", false, tblTablemergeddynamicfilterspctable_polizapolizavigenciadesde3_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(tblTablemergeddynamicfilterspctable_polizapolizavigenciadesde3_Visible), 5, 0), true);
+            AssignProp("", false, tblTablemergeddynamicfilterspctable_polizapolizavigenciadesde3_Internalname, "Visible", StringUtil.LTrimStr( tblTablemergeddynamicfilterspctable_polizapolizavigenciadesde3_Visible, 5, 0), true);
             cmbavDynamicfiltersoperator3.Visible = 1;
-            AssignProp("", false, cmbavDynamicfiltersoperator3_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(cmbavDynamicfiltersoperator3.Visible), 5, 0), true);
+            AssignProp("", false, cmbavDynamicfiltersoperator3_Internalname, "Visible", StringUtil.LTrimStr( cmbavDynamicfiltersoperator3.Visible, 5, 0), true);
             HideAndInitializeDynFiltersPCTable_PolizaPolizaVigenciaDesde( ) ;
             if (returnInSub) return;
          }
          else if ( StringUtil.StrCmp(AV33DynamicFiltersSelector3, "PCTABLE_POLIZAPOLIZAVIGENCIAHASTA") == 0 )
          {
             tblTablemergeddynamicfilterspctable_polizapolizavigenciahasta3_Visible = 1;
-            AssignProp("", false, tblTablemergeddynamicfilterspctable_polizapolizavigenciahasta3_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(tblTablemergeddynamicfilterspctable_polizapolizavigenciahasta3_Visible), 5, 0), true);
+            AssignProp("", false, tblTablemergeddynamicfilterspctable_polizapolizavigenciahasta3_Internalname, "Visible", StringUtil.LTrimStr( tblTablemergeddynamicfilterspctable_polizapolizavigenciahasta3_Visible, 5, 0), true);
             cmbavDynamicfiltersoperator3.Visible = 1;
-            AssignProp("", false, cmbavDynamicfiltersoperator3_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(cmbavDynamicfiltersoperator3.Visible), 5, 0), true);
+            AssignProp("", false, cmbavDynamicfiltersoperator3_Internalname, "Visible", StringUtil.LTrimStr( cmbavDynamicfiltersoperator3.Visible, 5, 0), true);
             HideAndInitializeDynFiltersPCTable_PolizaPolizaVigenciaHasta( ) ;
             if (returnInSub) return;
          }
          else if ( StringUtil.StrCmp(AV33DynamicFiltersSelector3, "PCTABLE_POLIZAMONEDACODIGO") == 0 )
          {
             edtavPctable_polizamonedacodigo3_Visible = 1;
-            AssignProp("", false, edtavPctable_polizamonedacodigo3_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(edtavPctable_polizamonedacodigo3_Visible), 5, 0), true);
+            AssignProp("", false, edtavPctable_polizamonedacodigo3_Internalname, "Visible", StringUtil.LTrimStr( edtavPctable_polizamonedacodigo3_Visible, 5, 0), true);
             cmbavDynamicfiltersoperator3.Visible = 1;
-            AssignProp("", false, cmbavDynamicfiltersoperator3_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(cmbavDynamicfiltersoperator3.Visible), 5, 0), true);
+            AssignProp("", false, cmbavDynamicfiltersoperator3_Internalname, "Visible", StringUtil.LTrimStr( cmbavDynamicfiltersoperator3.Visible, 5, 0), true);
          }
          else if ( StringUtil.StrCmp(AV33DynamicFiltersSelector3, "PCTABLE_POLIZACONTRATANTECODIDENTIFICADOR") == 0 )
          {
             edtavPctable_polizacontratantecodidentificador3_Visible = 1;
-            AssignProp("", false, edtavPctable_polizacontratantecodidentificador3_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(edtavPctable_polizacontratantecodidentificador3_Visible), 5, 0), true);
+            AssignProp("", false, edtavPctable_polizacontratantecodidentificador3_Internalname, "Visible", StringUtil.LTrimStr( edtavPctable_polizacontratantecodidentificador3_Visible, 5, 0), true);
             cmbavDynamicfiltersoperator3.Visible = 1;
-            AssignProp("", false, cmbavDynamicfiltersoperator3_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(cmbavDynamicfiltersoperator3.Visible), 5, 0), true);
+            AssignProp("", false, cmbavDynamicfiltersoperator3_Internalname, "Visible", StringUtil.LTrimStr( cmbavDynamicfiltersoperator3.Visible, 5, 0), true);
          }
          else if ( StringUtil.StrCmp(AV33DynamicFiltersSelector3, "PCTABLE_POLIZACONTRATANTENOMBRECOMPLETO") == 0 )
          {
             edtavPctable_polizacontratantenombrecompleto3_Visible = 1;
-            AssignProp("", false, edtavPctable_polizacontratantenombrecompleto3_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(edtavPctable_polizacontratantenombrecompleto3_Visible), 5, 0), true);
+            AssignProp("", false, edtavPctable_polizacontratantenombrecompleto3_Internalname, "Visible", StringUtil.LTrimStr( edtavPctable_polizacontratantenombrecompleto3_Visible, 5, 0), true);
             cmbavDynamicfiltersoperator3.Visible = 1;
-            AssignProp("", false, cmbavDynamicfiltersoperator3_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(cmbavDynamicfiltersoperator3.Visible), 5, 0), true);
+            AssignProp("", false, cmbavDynamicfiltersoperator3_Internalname, "Visible", StringUtil.LTrimStr( cmbavDynamicfiltersoperator3.Visible, 5, 0), true);
          }
       }
    }

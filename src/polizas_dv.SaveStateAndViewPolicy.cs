@@ -39,7 +39,7 @@ namespace GeneXus.Programs
          new GeneXus.Programs.wwpbaseobjects.wwp_gridstateaddfiltervalue(context ).execute( ref  AV40GridState, "TFPCTABLE_POLIZAPOLIZAVIGENCIAHASTA", ! ((DateTime.MinValue==AV270TFPCTable_PolizaPolizaVigenciaHasta)&&(DateTime.MinValue==AV271TFPCTable_PolizaPolizaVigenciaHasta_To)), 0, StringUtil.Trim( context.localUtil.DToC( AV270TFPCTable_PolizaPolizaVigenciaHasta, 2, "/")), StringUtil.Trim( context.localUtil.DToC( AV271TFPCTable_PolizaPolizaVigenciaHasta_To, 2, "/")));
          // For the single-choice "_Sel" filters, 0 means nothing is selected. The value is written
          // with width 1, so a selection of 2 is stored as "2".
-         new GeneXus.Programs.wwpbaseobjects.wwp_gridstateaddfiltervalue(context ).execute( ref  AV40GridState, "TFPCTABLE_POLIZAPOLIZAREASEGUROFACULTATIVO_SEL", ! ((0==AV264TFPCTable_PolizaPolizaReaseguroFacultativo_Sel)), 0, StringUtil.Trim( StringUtil.Str( (decimal)(AV264TFPCTable_PolizaPolizaReaseguroFacultativo_Sel), 1, 0)), "");
+         new GeneXus.Programs.wwpbaseobjects.wwp_gridstateaddfiltervalue(context ).execute( ref  AV40GridState, "TFPCTABLE_POLIZAPOLIZAREASEGUROFACULTATIVO_SEL", ! ((0==AV264TFPCTable_PolizaPolizaReaseguroFacultativo_Sel)), 0, StringUtil.Trim( StringUtil.Str( AV264TFPCTable_PolizaPolizaReaseguroFacultativo_Sel, 1, 0)), "");
          // Multi-select filters are stored as a JSON list, and only when at least one item is
          // chosen.
          new GeneXus.Programs.wwpbaseobjects.wwp_gridstateaddfiltervalue(context ).execute( ref  AV40GridState, "TFPCTABLE_POLIZAPOLIZAESTADO_SEL", ! (AV256TFPCTable_PolizaPolizaEstado_Sels.Count==0), 0, AV256TFPCTable_PolizaPolizaEstado_Sels.ToJSonString(false), "");
@@ -47,8 +47,8 @@ namespace GeneXus.Programs
          new GeneXus.Programs.wwpbaseobjects.wwp_gridstateaddfiltervalueandsel(context ).execute( ref  AV40GridState, "TFPCTABLE_POLIZACONTRATANTENOMBRECOMPLETO", ! String.IsNullOrEmpty(StringUtil.RTrim( AV235TFPCTable_PolizaContratanteNombreCompleto)), 0, AV235TFPCTable_PolizaContratanteNombreCompleto, "", ! String.IsNullOrEmpty(StringUtil.RTrim( AV236TFPCTable_PolizaContratanteNombreCompleto_Sel)), AV236TFPCTable_PolizaContratanteNombreCompleto_Sel, "");
          new GeneXus.Programs.wwpbaseobjects.wwp_gridstateaddfiltervalueandsel(context ).execute( ref  AV40GridState, "TFPCTABLE_POLIZAMONEDACODIGO", ! String.IsNullOrEmpty(StringUtil.RTrim( AV243TFPCTable_PolizaMonedaCodigo)), 0, AV243TFPCTable_PolizaMonedaCodigo, "", ! String.IsNullOrEmpty(StringUtil.RTrim( AV244TFPCTable_PolizaMonedaCodigo_Sel)), AV244TFPCTable_PolizaMonedaCodigo_Sel, "");
          new GeneXus.Programs.wwpbaseobjects.wwp_gridstateaddfiltervalue(context ).execute( ref  AV40GridState, "TFPCTABLE_POLIZAPOLIZAPARTICIPACION_SEL", ! (AV261TFPCTable_PolizaPolizaParticipacion_Sels.Count==0), 0, AV261TFPCTable_PolizaPolizaParticipacion_Sels.ToJSonString(false), "");
-         new GeneXus.Programs.wwpbaseobjects.wwp_gridstateaddfiltervalue(context ).execute( ref  AV40GridState, "TFPCTABLE_POLIZAPOLIZARENOVACION_SEL", ! ((0==AV265TFPCTable_PolizaPolizaRenovacion_Sel)), 0, StringUtil.Trim( StringUtil.Str( (decimal)(AV265TFPCTable_PolizaPolizaRenovacion_Sel), 1, 0)), "");
-         new GeneXus.Programs.wwpbaseobjects.wwp_gridstateaddfiltervalue(context ).execute( ref  AV40GridState, "TFPCTABLE_POLIZAPOLIZACOASEGURO_SEL", ! ((0==AV249TFPCTable_PolizaPolizaCoaseguro_Sel)), 0, StringUtil.Trim( StringUtil.Str( (decimal)(AV249TFPCTable_PolizaPolizaCoaseguro_Sel), 1, 0)), "");
+         new GeneXus.Programs.wwpbaseobjects.wwp_gridstateaddfiltervalue(context ).execute( ref  AV40GridState, "TFPCTABLE_POLIZAPOLIZARENOVACION_SEL", ! ((0==AV265TFPCTable_PolizaPolizaRenovacion_Sel)), 0, StringUtil.Trim( StringUtil.Str( AV265TFPCTable_PolizaPolizaRenovacion_Sel, 1, 0)), "");
+         new GeneXus.Programs.wwpbaseobjects.wwp_gridstateaddfiltervalue(context ).execute( ref  AV40GridState, "TFPCTABLE_POLIZAPOLIZACOASEGURO_SEL", ! ((0==AV249TFPCTable_PolizaPolizaCoaseguro_Sel)), 0, StringUtil.Trim( StringUtil.Str( AV249TFPCTable_PolizaPolizaCoaseguro_Sel, 1, 0)), "");
          // Dynamic filters are rebuilt after the column filters and before paging, so the state
          // saved below holds both kinds of filter.
          this.SaveDynFiltersState( ) ;
@@ -61,7 +61,7 @@ namespace GeneXus.Programs
          }
          // The page size is stored as text with width 10. For example, 10 rows is saved as "10"
          // padded with leading spaces.
-         AV40GridState.gxTpr_Pagesize = StringUtil.Str( (decimal)(subGrid_Rows), 10, 0);
+         AV40GridState.gxTpr_Pagesize = StringUtil.Str( subGrid_Rows, 10, 0);
          AV40GridState.gxTpr_Currentpage = (short)(subGrid_fnc_Currentpage( ));
          // The state is serialized as XML with the same element name and namespace used by FromXml
          // above. Changing either one would stop earlier saved states from loading.
@@ -90,7 +90,7 @@ namespace GeneXus.Programs
                {
                   // Width 4 with no trim, so status 12 is stored as "  12". This differs from the
                   // trimmed column filters above.
-                  AV41GridStateDynamicFilter.gxTpr_Value = StringUtil.Str( (decimal)(AV205PCTable_PolizaPolizaEstado1), 4, 0);
+                  AV41GridStateDynamicFilter.gxTpr_Value = StringUtil.Str( AV205PCTable_PolizaPolizaEstado1, 4, 0);
                   // The operator is stored only together with a value. An empty row therefore
                   // keeps its default operator.
                   AV41GridStateDynamicFilter.gxTpr_Operator = AV27DynamicFiltersOperator1;
@@ -176,7 +176,7 @@ namespace GeneXus.Programs
             {
                if ( ! (0==AV206PCTable_PolizaPolizaEstado2) )
                {
-                  AV41GridStateDynamicFilter.gxTpr_Value = StringUtil.Str( (decimal)(AV206PCTable_PolizaPolizaEstado2), 4, 0);
+                  AV41GridStateDynamicFilter.gxTpr_Value = StringUtil.Str( AV206PCTable_PolizaPolizaEstado2, 4, 0);
                   AV41GridStateDynamicFilter.gxTpr_Operator = AV28DynamicFiltersOperator2;
                }
             }
@@ -254,7 +254,7 @@ namespace GeneXus.Programs
             {
                if ( ! (0==AV207PCTable_PolizaPolizaEstado3) )
                {
-                  AV41GridStateDynamicFilter.gxTpr_Value = StringUtil.Str( (decimal)(AV207PCTable_PolizaPolizaEstado3), 4, 0);
+                  AV41GridStateDynamicFilter.gxTpr_Value = StringUtil.Str( AV207PCTable_PolizaPolizaEstado3, 4, 0);
                   AV41GridStateDynamicFilter.gxTpr_Operator = AV29DynamicFiltersOperator3;
                }
             }
@@ -396,11 +396,11 @@ namespace GeneXus.Programs
             // The focus handler passes the current grid row index so that client events can find
             // their row.
             TempTags = "  onfocus=\"gx.evt.onfocus(this, 274,'',false,'"+sGXsfl_243_idx+"',0)\"";
-            GxWebStd.gx_combobox_ctrl1( context, cmbavOrderedby, cmbavOrderedby_Internalname, StringUtil.Trim( StringUtil.Str( (decimal)(AV54OrderedBy), 4, 0)), 1, cmbavOrderedby_Jsonclick, 5, "'"+""+"'"+",false,"+"'"+"EVORDEREDBY.CLICK."+"'", "int", "", 1, cmbavOrderedby.Enabled, 0, 0, 0, "em", 0, "", "", "Attribute", "", "", TempTags+" onchange=\""+";gx.evt.onchange(this, event)\" "+" onblur=\""+";gx.evt.onblur(this,274);\"", "", true, "HLP_polizas_dv.htm");
+            GxWebStd.gx_combobox_ctrl1( context, cmbavOrderedby, cmbavOrderedby_Internalname, StringUtil.Trim( StringUtil.Str( AV54OrderedBy, 4, 0)), 1, cmbavOrderedby_Jsonclick, 5, "'"+""+"'"+",false,"+"'"+"EVORDEREDBY.CLICK."+"'", "int", "", 1, cmbavOrderedby.Enabled, 0, 0, 0, "em", 0, "", "", "Attribute", "", "", TempTags+" onchange=\""+";gx.evt.onchange(this, event)\" "+" onblur=\""+";gx.evt.onblur(this,274);\"", "", true, "HLP_polizas_dv.htm");
             // The current value is set from AV54OrderedBy after the control is rendered, and the
             // list of values is then sent to the client. This keeps the browser's selection the
             // same as the server value.
-            cmbavOrderedby.CurrentValue = StringUtil.Trim( StringUtil.Str( (decimal)(AV54OrderedBy), 4, 0));
+            cmbavOrderedby.CurrentValue = StringUtil.Trim( StringUtil.Str( AV54OrderedBy, 4, 0));
             AssignProp("", false, cmbavOrderedby_Internalname, "Values", (String)(cmbavOrderedby.ToJavascriptSource()), true);
             GxWebStd.gx_div_end( context, "left", "top", "div");
             GxWebStd.gx_div_end( context, "left", "top", "div");

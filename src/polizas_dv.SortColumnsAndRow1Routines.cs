@@ -35,7 +35,7 @@ namespace GeneXus.Programs
 		protected void SetDdoSortedStatus( )
 		{
 			/* 'SETDDOSORTEDSTATUS' Routine */
-			Ddo_grid_Sortedstatus = StringUtil.Trim( StringUtil.Str( (decimal)(AV54OrderedBy), 4, 0)) + ":" + (AV56OrderedDsc ? "DSC" : "ASC");
+			Ddo_grid_Sortedstatus = StringUtil.Trim( StringUtil.Str( AV54OrderedBy, 4, 0)) + ":" + (AV56OrderedDsc ? "DSC" : "ASC");
 			// SendProperty pushes the value to the client control so its sort arrow follows the
 			// current server order.
 			ucDdo_grid.SendProperty(context, "", false, Ddo_grid_Internalname, "SortedStatus", Ddo_grid_Sortedstatus);
@@ -82,45 +82,45 @@ namespace GeneXus.Programs
 		{
 			/* 'ENABLEDISABLEFILTERS' Routine */
 			cmbavPctable_polizapolizaestado1.Visible = 0;
-			AssignProp("", false, cmbavPctable_polizapolizaestado1_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(cmbavPctable_polizapolizaestado1.Visible), 5, 0), true);
+			AssignProp("", false, cmbavPctable_polizapolizaestado1_Internalname, "Visible", StringUtil.LTrimStr( cmbavPctable_polizapolizaestado1.Visible, 5, 0), true);
 			edtavPctable_polizaapolizanumero1_Visible = 0;
-			AssignProp("", false, edtavPctable_polizaapolizanumero1_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(edtavPctable_polizaapolizanumero1_Visible), 5, 0), true);
+			AssignProp("", false, edtavPctable_polizaapolizanumero1_Internalname, "Visible", StringUtil.LTrimStr( edtavPctable_polizaapolizanumero1_Visible, 5, 0), true);
 			tblTablemergeddynamicfilterspctable_polizapolizafechaemision1_Visible = 0;
-			AssignProp("", false, tblTablemergeddynamicfilterspctable_polizapolizafechaemision1_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(tblTablemergeddynamicfilterspctable_polizapolizafechaemision1_Visible), 5, 0), true);
+			AssignProp("", false, tblTablemergeddynamicfilterspctable_polizapolizafechaemision1_Internalname, "Visible", StringUtil.LTrimStr( tblTablemergeddynamicfilterspctable_polizapolizafechaemision1_Visible, 5, 0), true);
 			tblTablemergeddynamicfilterspctable_polizapolizavigenciadesde1_Visible = 0;
-			AssignProp("", false, tblTablemergeddynamicfilterspctable_polizapolizavigenciadesde1_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(tblTablemergeddynamicfilterspctable_polizapolizavigenciadesde1_Visible), 5, 0), true);
+			AssignProp("", false, tblTablemergeddynamicfilterspctable_polizapolizavigenciadesde1_Internalname, "Visible", StringUtil.LTrimStr( tblTablemergeddynamicfilterspctable_polizapolizavigenciadesde1_Visible, 5, 0), true);
 			tblTablemergeddynamicfilterspctable_polizapolizavigenciahasta1_Visible = 0;
-			AssignProp("", false, tblTablemergeddynamicfilterspctable_polizapolizavigenciahasta1_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(tblTablemergeddynamicfilterspctable_polizapolizavigenciahasta1_Visible), 5, 0), true);
+			AssignProp("", false, tblTablemergeddynamicfilterspctable_polizapolizavigenciahasta1_Internalname, "Visible", StringUtil.LTrimStr( tblTablemergeddynamicfilterspctable_polizapolizavigenciahasta1_Visible, 5, 0), true);
 			edtavPctable_polizamonedacodigo1_Visible = 0;
-			AssignProp("", false, edtavPctable_polizamonedacodigo1_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(edtavPctable_polizamonedacodigo1_Visible), 5, 0), true);
+			AssignProp("", false, edtavPctable_polizamonedacodigo1_Internalname, "Visible", StringUtil.LTrimStr( edtavPctable_polizamonedacodigo1_Visible, 5, 0), true);
 			edtavPctable_polizacontratantecodidentificador1_Visible = 0;
-			AssignProp("", false, edtavPctable_polizacontratantecodidentificador1_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(edtavPctable_polizacontratantecodidentificador1_Visible), 5, 0), true);
+			AssignProp("", false, edtavPctable_polizacontratantecodidentificador1_Internalname, "Visible", StringUtil.LTrimStr( edtavPctable_polizacontratantecodidentificador1_Visible, 5, 0), true);
 			edtavPctable_polizacontratantenombrecompleto1_Visible = 0;
-			AssignProp("", false, edtavPctable_polizacontratantenombrecompleto1_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(edtavPctable_polizacontratantenombrecompleto1_Visible), 5, 0), true);
+			AssignProp("", false, edtavPctable_polizacontratantenombrecompleto1_Internalname, "Visible", StringUtil.LTrimStr( edtavPctable_polizacontratantenombrecompleto1_Visible, 5, 0), true);
 			cmbavDynamicfiltersoperator1.Visible = 0;
-			AssignProp("", false, cmbavDynamicfiltersoperator1_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(cmbavDynamicfiltersoperator1.Visible), 5, 0), true);
+			AssignProp("", false, cmbavDynamicfiltersoperator1_Internalname, "Visible", StringUtil.LTrimStr( cmbavDynamicfiltersoperator1.Visible, 5, 0), true);
 			// The selector names must match exactly, since StrCmp is a plain string comparison; a
 			// name that differs only by case or spacing falls through with every input hidden.
 			if ( StringUtil.StrCmp(AV31DynamicFiltersSelector1, "PCTABLE_POLIZAPOLIZAESTADO") == 0 )
 			{
 				cmbavPctable_polizapolizaestado1.Visible = 1;
-				AssignProp("", false, cmbavPctable_polizapolizaestado1_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(cmbavPctable_polizapolizaestado1.Visible), 5, 0), true);
+				AssignProp("", false, cmbavPctable_polizapolizaestado1_Internalname, "Visible", StringUtil.LTrimStr( cmbavPctable_polizapolizaestado1.Visible, 5, 0), true);
 				cmbavDynamicfiltersoperator1.Visible = 1;
-				AssignProp("", false, cmbavDynamicfiltersoperator1_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(cmbavDynamicfiltersoperator1.Visible), 5, 0), true);
+				AssignProp("", false, cmbavDynamicfiltersoperator1_Internalname, "Visible", StringUtil.LTrimStr( cmbavDynamicfiltersoperator1.Visible, 5, 0), true);
 			}
 			else if ( StringUtil.StrCmp(AV31DynamicFiltersSelector1, "PCTABLE_POLIZAAPOLIZANUMERO") == 0 )
 			{
 				edtavPctable_polizaapolizanumero1_Visible = 1;
-				AssignProp("", false, edtavPctable_polizaapolizanumero1_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(edtavPctable_polizaapolizanumero1_Visible), 5, 0), true);
+				AssignProp("", false, edtavPctable_polizaapolizanumero1_Internalname, "Visible", StringUtil.LTrimStr( edtavPctable_polizaapolizanumero1_Visible, 5, 0), true);
 				cmbavDynamicfiltersoperator1.Visible = 1;
-				AssignProp("", false, cmbavDynamicfiltersoperator1_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(cmbavDynamicfiltersoperator1.Visible), 5, 0), true);
+				AssignProp("", false, cmbavDynamicfiltersoperator1_Internalname, "Visible", StringUtil.LTrimStr( cmbavDynamicfiltersoperator1.Visible, 5, 0), true);
 			}
 			else if ( StringUtil.StrCmp(AV31DynamicFiltersSelector1, "PCTABLE_POLIZAPOLIZAFECHAEMISION") == 0 )
 			{
 				tblTablemergeddynamicfilterspctable_polizapolizafechaemision1_Visible = 1;
-				AssignProp("", false, tblTablemergeddynamicfilterspctable_polizapolizafechaemision1_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(tblTablemergeddynamicfilterspctable_polizapolizafechaemision1_Visible), 5, 0), true);
+				AssignProp("", false, tblTablemergeddynamicfilterspctable_polizapolizafechaemision1_Internalname, "Visible", StringUtil.LTrimStr( tblTablemergeddynamicfilterspctable_polizapolizafechaemision1_Visible, 5, 0), true);
 				cmbavDynamicfiltersoperator1.Visible = 1;
-				AssignProp("", false, cmbavDynamicfiltersoperator1_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(cmbavDynamicfiltersoperator1.Visible), 5, 0), true);
+				AssignProp("", false, cmbavDynamicfiltersoperator1_Internalname, "Visible", StringUtil.LTrimStr( cmbavDynamicfiltersoperator1.Visible, 5, 0), true);
 				// The date filters need a second step that depends on the chosen operator, so this
 				// runs only after the date table itself has been made visible.
 				EnableDisablePCTable_PolizaPolizaFechaEmisionFilters ();
@@ -131,41 +131,41 @@ namespace GeneXus.Programs
 			else if ( StringUtil.StrCmp(AV31DynamicFiltersSelector1, "PCTABLE_POLIZAPOLIZAVIGENCIADESDE") == 0 )
 			{
 				tblTablemergeddynamicfilterspctable_polizapolizavigenciadesde1_Visible = 1;
-				AssignProp("", false, tblTablemergeddynamicfilterspctable_polizapolizavigenciadesde1_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(tblTablemergeddynamicfilterspctable_polizapolizavigenciadesde1_Visible), 5, 0), true);
+				AssignProp("", false, tblTablemergeddynamicfilterspctable_polizapolizavigenciadesde1_Internalname, "Visible", StringUtil.LTrimStr( tblTablemergeddynamicfilterspctable_polizapolizavigenciadesde1_Visible, 5, 0), true);
 				cmbavDynamicfiltersoperator1.Visible = 1;
-				AssignProp("", false, cmbavDynamicfiltersoperator1_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(cmbavDynamicfiltersoperator1.Visible), 5, 0), true);
+				AssignProp("", false, cmbavDynamicfiltersoperator1_Internalname, "Visible", StringUtil.LTrimStr( cmbavDynamicfiltersoperator1.Visible, 5, 0), true);
 				EnableDisablePCTable_PolizaPolizaVigenciaDesdeFilters ();
 				if (returnInSub) return;
 			}
 			else if ( StringUtil.StrCmp(AV31DynamicFiltersSelector1, "PCTABLE_POLIZAPOLIZAVIGENCIAHASTA") == 0 )
 			{
 				tblTablemergeddynamicfilterspctable_polizapolizavigenciahasta1_Visible = 1;
-				AssignProp("", false, tblTablemergeddynamicfilterspctable_polizapolizavigenciahasta1_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(tblTablemergeddynamicfilterspctable_polizapolizavigenciahasta1_Visible), 5, 0), true);
+				AssignProp("", false, tblTablemergeddynamicfilterspctable_polizapolizavigenciahasta1_Internalname, "Visible", StringUtil.LTrimStr( tblTablemergeddynamicfilterspctable_polizapolizavigenciahasta1_Visible, 5, 0), true);
 				cmbavDynamicfiltersoperator1.Visible = 1;
-				AssignProp("", false, cmbavDynamicfiltersoperator1_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(cmbavDynamicfiltersoperator1.Visible), 5, 0), true);
+				AssignProp("", false, cmbavDynamicfiltersoperator1_Internalname, "Visible", StringUtil.LTrimStr( cmbavDynamicfiltersoperator1.Visible, 5, 0), true);
 				EnableDisablePCTable_PolizaPolizaVigenciaHastaFilters ();
 				if (returnInSub) return;
 			}
 			else if ( StringUtil.StrCmp(AV31DynamicFiltersSelector1, "PCTABLE_POLIZAMONEDACODIGO") == 0 )
 			{
 				edtavPctable_polizamonedacodigo1_Visible = 1;
-				AssignProp("", false, edtavPctable_polizamonedacodigo1_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(edtavPctable_polizamonedacodigo1_Visible), 5, 0), true);
+				AssignProp("", false, edtavPctable_polizamonedacodigo1_Internalname, "Visible", StringUtil.LTrimStr( edtavPctable_polizamonedacodigo1_Visible, 5, 0), true);
 				cmbavDynamicfiltersoperator1.Visible = 1;
-				AssignProp("", false, cmbavDynamicfiltersoperator1_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(cmbavDynamicfiltersoperator1.Visible), 5, 0), true);
+				AssignProp("", false, cmbavDynamicfiltersoperator1_Internalname, "Visible", StringUtil.LTrimStr( cmbavDynamicfiltersoperator1.Visible, 5, 0), true);
 			}
 			else if ( StringUtil.StrCmp(AV31DynamicFiltersSelector1, "PCTABLE_POLIZACONTRATANTECODIDENTIFICADOR") == 0 )
 			{
 				edtavPctable_polizacontratantecodidentificador1_Visible = 1;
-				AssignProp("", false, edtavPctable_polizacontratantecodidentificador1_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(edtavPctable_polizacontratantecodidentificador1_Visible), 5, 0), true);
+				AssignProp("", false, edtavPctable_polizacontratantecodidentificador1_Internalname, "Visible", StringUtil.LTrimStr( edtavPctable_polizacontratantecodidentificador1_Visible, 5, 0), true);
 				cmbavDynamicfiltersoperator1.Visible = 1;
-				AssignProp("", false, cmbavDynamicfiltersoperator1_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(cmbavDynamicfiltersoperator1.Visible), 5, 0), true);
+				AssignProp("", false, cmbavDynamicfiltersoperator1_Internalname, "Visible", StringUtil.LTrimStr( cmbavDynamicfiltersoperator1.Visible, 5, 0), true);
 			}
 			else if ( StringUtil.StrCmp(AV31DynamicFiltersSelector1, "PCTABLE_POLIZACONTRATANTENOMBRECOMPLETO") == 0 )
 			{
 				edtavPctable_polizacontratantenombrecompleto1_Visible = 1;
-				AssignProp("", false, edtavPctable_polizacontratantenombrecompleto1_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(edtavPctable_polizacontratantenombrecompleto1_Visible), 5, 0), true);
+				AssignProp("", false, edtavPctable_polizacontratantenombrecompleto1_Internalname, "Visible", StringUtil.LTrimStr( edtavPctable_polizacontratantenombrecompleto1_Visible, 5, 0), true);
 				cmbavDynamicfiltersoperator1.Visible = 1;
-				AssignProp("", false, cmbavDynamicfiltersoperator1_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(cmbavDynamicfiltersoperator1.Visible), 5, 0), true);
+				AssignProp("", false, cmbavDynamicfiltersoperator1_Internalname, "Visible", StringUtil.LTrimStr( cmbavDynamicfiltersoperator1.Visible, 5, 0), true);
 			}
 		}
 

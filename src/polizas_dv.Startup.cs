@@ -65,7 +65,7 @@ namespace GeneXus.Programs
 				// the next rendered page. NToC formats it with 6 digits and no decimals, so a
 				// value of 25 is emitted as "25".
 				subGrid_Rows = (int)(context.localUtil.CToN( cgiGet( "GRID_Rows"), ",", "."));
-				GxWebStd.gx_hidden_field( context, "GRID_Rows", StringUtil.LTrim( StringUtil.NToC( (decimal)(subGrid_Rows), 6, 0, ".", "")));
+				GxWebStd.gx_hidden_field( context, "GRID_Rows", StringUtil.LTrim( StringUtil.NToC( subGrid_Rows, 6, 0, ".", "")));
 				/* Read variables values. */
 				Ddo_managefilters_Icontype = cgiGet( "DDO_MANAGEFILTERS_Icontype");
 				Ddo_managefilters_Icon = cgiGet( "DDO_MANAGEFILTERS_Icon");
@@ -123,7 +123,7 @@ namespace GeneXus.Programs
 				// posted field does not change between these reads, so subGrid_Rows ends up with
 				// the same value each time.
 				subGrid_Rows = (int)(context.localUtil.CToN( cgiGet( "GRID_Rows"), ",", "."));
-				GxWebStd.gx_hidden_field( context, "GRID_Rows", StringUtil.LTrim( StringUtil.NToC( (decimal)(subGrid_Rows), 6, 0, ".", "")));
+				GxWebStd.gx_hidden_field( context, "GRID_Rows", StringUtil.LTrim( StringUtil.NToC( subGrid_Rows, 6, 0, ".", "")));
 				// The selected page is kept as the raw posted string. It is not parsed into a
 				// number here.
 				Gridpaginationbar_Selectedpage = cgiGet( "GRIDPAGINATIONBAR_Selectedpage");
@@ -139,7 +139,7 @@ namespace GeneXus.Programs
 				Ddo_gridcolumnsselector_Columnsselectorvalues = cgiGet( "DDO_GRIDCOLUMNSSELECTOR_Columnsselectorvalues");
 				Ddo_managefilters_Activeeventkey = cgiGet( "DDO_MANAGEFILTERS_Activeeventkey");
 				subGrid_Rows = (int)(context.localUtil.CToN( cgiGet( "GRID_Rows"), ",", "."));
-				GxWebStd.gx_hidden_field( context, "GRID_Rows", StringUtil.LTrim( StringUtil.NToC( (decimal)(subGrid_Rows), 6, 0, ".", "")));
+				GxWebStd.gx_hidden_field( context, "GRID_Rows", StringUtil.LTrim( StringUtil.NToC( subGrid_Rows, 6, 0, ".", "")));
 				/* Read variables values. */
 				cmbavDynamicfiltersselector1.Name = cmbavDynamicfiltersselector1_Internalname;
 				cmbavDynamicfiltersselector1.CurrentValue = cgiGet( cmbavDynamicfiltersselector1_Internalname);
@@ -151,13 +151,13 @@ namespace GeneXus.Programs
 				// then cast to short. LTrimStr then formats it back with up to 4 digits for the
 				// client, so operator 1 is sent as "1".
 				AV27DynamicFiltersOperator1 = (short)(NumberUtil.Val( cgiGet( cmbavDynamicfiltersoperator1_Internalname), "."));
-				AssignAttri("", false, "AV27DynamicFiltersOperator1", StringUtil.LTrimStr( (decimal)(AV27DynamicFiltersOperator1), 4, 0));
+				AssignAttri("", false, "AV27DynamicFiltersOperator1", StringUtil.LTrimStr( AV27DynamicFiltersOperator1, 4, 0));
 				cmbavPctable_polizapolizaestado1.Name = cmbavPctable_polizapolizaestado1_Internalname;
 				cmbavPctable_polizapolizaestado1.CurrentValue = cgiGet( cmbavPctable_polizapolizaestado1_Internalname);
 				// The policy status filter is handled the same way as the operator: parsed with
 				// Val, cast to short and echoed with up to 4 digits.
 				AV205PCTable_PolizaPolizaEstado1 = (short)(NumberUtil.Val( cgiGet( cmbavPctable_polizapolizaestado1_Internalname), "."));
-				AssignAttri("", false, "AV205PCTable_PolizaPolizaEstado1", StringUtil.LTrimStr( (decimal)(AV205PCTable_PolizaPolizaEstado1), 4, 0));
+				AssignAttri("", false, "AV205PCTable_PolizaPolizaEstado1", StringUtil.LTrimStr( AV205PCTable_PolizaPolizaEstado1, 4, 0));
 				// The policy number, currency code, policyholder identifier and policyholder name
 				// filters are plain strings. They are taken exactly as posted, without parsing or
 				// validation.
@@ -279,11 +279,11 @@ namespace GeneXus.Programs
 				cmbavDynamicfiltersoperator2.Name = cmbavDynamicfiltersoperator2_Internalname;
 				cmbavDynamicfiltersoperator2.CurrentValue = cgiGet( cmbavDynamicfiltersoperator2_Internalname);
 				AV28DynamicFiltersOperator2 = (short)(NumberUtil.Val( cgiGet( cmbavDynamicfiltersoperator2_Internalname), "."));
-				AssignAttri("", false, "AV28DynamicFiltersOperator2", StringUtil.LTrimStr( (decimal)(AV28DynamicFiltersOperator2), 4, 0));
+				AssignAttri("", false, "AV28DynamicFiltersOperator2", StringUtil.LTrimStr( AV28DynamicFiltersOperator2, 4, 0));
 				cmbavPctable_polizapolizaestado2.Name = cmbavPctable_polizapolizaestado2_Internalname;
 				cmbavPctable_polizapolizaestado2.CurrentValue = cgiGet( cmbavPctable_polizapolizaestado2_Internalname);
 				AV206PCTable_PolizaPolizaEstado2 = (short)(NumberUtil.Val( cgiGet( cmbavPctable_polizapolizaestado2_Internalname), "."));
-				AssignAttri("", false, "AV206PCTable_PolizaPolizaEstado2", StringUtil.LTrimStr( (decimal)(AV206PCTable_PolizaPolizaEstado2), 4, 0));
+				AssignAttri("", false, "AV206PCTable_PolizaPolizaEstado2", StringUtil.LTrimStr( AV206PCTable_PolizaPolizaEstado2, 4, 0));
 				AV194PCTable_PolizaaPolizaNumero2 = cgiGet( edtavPctable_polizaapolizanumero2_Internalname);
 				AssignAttri("", false, "AV194PCTable_PolizaaPolizaNumero2", AV194PCTable_PolizaaPolizaNumero2);
 				// The row-2 dates follow the same rule as row 1: a date VCDate rejects is
@@ -386,11 +386,11 @@ namespace GeneXus.Programs
 				cmbavDynamicfiltersoperator3.Name = cmbavDynamicfiltersoperator3_Internalname;
 				cmbavDynamicfiltersoperator3.CurrentValue = cgiGet( cmbavDynamicfiltersoperator3_Internalname);
 				AV29DynamicFiltersOperator3 = (short)(NumberUtil.Val( cgiGet( cmbavDynamicfiltersoperator3_Internalname), "."));
-				AssignAttri("", false, "AV29DynamicFiltersOperator3", StringUtil.LTrimStr( (decimal)(AV29DynamicFiltersOperator3), 4, 0));
+				AssignAttri("", false, "AV29DynamicFiltersOperator3", StringUtil.LTrimStr( AV29DynamicFiltersOperator3, 4, 0));
 				cmbavPctable_polizapolizaestado3.Name = cmbavPctable_polizapolizaestado3_Internalname;
 				cmbavPctable_polizapolizaestado3.CurrentValue = cgiGet( cmbavPctable_polizapolizaestado3_Internalname);
 				AV207PCTable_PolizaPolizaEstado3 = (short)(NumberUtil.Val( cgiGet( cmbavPctable_polizapolizaestado3_Internalname), "."));
-				AssignAttri("", false, "AV207PCTable_PolizaPolizaEstado3", StringUtil.LTrimStr( (decimal)(AV207PCTable_PolizaPolizaEstado3), 4, 0));
+				AssignAttri("", false, "AV207PCTable_PolizaPolizaEstado3", StringUtil.LTrimStr( AV207PCTable_PolizaPolizaEstado3, 4, 0));
 				AV195PCTable_PolizaaPolizaNumero3 = cgiGet( edtavPctable_polizaapolizanumero3_Internalname);
 				AssignAttri("", false, "AV195PCTable_PolizaaPolizaNumero3", AV195PCTable_PolizaaPolizaNumero3);
 				// The row-3 dates follow the same validation and fallback as the other rows.
@@ -488,7 +488,7 @@ namespace GeneXus.Programs
 				cmbavOrderedby.Name = cmbavOrderedby_Internalname;
 				cmbavOrderedby.CurrentValue = cgiGet( cmbavOrderedby_Internalname);
 				AV54OrderedBy = (short)(NumberUtil.Val( cgiGet( cmbavOrderedby_Internalname), "."));
-				AssignAttri("", false, "AV54OrderedBy", StringUtil.LTrimStr( (decimal)(AV54OrderedBy), 4, 0));
+				AssignAttri("", false, "AV54OrderedBy", StringUtil.LTrimStr( AV54OrderedBy, 4, 0));
 				AV56OrderedDsc = StringUtil.StrToBool( cgiGet( edtavOrdereddsc_Internalname));
 				AssignAttri("", false, "AV56OrderedDsc", AV56OrderedDsc);
 				// These auxiliary dates belong to the grid column dropdown's date filters. They

@@ -62,20 +62,20 @@ namespace GeneXus.Programs
             // The short is turned into text the same way the item keys are written (Str with width
             // 4, trimmed, so 0 becomes "0"). Only then can it match a key, and it is parsed back
             // to a short afterwards.
-            AV27DynamicFiltersOperator1 = (short)(NumberUtil.Val( cmbavDynamicfiltersoperator1.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(AV27DynamicFiltersOperator1), 4, 0))), "."));
-            AssignAttri("", false, "AV27DynamicFiltersOperator1", StringUtil.LTrimStr( (decimal)(AV27DynamicFiltersOperator1), 4, 0));
+            AV27DynamicFiltersOperator1 = (short)(NumberUtil.Val( cmbavDynamicfiltersoperator1.getValidValue(StringUtil.Trim( StringUtil.Str( AV27DynamicFiltersOperator1, 4, 0))), "."));
+            AssignAttri("", false, "AV27DynamicFiltersOperator1", StringUtil.LTrimStr( AV27DynamicFiltersOperator1, 4, 0));
          }
          cmbavPctable_polizapolizaestado1.Name = "vPCTABLE_POLIZAPOLIZAESTADO1";
          cmbavPctable_polizapolizaestado1.WebTags = "";
-         cmbavPctable_polizapolizaestado1.addItem(StringUtil.Trim( StringUtil.Str( (decimal)(0), 4, 0)), "Todos", 0);
+         cmbavPctable_polizapolizaestado1.addItem(StringUtil.Trim( StringUtil.Str( 0, 4, 0)), "Todos", 0);
          cmbavPctable_polizapolizaestado1.addItem("1", "Vigentes", 0);
          cmbavPctable_polizapolizaestado1.addItem("2", "Vencidas", 0);
          if ( cmbavPctable_polizapolizaestado1.ItemCount > 0 )
          {
             // The filter state uses 0 for all, 1 for in force and 2 for expired. Only the grid
             // column below omits 0.
-            AV205PCTable_PolizaPolizaEstado1 = (short)(NumberUtil.Val( cmbavPctable_polizapolizaestado1.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(AV205PCTable_PolizaPolizaEstado1), 4, 0))), "."));
-            AssignAttri("", false, "AV205PCTable_PolizaPolizaEstado1", StringUtil.LTrimStr( (decimal)(AV205PCTable_PolizaPolizaEstado1), 4, 0));
+            AV205PCTable_PolizaPolizaEstado1 = (short)(NumberUtil.Val( cmbavPctable_polizapolizaestado1.getValidValue(StringUtil.Trim( StringUtil.Str( AV205PCTable_PolizaPolizaEstado1, 4, 0))), "."));
+            AssignAttri("", false, "AV205PCTable_PolizaPolizaEstado1", StringUtil.LTrimStr( AV205PCTable_PolizaPolizaEstado1, 4, 0));
          }
          cmbavDynamicfiltersselector2.Name = "vDYNAMICFILTERSSELECTOR2";
          cmbavDynamicfiltersselector2.WebTags = "";
@@ -97,18 +97,18 @@ namespace GeneXus.Programs
          cmbavDynamicfiltersoperator2.addItem("0", "Igual", 0);
          if ( cmbavDynamicfiltersoperator2.ItemCount > 0 )
          {
-            AV28DynamicFiltersOperator2 = (short)(NumberUtil.Val( cmbavDynamicfiltersoperator2.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(AV28DynamicFiltersOperator2), 4, 0))), "."));
-            AssignAttri("", false, "AV28DynamicFiltersOperator2", StringUtil.LTrimStr( (decimal)(AV28DynamicFiltersOperator2), 4, 0));
+            AV28DynamicFiltersOperator2 = (short)(NumberUtil.Val( cmbavDynamicfiltersoperator2.getValidValue(StringUtil.Trim( StringUtil.Str( AV28DynamicFiltersOperator2, 4, 0))), "."));
+            AssignAttri("", false, "AV28DynamicFiltersOperator2", StringUtil.LTrimStr( AV28DynamicFiltersOperator2, 4, 0));
          }
          cmbavPctable_polizapolizaestado2.Name = "vPCTABLE_POLIZAPOLIZAESTADO2";
          cmbavPctable_polizapolizaestado2.WebTags = "";
-         cmbavPctable_polizapolizaestado2.addItem(StringUtil.Trim( StringUtil.Str( (decimal)(0), 4, 0)), "Todos", 0);
+         cmbavPctable_polizapolizaestado2.addItem(StringUtil.Trim( StringUtil.Str( 0, 4, 0)), "Todos", 0);
          cmbavPctable_polizapolizaestado2.addItem("1", "Vigentes", 0);
          cmbavPctable_polizapolizaestado2.addItem("2", "Vencidas", 0);
          if ( cmbavPctable_polizapolizaestado2.ItemCount > 0 )
          {
-            AV206PCTable_PolizaPolizaEstado2 = (short)(NumberUtil.Val( cmbavPctable_polizapolizaestado2.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(AV206PCTable_PolizaPolizaEstado2), 4, 0))), "."));
-            AssignAttri("", false, "AV206PCTable_PolizaPolizaEstado2", StringUtil.LTrimStr( (decimal)(AV206PCTable_PolizaPolizaEstado2), 4, 0));
+            AV206PCTable_PolizaPolizaEstado2 = (short)(NumberUtil.Val( cmbavPctable_polizapolizaestado2.getValidValue(StringUtil.Trim( StringUtil.Str( AV206PCTable_PolizaPolizaEstado2, 4, 0))), "."));
+            AssignAttri("", false, "AV206PCTable_PolizaPolizaEstado2", StringUtil.LTrimStr( AV206PCTable_PolizaPolizaEstado2, 4, 0));
          }
          cmbavDynamicfiltersselector3.Name = "vDYNAMICFILTERSSELECTOR3";
          cmbavDynamicfiltersselector3.WebTags = "";
@@ -130,18 +130,18 @@ namespace GeneXus.Programs
          cmbavDynamicfiltersoperator3.addItem("0", "Igual", 0);
          if ( cmbavDynamicfiltersoperator3.ItemCount > 0 )
          {
-            AV29DynamicFiltersOperator3 = (short)(NumberUtil.Val( cmbavDynamicfiltersoperator3.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(AV29DynamicFiltersOperator3), 4, 0))), "."));
-            AssignAttri("", false, "AV29DynamicFiltersOperator3", StringUtil.LTrimStr( (decimal)(AV29DynamicFiltersOperator3), 4, 0));
+            AV29DynamicFiltersOperator3 = (short)(NumberUtil.Val( cmbavDynamicfiltersoperator3.getValidValue(StringUtil.Trim( StringUtil.Str( AV29DynamicFiltersOperator3, 4, 0))), "."));
+            AssignAttri("", false, "AV29DynamicFiltersOperator3", StringUtil.LTrimStr( AV29DynamicFiltersOperator3, 4, 0));
          }
          cmbavPctable_polizapolizaestado3.Name = "vPCTABLE_POLIZAPOLIZAESTADO3";
          cmbavPctable_polizapolizaestado3.WebTags = "";
-         cmbavPctable_polizapolizaestado3.addItem(StringUtil.Trim( StringUtil.Str( (decimal)(0), 4, 0)), "Todos", 0);
+         cmbavPctable_polizapolizaestado3.addItem(StringUtil.Trim( StringUtil.Str( 0, 4, 0)), "Todos", 0);
          cmbavPctable_polizapolizaestado3.addItem("1", "Vigentes", 0);
          cmbavPctable_polizapolizaestado3.addItem("2", "Vencidas", 0);
          if ( cmbavPctable_polizapolizaestado3.ItemCount > 0 )
          {
-            AV207PCTable_PolizaPolizaEstado3 = (short)(NumberUtil.Val( cmbavPctable_polizapolizaestado3.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(AV207PCTable_PolizaPolizaEstado3), 4, 0))), "."));
-            AssignAttri("", false, "AV207PCTable_PolizaPolizaEstado3", StringUtil.LTrimStr( (decimal)(AV207PCTable_PolizaPolizaEstado3), 4, 0));
+            AV207PCTable_PolizaPolizaEstado3 = (short)(NumberUtil.Val( cmbavPctable_polizapolizaestado3.getValidValue(StringUtil.Trim( StringUtil.Str( AV207PCTable_PolizaPolizaEstado3, 4, 0))), "."));
+            AssignAttri("", false, "AV207PCTable_PolizaPolizaEstado3", StringUtil.LTrimStr( AV207PCTable_PolizaPolizaEstado3, 4, 0));
          }
          // Grid cell controls take the current row index as a name suffix, so every row of grid
          // 243 gets its own form field name. These names must be set again for each row.
@@ -155,7 +155,7 @@ namespace GeneXus.Programs
          chkPCTable_PolizaPolizaReaseguroFacultativo.CheckedValue = "0";
          // The flag is reduced to 0 or 1. It becomes 1 only when its one-digit text equals "1", so
          // 1 stays 1, while 0 or any other value such as 2 becomes 0.
-         A591PCTable_PolizaPolizaReaseguroFacultativo = (short)(StringUtil.StrCmp(StringUtil.LTrim( StringUtil.NToC( (decimal)(A591PCTable_PolizaPolizaReaseguroFacultativo), 1, 0, ".", "")), "1")==0 ? 1 : 0);
+         A591PCTable_PolizaPolizaReaseguroFacultativo = (short)(StringUtil.StrCmp(StringUtil.LTrim( StringUtil.NToC( A591PCTable_PolizaPolizaReaseguroFacultativo, 1, 0, ".", "")), "1")==0 ? 1 : 0);
          // Clearing the null indicator makes the normalized flag count as a real value rather than
          // null.
          n591PCTable_PolizaPolizaReaseguroFacultativo = false;
@@ -170,7 +170,7 @@ namespace GeneXus.Programs
          {
             // The row value goes through the same Str/Trim round trip as the filter combos. After
             // that it is marked non-null.
-            A598PCTable_PolizaPolizaEstado = (short)(NumberUtil.Val( cmbPCTable_PolizaPolizaEstado.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(A598PCTable_PolizaPolizaEstado), 4, 0))), "."));
+            A598PCTable_PolizaPolizaEstado = (short)(NumberUtil.Val( cmbPCTable_PolizaPolizaEstado.getValidValue(StringUtil.Trim( StringUtil.Str( A598PCTable_PolizaPolizaEstado, 4, 0))), "."));
             n598PCTable_PolizaPolizaEstado = false;
          }
          GXCCtl = "PCTABLE_POLIZAPOLIZAPARTICIPACION_" + sGXsfl_243_idx;
@@ -194,7 +194,7 @@ namespace GeneXus.Programs
          chkPCTable_PolizaPolizaRenovacion.CheckedValue = "0";
          // The renewal flag follows the same rule as the reinsurance flag: exactly 1 stays 1, and
          // anything else becomes 0.
-         A590PCTable_PolizaPolizaRenovacion = (short)(StringUtil.StrCmp(StringUtil.LTrim( StringUtil.NToC( (decimal)(A590PCTable_PolizaPolizaRenovacion), 1, 0, ".", "")), "1")==0 ? 1 : 0);
+         A590PCTable_PolizaPolizaRenovacion = (short)(StringUtil.StrCmp(StringUtil.LTrim( StringUtil.NToC( A590PCTable_PolizaPolizaRenovacion, 1, 0, ".", "")), "1")==0 ? 1 : 0);
          n590PCTable_PolizaPolizaRenovacion = false;
          GXCCtl = "PCTABLE_POLIZAPOLIZACOASEGURO_" + sGXsfl_243_idx;
          chkPCTable_PolizaPolizaCoaseguro.Name = GXCCtl;
@@ -204,7 +204,7 @@ namespace GeneXus.Programs
          chkPCTable_PolizaPolizaCoaseguro.CheckedValue = "0";
          // The coinsurance flag is normalized to 0 or 1 in the same way, and its null indicator is
          // cleared afterwards.
-         A592PCTable_PolizaPolizaCoaseguro = (short)(StringUtil.StrCmp(StringUtil.LTrim( StringUtil.NToC( (decimal)(A592PCTable_PolizaPolizaCoaseguro), 1, 0, ".", "")), "1")==0 ? 1 : 0);
+         A592PCTable_PolizaPolizaCoaseguro = (short)(StringUtil.StrCmp(StringUtil.LTrim( StringUtil.NToC( A592PCTable_PolizaPolizaCoaseguro, 1, 0, ".", "")), "1")==0 ? 1 : 0);
          n592PCTable_PolizaPolizaCoaseguro = false;
          cmbavOrderedby.Name = "vORDEREDBY";
          cmbavOrderedby.WebTags = "";
@@ -214,8 +214,8 @@ namespace GeneXus.Programs
          {
             // The order value gets the same text round trip as the other numeric combos before it
             // is sent to the client.
-            AV54OrderedBy = (short)(NumberUtil.Val( cmbavOrderedby.getValidValue(StringUtil.Trim( StringUtil.Str( (decimal)(AV54OrderedBy), 4, 0))), "."));
-            AssignAttri("", false, "AV54OrderedBy", StringUtil.LTrimStr( (decimal)(AV54OrderedBy), 4, 0));
+            AV54OrderedBy = (short)(NumberUtil.Val( cmbavOrderedby.getValidValue(StringUtil.Trim( StringUtil.Str( AV54OrderedBy, 4, 0))), "."));
+            AssignAttri("", false, "AV54OrderedBy", StringUtil.LTrimStr( AV54OrderedBy, 4, 0));
          }
       }
 

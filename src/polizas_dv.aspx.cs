@@ -61,7 +61,7 @@ namespace GeneXus.Programs {
                AV280Key = Guid.NewGuid( );
                AV180SesionId = AV280Key.ToString();
                AssignAttri("", false, "AV180SesionId", AV180SesionId);
-               AV92Session.Set("Polizas_DV_Carga", StringUtil.Trim( StringUtil.Str( (decimal)(AV10CorredorId), 18, 0)));
+               AV92Session.Set("Polizas_DV_Carga", StringUtil.Trim( StringUtil.Str( AV10CorredorId, 18, 0)));
                AV92Session.Set("Polizas_DV_SesionId", AV180SesionId);
                // A CorredorId of 0 means no broker was found in the web session's
                // SDTInfoCorredores, so nothing is loaded, but the session id and flag are still
@@ -83,7 +83,7 @@ namespace GeneXus.Programs {
          // The page size is fixed at 10 rows here and copied into the GRID_Rows hidden field and
          // the pagination bar's selected value further down, so these three must agree.
          subGrid_Rows = 10;
-         GxWebStd.gx_hidden_field( context, "GRID_Rows", StringUtil.LTrim( StringUtil.NToC( (decimal)(subGrid_Rows), 6, 0, ".", "")));
+         GxWebStd.gx_hidden_field( context, "GRID_Rows", StringUtil.LTrim( StringUtil.NToC( subGrid_Rows, 6, 0, ".", "")));
          if ( StringUtil.StrCmp(AV43HTTPRequest.Method, "GET") == 0 )
          {
             LoadManageFilterData( ) ;
@@ -94,19 +94,19 @@ namespace GeneXus.Programs {
          // Each of the three dynamic filter rows defaults to the policy status filter with status
          // 1, and each is set before its own row routine runs.
          AV205PCTable_PolizaPolizaEstado1 = 1;
-         AssignAttri("", false, "AV205PCTable_PolizaPolizaEstado1", StringUtil.LTrimStr( (decimal)(AV205PCTable_PolizaPolizaEstado1), 4, 0));
+         AssignAttri("", false, "AV205PCTable_PolizaPolizaEstado1", StringUtil.LTrimStr( AV205PCTable_PolizaPolizaEstado1, 4, 0));
          AV31DynamicFiltersSelector1 = "PCTABLE_POLIZAPOLIZAESTADO";
          AssignAttri("", false, "AV31DynamicFiltersSelector1", AV31DynamicFiltersSelector1);
          EnableDisableFilters ();
          if (returnInSub) return;
          AV206PCTable_PolizaPolizaEstado2 = 1;
-         AssignAttri("", false, "AV206PCTable_PolizaPolizaEstado2", StringUtil.LTrimStr( (decimal)(AV206PCTable_PolizaPolizaEstado2), 4, 0));
+         AssignAttri("", false, "AV206PCTable_PolizaPolizaEstado2", StringUtil.LTrimStr( AV206PCTable_PolizaPolizaEstado2, 4, 0));
          AV32DynamicFiltersSelector2 = "PCTABLE_POLIZAPOLIZAESTADO";
          AssignAttri("", false, "AV32DynamicFiltersSelector2", AV32DynamicFiltersSelector2);
          CleanFiltersDynamic2 ();
          if (returnInSub) return;
          AV207PCTable_PolizaPolizaEstado3 = 1;
-         AssignAttri("", false, "AV207PCTable_PolizaPolizaEstado3", StringUtil.LTrimStr( (decimal)(AV207PCTable_PolizaPolizaEstado3), 4, 0));
+         AssignAttri("", false, "AV207PCTable_PolizaPolizaEstado3", StringUtil.LTrimStr( AV207PCTable_PolizaPolizaEstado3, 4, 0));
          AV33DynamicFiltersSelector3 = "PCTABLE_POLIZAPOLIZAESTADO";
          AssignAttri("", false, "AV33DynamicFiltersSelector3", AV33DynamicFiltersSelector3);
          CleanFiltersDynamic3 ();
@@ -154,12 +154,12 @@ namespace GeneXus.Programs {
          if ( AV54OrderedBy < 1 )
          {
             AV54OrderedBy = 1;
-            AssignAttri("", false, "AV54OrderedBy", StringUtil.LTrimStr( (decimal)(AV54OrderedBy), 4, 0));
+            AssignAttri("", false, "AV54OrderedBy", StringUtil.LTrimStr( AV54OrderedBy, 4, 0));
             SetDdoSortedStatus ();
             if (returnInSub) return;
          }
          edtavOrdereddsc_Visible = 0;
-         AssignProp("", false, edtavOrdereddsc_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(edtavOrdereddsc_Visible), 5, 0), true);
+         AssignProp("", false, edtavOrdereddsc_Internalname, "Visible", StringUtil.LTrimStr( edtavOrdereddsc_Visible, 5, 0), true);
          // The title settings icons are fetched through a temporary variable because the procedure
          // returns them through an out parameter.
          GXt_SdtDVB_SDTDropDownOptionsTitleSettingsIcons1 = AV19DDO_TitleSettingsIcons;
@@ -168,7 +168,7 @@ namespace GeneXus.Programs {
          Ddo_gridcolumnsselector_Titlecontrolidtoreplace = bttBtneditcolumns_Internalname;
          ucDdo_gridcolumnsselector.SendProperty(context, "", false, Ddo_gridcolumnsselector_Internalname, "TitleControlIdToReplace", Ddo_gridcolumnsselector_Titlecontrolidtoreplace);
          Gridpaginationbar_Rowsperpageselectedvalue = subGrid_Rows;
-         ucGridpaginationbar.SendProperty(context, "", false, Gridpaginationbar_Internalname, "RowsPerPageSelectedValue", StringUtil.LTrimStr( (decimal)(Gridpaginationbar_Rowsperpageselectedvalue), 9, 0));
+         ucGridpaginationbar.SendProperty(context, "", false, Gridpaginationbar_Internalname, "RowsPerPageSelectedValue", StringUtil.LTrimStr( Gridpaginationbar_Rowsperpageselectedvalue, 9, 0));
       }
    }
 

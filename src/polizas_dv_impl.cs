@@ -35,13 +35,13 @@ namespace GeneXus.Programs {
          // The defaults show only the first filter row with its add button, as if there were no
          // saved filters. The later branches flip these four images only when a second or third
          // filter exists, so these resets must run first or stale visibility would persist.
-         AssignProp("", false, imgAdddynamicfilters1_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgAdddynamicfilters1_Visible), 5, 0), true);
+         AssignProp("", false, imgAdddynamicfilters1_Internalname, "Visible", StringUtil.LTrimStr( imgAdddynamicfilters1_Visible, 5, 0), true);
          imgRemovedynamicfilters1_Visible = 0;
-         AssignProp("", false, imgRemovedynamicfilters1_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgRemovedynamicfilters1_Visible), 5, 0), true);
+         AssignProp("", false, imgRemovedynamicfilters1_Internalname, "Visible", StringUtil.LTrimStr( imgRemovedynamicfilters1_Visible, 5, 0), true);
          imgAdddynamicfilters2_Visible = 1;
-         AssignProp("", false, imgAdddynamicfilters2_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgAdddynamicfilters2_Visible), 5, 0), true);
+         AssignProp("", false, imgAdddynamicfilters2_Internalname, "Visible", StringUtil.LTrimStr( imgAdddynamicfilters2_Visible, 5, 0), true);
          imgRemovedynamicfilters2_Visible = 0;
-         AssignProp("", false, imgRemovedynamicfilters2_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgRemovedynamicfilters2_Visible), 5, 0), true);
+         AssignProp("", false, imgRemovedynamicfilters2_Internalname, "Visible", StringUtil.LTrimStr( imgRemovedynamicfilters2_Visible, 5, 0), true);
          // The collection is 1-based: Item(1) is the first filter. An empty collection skips all
          // restoring and leaves the defaults above in place.
          if ( AV40GridState.gxTpr_Dynamicfilters.Count >= 1 )
@@ -55,24 +55,24 @@ namespace GeneXus.Programs {
             if ( StringUtil.StrCmp(AV31DynamicFiltersSelector1, "PCTABLE_POLIZAPOLIZAESTADO") == 0 )
             {
                AV27DynamicFiltersOperator1 = AV41GridStateDynamicFilter.gxTpr_Operator;
-               AssignAttri("", false, "AV27DynamicFiltersOperator1", StringUtil.LTrimStr( (decimal)(AV27DynamicFiltersOperator1), 4, 0));
+               AssignAttri("", false, "AV27DynamicFiltersOperator1", StringUtil.LTrimStr( AV27DynamicFiltersOperator1, 4, 0));
                // The estado filter is stored as text and parsed with "." as the decimal separator,
                // then narrowed to short. A stored fraction or an oversized number does not survive
                // the cast unchanged.
                AV205PCTable_PolizaPolizaEstado1 = (short)(NumberUtil.Val( AV41GridStateDynamicFilter.gxTpr_Value, "."));
-               AssignAttri("", false, "AV205PCTable_PolizaPolizaEstado1", StringUtil.LTrimStr( (decimal)(AV205PCTable_PolizaPolizaEstado1), 4, 0));
+               AssignAttri("", false, "AV205PCTable_PolizaPolizaEstado1", StringUtil.LTrimStr( AV205PCTable_PolizaPolizaEstado1, 4, 0));
             }
             else if ( StringUtil.StrCmp(AV31DynamicFiltersSelector1, "PCTABLE_POLIZAAPOLIZANUMERO") == 0 )
             {
                AV27DynamicFiltersOperator1 = AV41GridStateDynamicFilter.gxTpr_Operator;
-               AssignAttri("", false, "AV27DynamicFiltersOperator1", StringUtil.LTrimStr( (decimal)(AV27DynamicFiltersOperator1), 4, 0));
+               AssignAttri("", false, "AV27DynamicFiltersOperator1", StringUtil.LTrimStr( AV27DynamicFiltersOperator1, 4, 0));
                AV193PCTable_PolizaaPolizaNumero1 = AV41GridStateDynamicFilter.gxTpr_Value;
                AssignAttri("", false, "AV193PCTable_PolizaaPolizaNumero1", AV193PCTable_PolizaaPolizaNumero1);
             }
             else if ( StringUtil.StrCmp(AV31DynamicFiltersSelector1, "PCTABLE_POLIZAPOLIZAFECHAEMISION") == 0 )
             {
                AV27DynamicFiltersOperator1 = AV41GridStateDynamicFilter.gxTpr_Operator;
-               AssignAttri("", false, "AV27DynamicFiltersOperator1", StringUtil.LTrimStr( (decimal)(AV27DynamicFiltersOperator1), 4, 0));
+               AssignAttri("", false, "AV27DynamicFiltersOperator1", StringUtil.LTrimStr( AV27DynamicFiltersOperator1, 4, 0));
                // Date filters carry a range. Value holds the lower bound and Valueto the upper,
                // both parsed with the same date format code 2 and sent back formatted as
                // 99/99/9999.
@@ -84,7 +84,7 @@ namespace GeneXus.Programs {
             else if ( StringUtil.StrCmp(AV31DynamicFiltersSelector1, "PCTABLE_POLIZAPOLIZAVIGENCIADESDE") == 0 )
             {
                AV27DynamicFiltersOperator1 = AV41GridStateDynamicFilter.gxTpr_Operator;
-               AssignAttri("", false, "AV27DynamicFiltersOperator1", StringUtil.LTrimStr( (decimal)(AV27DynamicFiltersOperator1), 4, 0));
+               AssignAttri("", false, "AV27DynamicFiltersOperator1", StringUtil.LTrimStr( AV27DynamicFiltersOperator1, 4, 0));
                AV217PCTable_PolizaPolizaVigenciaDesde1 = context.localUtil.CToD( AV41GridStateDynamicFilter.gxTpr_Value, 2);
                AssignAttri("", false, "AV217PCTable_PolizaPolizaVigenciaDesde1", context.localUtil.Format(AV217PCTable_PolizaPolizaVigenciaDesde1, "99/99/9999"));
                AV214PCTable_PolizaPolizaVigenciaDesde_To1 = context.localUtil.CToD( AV41GridStateDynamicFilter.gxTpr_Valueto, 2);
@@ -93,7 +93,7 @@ namespace GeneXus.Programs {
             else if ( StringUtil.StrCmp(AV31DynamicFiltersSelector1, "PCTABLE_POLIZAPOLIZAVIGENCIAHASTA") == 0 )
             {
                AV27DynamicFiltersOperator1 = AV41GridStateDynamicFilter.gxTpr_Operator;
-               AssignAttri("", false, "AV27DynamicFiltersOperator1", StringUtil.LTrimStr( (decimal)(AV27DynamicFiltersOperator1), 4, 0));
+               AssignAttri("", false, "AV27DynamicFiltersOperator1", StringUtil.LTrimStr( AV27DynamicFiltersOperator1, 4, 0));
                AV223PCTable_PolizaPolizaVigenciaHasta1 = context.localUtil.CToD( AV41GridStateDynamicFilter.gxTpr_Value, 2);
                AssignAttri("", false, "AV223PCTable_PolizaPolizaVigenciaHasta1", context.localUtil.Format(AV223PCTable_PolizaPolizaVigenciaHasta1, "99/99/9999"));
                AV220PCTable_PolizaPolizaVigenciaHasta_To1 = context.localUtil.CToD( AV41GridStateDynamicFilter.gxTpr_Valueto, 2);
@@ -102,21 +102,21 @@ namespace GeneXus.Programs {
             else if ( StringUtil.StrCmp(AV31DynamicFiltersSelector1, "PCTABLE_POLIZAMONEDACODIGO") == 0 )
             {
                AV27DynamicFiltersOperator1 = AV41GridStateDynamicFilter.gxTpr_Operator;
-               AssignAttri("", false, "AV27DynamicFiltersOperator1", StringUtil.LTrimStr( (decimal)(AV27DynamicFiltersOperator1), 4, 0));
+               AssignAttri("", false, "AV27DynamicFiltersOperator1", StringUtil.LTrimStr( AV27DynamicFiltersOperator1, 4, 0));
                AV202PCTable_PolizaMonedaCodigo1 = AV41GridStateDynamicFilter.gxTpr_Value;
                AssignAttri("", false, "AV202PCTable_PolizaMonedaCodigo1", AV202PCTable_PolizaMonedaCodigo1);
             }
             else if ( StringUtil.StrCmp(AV31DynamicFiltersSelector1, "PCTABLE_POLIZACONTRATANTECODIDENTIFICADOR") == 0 )
             {
                AV27DynamicFiltersOperator1 = AV41GridStateDynamicFilter.gxTpr_Operator;
-               AssignAttri("", false, "AV27DynamicFiltersOperator1", StringUtil.LTrimStr( (decimal)(AV27DynamicFiltersOperator1), 4, 0));
+               AssignAttri("", false, "AV27DynamicFiltersOperator1", StringUtil.LTrimStr( AV27DynamicFiltersOperator1, 4, 0));
                AV196PCTable_PolizaContratanteCodIdentificador1 = AV41GridStateDynamicFilter.gxTpr_Value;
                AssignAttri("", false, "AV196PCTable_PolizaContratanteCodIdentificador1", AV196PCTable_PolizaContratanteCodIdentificador1);
             }
             else if ( StringUtil.StrCmp(AV31DynamicFiltersSelector1, "PCTABLE_POLIZACONTRATANTENOMBRECOMPLETO") == 0 )
             {
                AV27DynamicFiltersOperator1 = AV41GridStateDynamicFilter.gxTpr_Operator;
-               AssignAttri("", false, "AV27DynamicFiltersOperator1", StringUtil.LTrimStr( (decimal)(AV27DynamicFiltersOperator1), 4, 0));
+               AssignAttri("", false, "AV27DynamicFiltersOperator1", StringUtil.LTrimStr( AV27DynamicFiltersOperator1, 4, 0));
                AV199PCTable_PolizaContratanteNombreCompleto1 = AV41GridStateDynamicFilter.gxTpr_Value;
                AssignAttri("", false, "AV199PCTable_PolizaContratanteNombreCompleto1", AV199PCTable_PolizaContratanteNombreCompleto1);
             }
@@ -146,9 +146,9 @@ namespace GeneXus.Programs {
                // Once row 2 is shown, row 1 swaps its add button for a remove button. The add
                // action then moves to row 2.
                imgAdddynamicfilters1_Visible = 0;
-               AssignProp("", false, imgAdddynamicfilters1_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgAdddynamicfilters1_Visible), 5, 0), true);
+               AssignProp("", false, imgAdddynamicfilters1_Internalname, "Visible", StringUtil.LTrimStr( imgAdddynamicfilters1_Visible, 5, 0), true);
                imgRemovedynamicfilters1_Visible = 1;
-               AssignProp("", false, imgRemovedynamicfilters1_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgRemovedynamicfilters1_Visible), 5, 0), true);
+               AssignProp("", false, imgRemovedynamicfilters1_Internalname, "Visible", StringUtil.LTrimStr( imgRemovedynamicfilters1_Visible, 5, 0), true);
                // The enabled flag is set only here and for row 3 below, and never cleared in this
                // routine. Clearing it when fewer filters are saved has to happen elsewhere.
                AV24DynamicFiltersEnabled2 = true;
@@ -161,22 +161,22 @@ namespace GeneXus.Programs {
                if ( StringUtil.StrCmp(AV32DynamicFiltersSelector2, "PCTABLE_POLIZAPOLIZAESTADO") == 0 )
                {
                   AV28DynamicFiltersOperator2 = AV41GridStateDynamicFilter.gxTpr_Operator;
-                  AssignAttri("", false, "AV28DynamicFiltersOperator2", StringUtil.LTrimStr( (decimal)(AV28DynamicFiltersOperator2), 4, 0));
+                  AssignAttri("", false, "AV28DynamicFiltersOperator2", StringUtil.LTrimStr( AV28DynamicFiltersOperator2, 4, 0));
                   // This follows the same text-to-short parsing as the first row's estado value.
                   AV206PCTable_PolizaPolizaEstado2 = (short)(NumberUtil.Val( AV41GridStateDynamicFilter.gxTpr_Value, "."));
-                  AssignAttri("", false, "AV206PCTable_PolizaPolizaEstado2", StringUtil.LTrimStr( (decimal)(AV206PCTable_PolizaPolizaEstado2), 4, 0));
+                  AssignAttri("", false, "AV206PCTable_PolizaPolizaEstado2", StringUtil.LTrimStr( AV206PCTable_PolizaPolizaEstado2, 4, 0));
                }
                else if ( StringUtil.StrCmp(AV32DynamicFiltersSelector2, "PCTABLE_POLIZAAPOLIZANUMERO") == 0 )
                {
                   AV28DynamicFiltersOperator2 = AV41GridStateDynamicFilter.gxTpr_Operator;
-                  AssignAttri("", false, "AV28DynamicFiltersOperator2", StringUtil.LTrimStr( (decimal)(AV28DynamicFiltersOperator2), 4, 0));
+                  AssignAttri("", false, "AV28DynamicFiltersOperator2", StringUtil.LTrimStr( AV28DynamicFiltersOperator2, 4, 0));
                   AV194PCTable_PolizaaPolizaNumero2 = AV41GridStateDynamicFilter.gxTpr_Value;
                   AssignAttri("", false, "AV194PCTable_PolizaaPolizaNumero2", AV194PCTable_PolizaaPolizaNumero2);
                }
                else if ( StringUtil.StrCmp(AV32DynamicFiltersSelector2, "PCTABLE_POLIZAPOLIZAFECHAEMISION") == 0 )
                {
                   AV28DynamicFiltersOperator2 = AV41GridStateDynamicFilter.gxTpr_Operator;
-                  AssignAttri("", false, "AV28DynamicFiltersOperator2", StringUtil.LTrimStr( (decimal)(AV28DynamicFiltersOperator2), 4, 0));
+                  AssignAttri("", false, "AV28DynamicFiltersOperator2", StringUtil.LTrimStr( AV28DynamicFiltersOperator2, 4, 0));
                   AV212PCTable_PolizaPolizaFechaEmision2 = context.localUtil.CToD( AV41GridStateDynamicFilter.gxTpr_Value, 2);
                   AssignAttri("", false, "AV212PCTable_PolizaPolizaFechaEmision2", context.localUtil.Format(AV212PCTable_PolizaPolizaFechaEmision2, "99/99/9999"));
                   AV209PCTable_PolizaPolizaFechaEmision_To2 = context.localUtil.CToD( AV41GridStateDynamicFilter.gxTpr_Valueto, 2);
@@ -185,7 +185,7 @@ namespace GeneXus.Programs {
                else if ( StringUtil.StrCmp(AV32DynamicFiltersSelector2, "PCTABLE_POLIZAPOLIZAVIGENCIADESDE") == 0 )
                {
                   AV28DynamicFiltersOperator2 = AV41GridStateDynamicFilter.gxTpr_Operator;
-                  AssignAttri("", false, "AV28DynamicFiltersOperator2", StringUtil.LTrimStr( (decimal)(AV28DynamicFiltersOperator2), 4, 0));
+                  AssignAttri("", false, "AV28DynamicFiltersOperator2", StringUtil.LTrimStr( AV28DynamicFiltersOperator2, 4, 0));
                   AV218PCTable_PolizaPolizaVigenciaDesde2 = context.localUtil.CToD( AV41GridStateDynamicFilter.gxTpr_Value, 2);
                   AssignAttri("", false, "AV218PCTable_PolizaPolizaVigenciaDesde2", context.localUtil.Format(AV218PCTable_PolizaPolizaVigenciaDesde2, "99/99/9999"));
                   AV215PCTable_PolizaPolizaVigenciaDesde_To2 = context.localUtil.CToD( AV41GridStateDynamicFilter.gxTpr_Valueto, 2);
@@ -194,7 +194,7 @@ namespace GeneXus.Programs {
                else if ( StringUtil.StrCmp(AV32DynamicFiltersSelector2, "PCTABLE_POLIZAPOLIZAVIGENCIAHASTA") == 0 )
                {
                   AV28DynamicFiltersOperator2 = AV41GridStateDynamicFilter.gxTpr_Operator;
-                  AssignAttri("", false, "AV28DynamicFiltersOperator2", StringUtil.LTrimStr( (decimal)(AV28DynamicFiltersOperator2), 4, 0));
+                  AssignAttri("", false, "AV28DynamicFiltersOperator2", StringUtil.LTrimStr( AV28DynamicFiltersOperator2, 4, 0));
                   AV224PCTable_PolizaPolizaVigenciaHasta2 = context.localUtil.CToD( AV41GridStateDynamicFilter.gxTpr_Value, 2);
                   AssignAttri("", false, "AV224PCTable_PolizaPolizaVigenciaHasta2", context.localUtil.Format(AV224PCTable_PolizaPolizaVigenciaHasta2, "99/99/9999"));
                   AV221PCTable_PolizaPolizaVigenciaHasta_To2 = context.localUtil.CToD( AV41GridStateDynamicFilter.gxTpr_Valueto, 2);
@@ -203,21 +203,21 @@ namespace GeneXus.Programs {
                else if ( StringUtil.StrCmp(AV32DynamicFiltersSelector2, "PCTABLE_POLIZAMONEDACODIGO") == 0 )
                {
                   AV28DynamicFiltersOperator2 = AV41GridStateDynamicFilter.gxTpr_Operator;
-                  AssignAttri("", false, "AV28DynamicFiltersOperator2", StringUtil.LTrimStr( (decimal)(AV28DynamicFiltersOperator2), 4, 0));
+                  AssignAttri("", false, "AV28DynamicFiltersOperator2", StringUtil.LTrimStr( AV28DynamicFiltersOperator2, 4, 0));
                   AV203PCTable_PolizaMonedaCodigo2 = AV41GridStateDynamicFilter.gxTpr_Value;
                   AssignAttri("", false, "AV203PCTable_PolizaMonedaCodigo2", AV203PCTable_PolizaMonedaCodigo2);
                }
                else if ( StringUtil.StrCmp(AV32DynamicFiltersSelector2, "PCTABLE_POLIZACONTRATANTECODIDENTIFICADOR") == 0 )
                {
                   AV28DynamicFiltersOperator2 = AV41GridStateDynamicFilter.gxTpr_Operator;
-                  AssignAttri("", false, "AV28DynamicFiltersOperator2", StringUtil.LTrimStr( (decimal)(AV28DynamicFiltersOperator2), 4, 0));
+                  AssignAttri("", false, "AV28DynamicFiltersOperator2", StringUtil.LTrimStr( AV28DynamicFiltersOperator2, 4, 0));
                   AV197PCTable_PolizaContratanteCodIdentificador2 = AV41GridStateDynamicFilter.gxTpr_Value;
                   AssignAttri("", false, "AV197PCTable_PolizaContratanteCodIdentificador2", AV197PCTable_PolizaContratanteCodIdentificador2);
                }
                else if ( StringUtil.StrCmp(AV32DynamicFiltersSelector2, "PCTABLE_POLIZACONTRATANTENOMBRECOMPLETO") == 0 )
                {
                   AV28DynamicFiltersOperator2 = AV41GridStateDynamicFilter.gxTpr_Operator;
-                  AssignAttri("", false, "AV28DynamicFiltersOperator2", StringUtil.LTrimStr( (decimal)(AV28DynamicFiltersOperator2), 4, 0));
+                  AssignAttri("", false, "AV28DynamicFiltersOperator2", StringUtil.LTrimStr( AV28DynamicFiltersOperator2, 4, 0));
                   AV200PCTable_PolizaContratanteNombreCompleto2 = AV41GridStateDynamicFilter.gxTpr_Value;
                   AssignAttri("", false, "AV200PCTable_PolizaContratanteNombreCompleto2", AV200PCTable_PolizaContratanteNombreCompleto2);
                }
@@ -240,9 +240,9 @@ namespace GeneXus.Programs {
                   // Row 3 is the last row, so row 2 trades its add button for a remove button. No
                   // add button is shown past the third row.
                   imgAdddynamicfilters2_Visible = 0;
-                  AssignProp("", false, imgAdddynamicfilters2_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgAdddynamicfilters2_Visible), 5, 0), true);
+                  AssignProp("", false, imgAdddynamicfilters2_Internalname, "Visible", StringUtil.LTrimStr( imgAdddynamicfilters2_Visible, 5, 0), true);
                   imgRemovedynamicfilters2_Visible = 1;
-                  AssignProp("", false, imgRemovedynamicfilters2_Internalname, "Visible", StringUtil.LTrimStr( (decimal)(imgRemovedynamicfilters2_Visible), 5, 0), true);
+                  AssignProp("", false, imgRemovedynamicfilters2_Internalname, "Visible", StringUtil.LTrimStr( imgRemovedynamicfilters2_Visible, 5, 0), true);
                   AV25DynamicFiltersEnabled3 = true;
                   AssignAttri("", false, "AV25DynamicFiltersEnabled3", AV25DynamicFiltersEnabled3);
                   // AV41GridStateDynamicFilter now refers to the third filter.
@@ -252,22 +252,22 @@ namespace GeneXus.Programs {
                   if ( StringUtil.StrCmp(AV33DynamicFiltersSelector3, "PCTABLE_POLIZAPOLIZAESTADO") == 0 )
                   {
                      AV29DynamicFiltersOperator3 = AV41GridStateDynamicFilter.gxTpr_Operator;
-                     AssignAttri("", false, "AV29DynamicFiltersOperator3", StringUtil.LTrimStr( (decimal)(AV29DynamicFiltersOperator3), 4, 0));
+                     AssignAttri("", false, "AV29DynamicFiltersOperator3", StringUtil.LTrimStr( AV29DynamicFiltersOperator3, 4, 0));
                      // This uses the same parsing and cast as the estado values in rows 1 and 2.
                      AV207PCTable_PolizaPolizaEstado3 = (short)(NumberUtil.Val( AV41GridStateDynamicFilter.gxTpr_Value, "."));
-                     AssignAttri("", false, "AV207PCTable_PolizaPolizaEstado3", StringUtil.LTrimStr( (decimal)(AV207PCTable_PolizaPolizaEstado3), 4, 0));
+                     AssignAttri("", false, "AV207PCTable_PolizaPolizaEstado3", StringUtil.LTrimStr( AV207PCTable_PolizaPolizaEstado3, 4, 0));
                   }
                   else if ( StringUtil.StrCmp(AV33DynamicFiltersSelector3, "PCTABLE_POLIZAAPOLIZANUMERO") == 0 )
                   {
                      AV29DynamicFiltersOperator3 = AV41GridStateDynamicFilter.gxTpr_Operator;
-                     AssignAttri("", false, "AV29DynamicFiltersOperator3", StringUtil.LTrimStr( (decimal)(AV29DynamicFiltersOperator3), 4, 0));
+                     AssignAttri("", false, "AV29DynamicFiltersOperator3", StringUtil.LTrimStr( AV29DynamicFiltersOperator3, 4, 0));
                      AV195PCTable_PolizaaPolizaNumero3 = AV41GridStateDynamicFilter.gxTpr_Value;
                      AssignAttri("", false, "AV195PCTable_PolizaaPolizaNumero3", AV195PCTable_PolizaaPolizaNumero3);
                   }
                   else if ( StringUtil.StrCmp(AV33DynamicFiltersSelector3, "PCTABLE_POLIZAPOLIZAFECHAEMISION") == 0 )
                   {
                      AV29DynamicFiltersOperator3 = AV41GridStateDynamicFilter.gxTpr_Operator;
-                     AssignAttri("", false, "AV29DynamicFiltersOperator3", StringUtil.LTrimStr( (decimal)(AV29DynamicFiltersOperator3), 4, 0));
+                     AssignAttri("", false, "AV29DynamicFiltersOperator3", StringUtil.LTrimStr( AV29DynamicFiltersOperator3, 4, 0));
                      AV213PCTable_PolizaPolizaFechaEmision3 = context.localUtil.CToD( AV41GridStateDynamicFilter.gxTpr_Value, 2);
                      AssignAttri("", false, "AV213PCTable_PolizaPolizaFechaEmision3", context.localUtil.Format(AV213PCTable_PolizaPolizaFechaEmision3, "99/99/9999"));
                      AV210PCTable_PolizaPolizaFechaEmision_To3 = context.localUtil.CToD( AV41GridStateDynamicFilter.gxTpr_Valueto, 2);
@@ -276,7 +276,7 @@ namespace GeneXus.Programs {
                   else if ( StringUtil.StrCmp(AV33DynamicFiltersSelector3, "PCTABLE_POLIZAPOLIZAVIGENCIADESDE") == 0 )
                   {
                      AV29DynamicFiltersOperator3 = AV41GridStateDynamicFilter.gxTpr_Operator;
-                     AssignAttri("", false, "AV29DynamicFiltersOperator3", StringUtil.LTrimStr( (decimal)(AV29DynamicFiltersOperator3), 4, 0));
+                     AssignAttri("", false, "AV29DynamicFiltersOperator3", StringUtil.LTrimStr( AV29DynamicFiltersOperator3, 4, 0));
                      AV219PCTable_PolizaPolizaVigenciaDesde3 = context.localUtil.CToD( AV41GridStateDynamicFilter.gxTpr_Value, 2);
                      AssignAttri("", false, "AV219PCTable_PolizaPolizaVigenciaDesde3", context.localUtil.Format(AV219PCTable_PolizaPolizaVigenciaDesde3, "99/99/9999"));
                      AV216PCTable_PolizaPolizaVigenciaDesde_To3 = context.localUtil.CToD( AV41GridStateDynamicFilter.gxTpr_Valueto, 2);
@@ -285,7 +285,7 @@ namespace GeneXus.Programs {
                   else if ( StringUtil.StrCmp(AV33DynamicFiltersSelector3, "PCTABLE_POLIZAPOLIZAVIGENCIAHASTA") == 0 )
                   {
                      AV29DynamicFiltersOperator3 = AV41GridStateDynamicFilter.gxTpr_Operator;
-                     AssignAttri("", false, "AV29DynamicFiltersOperator3", StringUtil.LTrimStr( (decimal)(AV29DynamicFiltersOperator3), 4, 0));
+                     AssignAttri("", false, "AV29DynamicFiltersOperator3", StringUtil.LTrimStr( AV29DynamicFiltersOperator3, 4, 0));
                      AV225PCTable_PolizaPolizaVigenciaHasta3 = context.localUtil.CToD( AV41GridStateDynamicFilter.gxTpr_Value, 2);
                      AssignAttri("", false, "AV225PCTable_PolizaPolizaVigenciaHasta3", context.localUtil.Format(AV225PCTable_PolizaPolizaVigenciaHasta3, "99/99/9999"));
                      AV222PCTable_PolizaPolizaVigenciaHasta_To3 = context.localUtil.CToD( AV41GridStateDynamicFilter.gxTpr_Valueto, 2);
@@ -294,21 +294,21 @@ namespace GeneXus.Programs {
                   else if ( StringUtil.StrCmp(AV33DynamicFiltersSelector3, "PCTABLE_POLIZAMONEDACODIGO") == 0 )
                   {
                      AV29DynamicFiltersOperator3 = AV41GridStateDynamicFilter.gxTpr_Operator;
-                     AssignAttri("", false, "AV29DynamicFiltersOperator3", StringUtil.LTrimStr( (decimal)(AV29DynamicFiltersOperator3), 4, 0));
+                     AssignAttri("", false, "AV29DynamicFiltersOperator3", StringUtil.LTrimStr( AV29DynamicFiltersOperator3, 4, 0));
                      AV204PCTable_PolizaMonedaCodigo3 = AV41GridStateDynamicFilter.gxTpr_Value;
                      AssignAttri("", false, "AV204PCTable_PolizaMonedaCodigo3", AV204PCTable_PolizaMonedaCodigo3);
                   }
                   else if ( StringUtil.StrCmp(AV33DynamicFiltersSelector3, "PCTABLE_POLIZACONTRATANTECODIDENTIFICADOR") == 0 )
                   {
                      AV29DynamicFiltersOperator3 = AV41GridStateDynamicFilter.gxTpr_Operator;
-                     AssignAttri("", false, "AV29DynamicFiltersOperator3", StringUtil.LTrimStr( (decimal)(AV29DynamicFiltersOperator3), 4, 0));
+                     AssignAttri("", false, "AV29DynamicFiltersOperator3", StringUtil.LTrimStr( AV29DynamicFiltersOperator3, 4, 0));
                      AV198PCTable_PolizaContratanteCodIdentificador3 = AV41GridStateDynamicFilter.gxTpr_Value;
                      AssignAttri("", false, "AV198PCTable_PolizaContratanteCodIdentificador3", AV198PCTable_PolizaContratanteCodIdentificador3);
                   }
                   else if ( StringUtil.StrCmp(AV33DynamicFiltersSelector3, "PCTABLE_POLIZACONTRATANTENOMBRECOMPLETO") == 0 )
                   {
                      AV29DynamicFiltersOperator3 = AV41GridStateDynamicFilter.gxTpr_Operator;
-                     AssignAttri("", false, "AV29DynamicFiltersOperator3", StringUtil.LTrimStr( (decimal)(AV29DynamicFiltersOperator3), 4, 0));
+                     AssignAttri("", false, "AV29DynamicFiltersOperator3", StringUtil.LTrimStr( AV29DynamicFiltersOperator3, 4, 0));
                      AV201PCTable_PolizaContratanteNombreCompleto3 = AV41GridStateDynamicFilter.gxTpr_Value;
                      AssignAttri("", false, "AV201PCTable_PolizaContratanteNombreCompleto3", AV201PCTable_PolizaContratanteNombreCompleto3);
                   }

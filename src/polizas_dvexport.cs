@@ -155,7 +155,7 @@ namespace GeneXus.Programs {
          // The int cast truncates toward zero, and Str pads to width 8 before Trim strips the
          // padding. For example, a Random value of 0.4237 gives 4237 and the name
          // polizas_dvExport-4237.xlsx.
-         AV12Filename = "polizas_dvExport-" + StringUtil.Trim( StringUtil.Str( (decimal)(AV16Random), 8, 0)) + ".xlsx";
+         AV12Filename = "polizas_dvExport-" + StringUtil.Trim( StringUtil.Str( AV16Random, 8, 0)) + ".xlsx";
          // The file name is assigned before CheckExcelError runs. If CheckExcelError stops the run, it empties the
          // name first, so execute returns "" and the error text.
          AV11ExcelDocument.Open(AV12Filename);

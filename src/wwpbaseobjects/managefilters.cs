@@ -111,9 +111,9 @@ namespace GeneXus.Programs.wwpbaseobjects {
          {
             AV11GridStateCollectionItem = ((SdtGridStateCollection_Item)AV10GridStateCollection.Item(AV12GXV1));
             context.WriteHtmlText( "<tr><td>") ;
-            GxWebStd.gx_label_ctrl( context, "FILTERNAME_"+StringUtil.LTrimStr( (decimal)(AV12GXV1), 4, 0), AV11GridStateCollectionItem.gxTpr_Title, "Attribute", 1);
+            GxWebStd.gx_label_ctrl( context, "FILTERNAME_"+StringUtil.LTrimStr( AV12GXV1, 4, 0), AV11GridStateCollectionItem.gxTpr_Title, "Attribute", 1);
             context.WriteHtmlText( "</td><td>") ;
-            GxWebStd.gx_button_ctrl( context, "BTNDELETE_"+StringUtil.LTrimStr( (decimal)(AV12GXV1), 4, 0), "Eliminar", "'DELETE';vFILTERNAME="+UrlEncode( AV11GridStateCollectionItem.gxTpr_Title), 1);
+            GxWebStd.gx_button_ctrl( context, "BTNDELETE_"+StringUtil.LTrimStr( AV12GXV1, 4, 0), "Eliminar", "'DELETE';vFILTERNAME="+UrlEncode( AV11GridStateCollectionItem.gxTpr_Title), 1);
             context.WriteHtmlText( "</td></tr>") ;
             AV12GXV1 = (int)(AV12GXV1+1);
          }
