@@ -135,12 +135,8 @@ namespace GeneXus.Programs
          }
          else
          {
-            // The call writes through an out parameter, so a temporary is used and then copied
-            // into AV53ManageFiltersXml.
-            GXt_char2 = AV53ManageFiltersXml;
             // The event key is used as the filter name within the "polizas_dvFilters" collection.
-            new GeneXus.Programs.wwpbaseobjects.getfilterbyname(context ).execute(  "polizas_dvFilters",  Ddo_managefilters_Activeeventkey, out  GXt_char2) ;
-            AV53ManageFiltersXml = GXt_char2;
+            new GeneXus.Programs.wwpbaseobjects.getfilterbyname(context ).execute(  "polizas_dvFilters",  Ddo_managefilters_Activeeventkey, out  AV53ManageFiltersXml) ;
             // An empty or blank result means the named filter is no longer there, for example
             // after deletion in the manage popup. In that case nothing is cleaned or loaded.
             if ( String.IsNullOrEmpty(StringUtil.RTrim( AV53ManageFiltersXml)) )

@@ -146,7 +146,6 @@ namespace GeneXus.Programs {
       private DateTime[] H00472_A581PCTable_PolizaPolizaFechaEmision ;
       private DateTime[] H00472_A582PCTable_PolizaPolizaVigenciaDesde ;
       private DateTime[] H00472_A583PCTable_PolizaPolizaVigenciaHasta ;
-      private GXBaseCollection<SdtDVB_SDTDropDownOptionsData_Item> GXt_objcol_SdtDVB_SDTDropDownOptionsData_Item3 ;
       private GXCheckbox chkPCTable_PolizaPolizaCoaseguro ;
       private GXCheckbox chkPCTable_PolizaPolizaReaseguroFacultativo ;
       private GXCheckbox chkPCTable_PolizaPolizaRenovacion ;
@@ -169,7 +168,6 @@ namespace GeneXus.Programs {
       private IGxSession AV174WebSession ;
       private IGxSession AV92Session ;
       private SdtDVB_SDTDropDownOptionsTitleSettingsIcons AV19DDO_TitleSettingsIcons ;
-      private SdtDVB_SDTDropDownOptionsTitleSettingsIcons GXt_SdtDVB_SDTDropDownOptionsTitleSettingsIcons1 ;
       private SdtSDTInfoCorredores AV90SDTInfoCorredores ;
       private SdtWWPColumnsSelector AV8ColumnsSelectorAux ;
       private SdtWWPContext AV175WWPContext ;

@@ -286,7 +286,6 @@ namespace GeneXus.Programs {
 			imgAdddynamicfilters2_Jsonclick = "";
 			imgRemovedynamicfilters2_Jsonclick = "";
 			imgRemovedynamicfilters3_Jsonclick = "";
-			GXt_SdtDVB_SDTDropDownOptionsTitleSettingsIcons1 = new GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsTitleSettingsIcons(context);
 			AV175WWPContext = new GeneXus.Programs.wwpbaseobjects.SdtWWPContext(context);
 			AV9ColumnsSelectorXML = "";
 			GridRow = new GXWebRow();
@@ -295,7 +294,6 @@ namespace GeneXus.Programs {
 			AV34ErrorMessage = "";
 			AV162UserCustomValue = "";
 			AV8ColumnsSelectorAux = new GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector(context);
-			GXt_objcol_SdtDVB_SDTDropDownOptionsData_Item3 = new GXBaseCollection<GeneXus.Programs.wwpbaseobjects.SdtDVB_SDTDropDownOptionsData_Item>( context, "Item", "");
 			AV42GridStateFilterValue = new GeneXus.Programs.wwpbaseobjects.SdtWWPGridState_FilterValue(context);
 			GXt_char2 = "";
 			GXt_char6 = "";

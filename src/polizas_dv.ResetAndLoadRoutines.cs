@@ -170,9 +170,7 @@ namespace GeneXus.Programs {
 		protected void LoadManageFilterData( )
 		{
 			/* 'LOADMANAGEFILTERDATA' Routine */
-			GXt_objcol_SdtDVB_SDTDropDownOptionsData_Item3 = AV51ManageFiltersData;
-			new GeneXus.Programs.wwpbaseobjects.wwp_managefiltersloadsavedfilters(context ).execute( "polizas_dvFilters", "WWPDynFilterHideAll_AL('%1', 3, 0)", tblTabledynamicfilters_Internalname, out  GXt_objcol_SdtDVB_SDTDropDownOptionsData_Item3) ;
-			AV51ManageFiltersData = GXt_objcol_SdtDVB_SDTDropDownOptionsData_Item3;
+			new GeneXus.Programs.wwpbaseobjects.wwp_managefiltersloadsavedfilters(context ).execute( "polizas_dvFilters", "WWPDynFilterHideAll_AL('%1', 3, 0)", tblTabledynamicfilters_Internalname, out  AV51ManageFiltersData) ;
 		}
 
 		/// <summary>

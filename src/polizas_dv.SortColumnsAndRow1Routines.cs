@@ -59,11 +59,9 @@ namespace GeneXus.Programs
 			new GeneXus.Programs.wwpbaseobjects.wwp_columnsselector_add(context).execute(  ref  AV7ColumnsSelector,  "Participación",  true);
 			new GeneXus.Programs.wwpbaseobjects.wwp_columnsselector_add(context).execute(  ref  AV7ColumnsSelector,  "Renovación",  true);
 			new GeneXus.Programs.wwpbaseobjects.wwp_columnsselector_add(context).execute(  ref  AV7ColumnsSelector,  "Coaseguro",  true);
-			GXt_char2 = AV162UserCustomValue;
 			// Saved state is read under the key "polizas_dvColumnsSelector". Changing the key
 			// orphans every user's stored layout.
-			new GeneXus.Programs.wwpbaseobjects.loadcolumnsselectorstate(context ).execute(  "polizas_dvColumnsSelector", out  GXt_char2) ;
-			AV162UserCustomValue = GXt_char2;
+			new GeneXus.Programs.wwpbaseobjects.loadcolumnsselectorstate(context ).execute(  "polizas_dvColumnsSelector", out  AV162UserCustomValue) ;
 			// With no stored value, or one that is only blanks, the defaults above are kept as
 			// they are.
 			if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV162UserCustomValue)) )

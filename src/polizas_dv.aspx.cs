@@ -160,11 +160,7 @@ namespace GeneXus.Programs {
          }
          edtavOrdereddsc_Visible = 0;
          AssignProp("", false, edtavOrdereddsc_Internalname, "Visible", StringUtil.LTrimStr( edtavOrdereddsc_Visible, 5, 0), true);
-         // The title settings icons are fetched through a temporary variable because the procedure
-         // returns them through an out parameter.
-         GXt_SdtDVB_SDTDropDownOptionsTitleSettingsIcons1 = AV19DDO_TitleSettingsIcons;
-         new GeneXus.Programs.wwpbaseobjects.getwwptitlesettingsicons(context ).execute( out  GXt_SdtDVB_SDTDropDownOptionsTitleSettingsIcons1) ;
-         AV19DDO_TitleSettingsIcons = GXt_SdtDVB_SDTDropDownOptionsTitleSettingsIcons1;
+         new GeneXus.Programs.wwpbaseobjects.getwwptitlesettingsicons(context ).execute( out  AV19DDO_TitleSettingsIcons) ;
          Ddo_gridcolumnsselector_Titlecontrolidtoreplace = bttBtneditcolumns_Internalname;
          ucDdo_gridcolumnsselector.SendProperty(context, "", false, Ddo_gridcolumnsselector_Internalname, "TitleControlIdToReplace", Ddo_gridcolumnsselector_Titlecontrolidtoreplace);
          Gridpaginationbar_Rowsperpageselectedvalue = subGrid_Rows;

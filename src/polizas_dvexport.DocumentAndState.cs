@@ -83,11 +83,7 @@ namespace GeneXus.Programs {
          new GeneXus.Programs.wwpbaseobjects.wwp_columnsselector_add(context).execute(  ref  AV35ColumnsSelector, "Participación",  true) ;
          new GeneXus.Programs.wwpbaseobjects.wwp_columnsselector_add(context).execute(  ref  AV35ColumnsSelector, "Renovación",  true) ;
          new GeneXus.Programs.wwpbaseobjects.wwp_columnsselector_add(context).execute(  ref  AV35ColumnsSelector, "Coaseguro",  true) ;
-         GXt_char2 = AV39UserCustomValue;
-         // The output goes through GXt_char2 because an out argument cannot be a field reached
-         // through another call. The value is then copied back.
-         new GeneXus.Programs.wwpbaseobjects.loadcolumnsselectorstate(context).execute( "polizas_dvColumnsSelector", out  GXt_char2) ;
-         AV39UserCustomValue = GXt_char2;
+         new GeneXus.Programs.wwpbaseobjects.loadcolumnsselectorstate(context).execute( "polizas_dvColumnsSelector", out  AV39UserCustomValue) ;
          // A value that is empty or only blanks keeps the default all-visible list.
          if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV39UserCustomValue)) )
          {
