@@ -198,7 +198,7 @@ namespace GeneXus.Programs {
          {
             // Moves the offset forward by one full page. With 10 rows per page, an offset of 20
             // becomes 30, so the grid starts at the 31st record.
-            GRID_nFirstRecordOnPage = (long)(GRID_nFirstRecordOnPage+subGrid_fnc_Recordsperpage( ));
+            GRID_nFirstRecordOnPage = GRID_nFirstRecordOnPage+subGrid_fnc_Recordsperpage( );
          }
          else
          {

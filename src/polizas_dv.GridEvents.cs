@@ -224,7 +224,7 @@ namespace GeneXus.Programs
 			sendrow_2432( ) ;
 			// The record counter is advanced after sendrow_2432, so while the row is rendered it
 			// still holds the index of that row.
-			GRID_nCurrentRecord = (long)(GRID_nCurrentRecord+1);
+			GRID_nCurrentRecord = GRID_nCurrentRecord+1;
 			// In full AJAX mode the row is also pushed to the client, except while the grid is
 			// already being refreshed.
 			if ( isFullAjaxMode( ) && ! bGXsfl_243_Refreshing )

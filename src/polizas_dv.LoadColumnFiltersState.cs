@@ -29,7 +29,7 @@ namespace GeneXus.Programs {
          {
             // Names that match no branch are skipped. If the same name appears twice, the later
             // entry wins.
-            AV42GridStateFilterValue = ((GeneXus.Programs.wwpbaseobjects.SdtWWPGridState_FilterValue)AV40GridState.gxTpr_Filtervalues.Item(AV352GXV1));
+            AV42GridStateFilterValue = AV40GridState.gxTpr_Filtervalues.Item(AV352GXV1);
             if ( StringUtil.StrCmp(AV42GridStateFilterValue.gxTpr_Name, "TFPCTABLE_POLIZAPOLIZAFECHAEMISION") == 0 )
             {
                // Date filters keep the lower bound in Value and the upper bound in Valueto. Each
@@ -128,7 +128,7 @@ namespace GeneXus.Programs {
                AV249TFPCTable_PolizaPolizaCoaseguro_Sel = (short)(NumberUtil.Val( AV42GridStateFilterValue.gxTpr_Value, "."));
                AssignAttri("", false, "AV249TFPCTable_PolizaPolizaCoaseguro_Sel", StringUtil.Str( AV249TFPCTable_PolizaPolizaCoaseguro_Sel, 1, 0));
             }
-            AV352GXV1 = (int)(AV352GXV1+1);
+            AV352GXV1 = AV352GXV1+1;
          }
          // Each temporary receives the text for one column slot. wwp_getfilterval is told whether
          // the value is blank, with trailing spaces ignored.

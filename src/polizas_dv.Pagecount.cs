@@ -25,10 +25,10 @@ namespace GeneXus.Programs {
          // An exact division needs no extra page.
          if ( ((int)(GRID_nRecordCount % (subGrid_fnc_Recordsperpage( )))) == 0 )
          {
-            return (int)(NumberUtil.Int( (long)(decimal)(GRID_nRecordCount/ (decimal)(subGrid_fnc_Recordsperpage( ))))) ;
+            return (int)(NumberUtil.Int( (long)(GRID_nRecordCount/ (decimal)(subGrid_fnc_Recordsperpage( ))))) ;
          }
          // Truncate, then add one page for the leftover records.
-         return (int)(NumberUtil.Int( (long)(decimal)(GRID_nRecordCount/ (decimal)(subGrid_fnc_Recordsperpage( )))))+1 ;
+         return (int)(NumberUtil.Int( (long)(GRID_nRecordCount/ (decimal)(subGrid_fnc_Recordsperpage( )))))+1 ;
       }
 
    }

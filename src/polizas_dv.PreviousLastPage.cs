@@ -110,7 +110,7 @@ namespace GeneXus.Programs {
             // Returns 2 before anything is written. The offset is unchanged, the hidden field is
             // not rewritten, the grid is not refreshed and no integrity hashes are sent. Callers
             // can tell this result from the 0 returned after a move.
-            return (short)(2) ;
+            return 2 ;
          }
          // The new offset is written as an integer of up to 15 digits with no decimals,
          // left-trimmed, in a hidden field. The page then carries it to the next request.
@@ -127,7 +127,7 @@ namespace GeneXus.Programs {
          // The hashes are sent after the offset field and any refresh, so they go out with the
          // state that this request leaves.
          send_integrity_footer_hashes( ) ;
-         return (short)(0) ;
+         return 0 ;
       }
 
       /// <summary>
@@ -216,7 +216,7 @@ namespace GeneXus.Programs {
                // example, 25 rows at 10 per page gives 25 % 10 = 5, so the offset is 25 - 5 = 20
                // and the page shows rows 21 to 25. Subtracting a full page here would give 15 and
                // repeat rows 16 to 20.
-               GRID_nFirstRecordOnPage = GRID_nRecordCount-(long)(GRID_nRecordCount%subGrid_fnc_Recordsperpage( ));
+               GRID_nFirstRecordOnPage = GRID_nRecordCount-(GRID_nRecordCount%subGrid_fnc_Recordsperpage( ));
             }
          }
          else
@@ -236,7 +236,7 @@ namespace GeneXus.Programs {
          }
          // This runs on every call, because this method has no early return.
          send_integrity_footer_hashes( ) ;
-         return (short)(0) ;
+         return 0 ;
       }
    }
 

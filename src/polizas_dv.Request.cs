@@ -381,29 +381,29 @@ namespace GeneXus.Programs {
             if (returnInSub) return;
          }
          // Column i of the selector is the i-th data column of the grid.
-         edtPCTable_PolizaPolizaFechaEmision_Visible = (((GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector_Column)AV7ColumnsSelector.gxTpr_Columns.Item(1)).gxTpr_Isvisible ? 1 : 0);
+         edtPCTable_PolizaPolizaFechaEmision_Visible = (AV7ColumnsSelector.gxTpr_Columns.Item(1).gxTpr_Isvisible ? 1 : 0);
          AssignProp("", false, edtPCTable_PolizaPolizaFechaEmision_Internalname, "Visible", StringUtil.LTrimStr( edtPCTable_PolizaPolizaFechaEmision_Visible, 5, 0), !bGXsfl_243_Refreshing);
-         edtPCTable_PolizaaPolizaNumero_Visible = (((GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector_Column)AV7ColumnsSelector.gxTpr_Columns.Item(2)).gxTpr_Isvisible ? 1 : 0);
+         edtPCTable_PolizaaPolizaNumero_Visible = (AV7ColumnsSelector.gxTpr_Columns.Item(2).gxTpr_Isvisible ? 1 : 0);
          AssignProp("", false, edtPCTable_PolizaaPolizaNumero_Internalname, "Visible", StringUtil.LTrimStr( edtPCTable_PolizaaPolizaNumero_Visible, 5, 0), !bGXsfl_243_Refreshing);
-         edtPCTable_PolizaPolizaVigenciaDesde_Visible = (((GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector_Column)AV7ColumnsSelector.gxTpr_Columns.Item(3)).gxTpr_Isvisible ? 1 : 0);
+         edtPCTable_PolizaPolizaVigenciaDesde_Visible = (AV7ColumnsSelector.gxTpr_Columns.Item(3).gxTpr_Isvisible ? 1 : 0);
          AssignProp("", false, edtPCTable_PolizaPolizaVigenciaDesde_Internalname, "Visible", StringUtil.LTrimStr( edtPCTable_PolizaPolizaVigenciaDesde_Visible, 5, 0), !bGXsfl_243_Refreshing);
-         edtPCTable_PolizaPolizaVigenciaHasta_Visible = (((GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector_Column)AV7ColumnsSelector.gxTpr_Columns.Item(4)).gxTpr_Isvisible ? 1 : 0);
+         edtPCTable_PolizaPolizaVigenciaHasta_Visible = (AV7ColumnsSelector.gxTpr_Columns.Item(4).gxTpr_Isvisible ? 1 : 0);
          AssignProp("", false, edtPCTable_PolizaPolizaVigenciaHasta_Internalname, "Visible", StringUtil.LTrimStr( edtPCTable_PolizaPolizaVigenciaHasta_Visible, 5, 0), !bGXsfl_243_Refreshing);
-         chkPCTable_PolizaPolizaReaseguroFacultativo.Visible = (((GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector_Column)AV7ColumnsSelector.gxTpr_Columns.Item(5)).gxTpr_Isvisible ? 1 : 0);
+         chkPCTable_PolizaPolizaReaseguroFacultativo.Visible = (AV7ColumnsSelector.gxTpr_Columns.Item(5).gxTpr_Isvisible ? 1 : 0);
          AssignProp("", false, chkPCTable_PolizaPolizaReaseguroFacultativo_Internalname, "Visible", StringUtil.LTrimStr( chkPCTable_PolizaPolizaReaseguroFacultativo.Visible, 5, 0), !bGXsfl_243_Refreshing);
-         cmbPCTable_PolizaPolizaEstado.Visible = (((GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector_Column)AV7ColumnsSelector.gxTpr_Columns.Item(6)).gxTpr_Isvisible ? 1 : 0);
+         cmbPCTable_PolizaPolizaEstado.Visible = (AV7ColumnsSelector.gxTpr_Columns.Item(6).gxTpr_Isvisible ? 1 : 0);
          AssignProp("", false, cmbPCTable_PolizaPolizaEstado_Internalname, "Visible", StringUtil.LTrimStr( cmbPCTable_PolizaPolizaEstado.Visible, 5, 0), !bGXsfl_243_Refreshing);
-         edtPCTable_PolizaContratanteCodIdentificador_Visible = (((GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector_Column)AV7ColumnsSelector.gxTpr_Columns.Item(7)).gxTpr_Isvisible ? 1 : 0);
+         edtPCTable_PolizaContratanteCodIdentificador_Visible = (AV7ColumnsSelector.gxTpr_Columns.Item(7).gxTpr_Isvisible ? 1 : 0);
          AssignProp("", false, edtPCTable_PolizaContratanteCodIdentificador_Internalname, "Visible", StringUtil.LTrimStr( edtPCTable_PolizaContratanteCodIdentificador_Visible, 5, 0), !bGXsfl_243_Refreshing);
-         edtPCTable_PolizaContratanteNombreCompleto_Visible = (((GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector_Column)AV7ColumnsSelector.gxTpr_Columns.Item(8)).gxTpr_Isvisible ? 1 : 0);
+         edtPCTable_PolizaContratanteNombreCompleto_Visible = (AV7ColumnsSelector.gxTpr_Columns.Item(8).gxTpr_Isvisible ? 1 : 0);
          AssignProp("", false, edtPCTable_PolizaContratanteNombreCompleto_Internalname, "Visible", StringUtil.LTrimStr( edtPCTable_PolizaContratanteNombreCompleto_Visible, 5, 0), !bGXsfl_243_Refreshing);
-         edtPCTable_PolizaMonedaCodigo_Visible = (((GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector_Column)AV7ColumnsSelector.gxTpr_Columns.Item(9)).gxTpr_Isvisible ? 1 : 0);
+         edtPCTable_PolizaMonedaCodigo_Visible = (AV7ColumnsSelector.gxTpr_Columns.Item(9).gxTpr_Isvisible ? 1 : 0);
          AssignProp("", false, edtPCTable_PolizaMonedaCodigo_Internalname, "Visible", StringUtil.LTrimStr( edtPCTable_PolizaMonedaCodigo_Visible, 5, 0), !bGXsfl_243_Refreshing);
-         cmbPCTable_PolizaPolizaParticipacion.Visible = (((GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector_Column)AV7ColumnsSelector.gxTpr_Columns.Item(10)).gxTpr_Isvisible ? 1 : 0);
+         cmbPCTable_PolizaPolizaParticipacion.Visible = (AV7ColumnsSelector.gxTpr_Columns.Item(10).gxTpr_Isvisible ? 1 : 0);
          AssignProp("", false, cmbPCTable_PolizaPolizaParticipacion_Internalname, "Visible", StringUtil.LTrimStr( cmbPCTable_PolizaPolizaParticipacion.Visible, 5, 0), !bGXsfl_243_Refreshing);
-         chkPCTable_PolizaPolizaRenovacion.Visible = (((GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector_Column)AV7ColumnsSelector.gxTpr_Columns.Item(11)).gxTpr_Isvisible ? 1 : 0);
+         chkPCTable_PolizaPolizaRenovacion.Visible = (AV7ColumnsSelector.gxTpr_Columns.Item(11).gxTpr_Isvisible ? 1 : 0);
          AssignProp("", false, chkPCTable_PolizaPolizaRenovacion_Internalname, "Visible", StringUtil.LTrimStr( chkPCTable_PolizaPolizaRenovacion.Visible, 5, 0), !bGXsfl_243_Refreshing);
-         chkPCTable_PolizaPolizaCoaseguro.Visible = (((GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector_Column)AV7ColumnsSelector.gxTpr_Columns.Item(12)).gxTpr_Isvisible ? 1 : 0);
+         chkPCTable_PolizaPolizaCoaseguro.Visible = (AV7ColumnsSelector.gxTpr_Columns.Item(12).gxTpr_Isvisible ? 1 : 0);
          AssignProp("", false, chkPCTable_PolizaPolizaCoaseguro_Internalname, "Visible", StringUtil.LTrimStr( chkPCTable_PolizaPolizaCoaseguro.Visible, 5, 0), !bGXsfl_243_Refreshing);
          AV38GridCurrentPage = subGrid_fnc_Currentpage( );
          AssignAttri("", false, "AV38GridCurrentPage", StringUtil.LTrimStr( AV38GridCurrentPage, 10, 0));
@@ -678,7 +678,7 @@ namespace GeneXus.Programs {
          GridRow.AddColumnProperties("checkbox", chkPCTable_PolizaPolizaCoaseguro.Visible, chkPCTable_PolizaPolizaCoaseguro_Internalname, StringUtil.LTrimStr( A592PCTable_PolizaPolizaCoaseguro, 1, 0));
          send_integrity_lvl_hashes472( ) ;
          GridContainer.AddRow(GridRow);
-         nGXsfl_243_idx = (int)(nGXsfl_243_idx+1);
+         nGXsfl_243_idx = nGXsfl_243_idx+1;
          sGXsfl_243_idx = StringUtil.PadL( StringUtil.LTrimStr( nGXsfl_243_idx, 4, 0), 4, "0");
          SubsflControlProps_2432( ) ;
       }

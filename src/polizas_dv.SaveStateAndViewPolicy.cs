@@ -21,7 +21,7 @@ namespace GeneXus.Programs
       /// </summary>
       protected void SaveGridState( )
       {
-         ((GeneXus.Utils.GxUserType)AV40GridState).FromXml(AV92Session.Get(AV350Pgmname+"GridState"), null, "WWPGridState", "PortalCorredores");
+         AV40GridState.FromXml(AV92Session.Get(AV350Pgmname+"GridState"), null, "WWPGridState", "PortalCorredores");
          AV40GridState.gxTpr_Orderedby = AV54OrderedBy;
          AV40GridState.gxTpr_Ordereddsc = AV56OrderedDsc;
          // Column filters are cleared before being re-added, so a filter the user has emptied is
@@ -65,7 +65,7 @@ namespace GeneXus.Programs
          AV40GridState.gxTpr_Currentpage = (short)(subGrid_fnc_Currentpage( ));
          // The state is serialized as XML with the same element name and namespace used by FromXml
          // above. Changing either one would stop earlier saved states from loading.
-         new GeneXus.Programs.wwpbaseobjects.savegridstate(context).execute( AV350Pgmname+"GridState", ((GeneXus.Utils.GxUserType)AV40GridState).ToXml(false, true, "WWPGridState", "PortalCorredores"));
+         new GeneXus.Programs.wwpbaseobjects.savegridstate(context).execute( AV350Pgmname+"GridState", AV40GridState.ToXml(false, true, "WWPGridState", "PortalCorredores"));
       }
 
       /// <summary>
@@ -339,7 +339,7 @@ namespace GeneXus.Programs
          // parameters.
          AV158TrnContext.gxTpr_Callerurl = AV43HTTPRequest.ScriptName+"?"+AV43HTTPRequest.QueryString;
          AV158TrnContext.gxTpr_Transactionname = "PCTable_Poliza";
-         AV92Session.Set("TrnContext", ((GeneXus.Utils.GxUserType)AV158TrnContext).ToXml(false, true, "WWPTransactionContext", "PortalCorredores"));
+         AV92Session.Set("TrnContext", AV158TrnContext.ToXml(false, true, "WWPTransactionContext", "PortalCorredores"));
       }
 
       /// <summary>
@@ -401,7 +401,7 @@ namespace GeneXus.Programs
             // list of values is then sent to the client. This keeps the browser's selection the
             // same as the server value.
             cmbavOrderedby.CurrentValue = StringUtil.Trim( StringUtil.Str( AV54OrderedBy, 4, 0));
-            AssignProp("", false, cmbavOrderedby_Internalname, "Values", (String)(cmbavOrderedby.ToJavascriptSource()), true);
+            AssignProp("", false, cmbavOrderedby_Internalname, "Values", cmbavOrderedby.ToJavascriptSource(), true);
             GxWebStd.gx_div_end( context, "left", "top", "div");
             GxWebStd.gx_div_end( context, "left", "top", "div");
             context.WriteHtmlText( "</td>") ;

@@ -69,7 +69,7 @@ namespace GeneXus.Programs
 				// The stored XML is parsed into a separate auxiliary selector, so the freshly
 				// built column list stays the master set of columns and a saved layout cannot add
 				// columns that no longer exist.
-				AV8ColumnsSelectorAux.FromXml(AV162UserCustomValue, (GXBaseCollection<SdtMessages_Message>)(null), "WWPColumnsSelector", "PortalCorredores");
+				AV8ColumnsSelectorAux.FromXml(AV162UserCustomValue, null, "WWPColumnsSelector", "PortalCorredores");
 				// This merges the saved choices into the current selector in place;
 				// AV7ColumnsSelector is passed by ref and receives the result.
 				new GeneXus.Programs.wwpbaseobjects.wwp_columnselector_updatecolumns(context).execute(  ref  AV8ColumnsSelectorAux,  ref  AV7ColumnsSelector) ;

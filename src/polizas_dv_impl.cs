@@ -46,7 +46,7 @@ namespace GeneXus.Programs {
          // restoring and leaves the defaults above in place.
          if ( AV40GridState.gxTpr_Dynamicfilters.Count >= 1 )
          {
-            AV41GridStateDynamicFilter = ((GeneXus.Programs.wwpbaseobjects.SdtWWPGridState_DynamicFilter)AV40GridState.gxTpr_Dynamicfilters.Item(1));
+            AV41GridStateDynamicFilter = AV40GridState.gxTpr_Dynamicfilters.Item(1);
             AV31DynamicFiltersSelector1 = AV41GridStateDynamicFilter.gxTpr_Selected;
             AssignAttri("", false, "AV31DynamicFiltersSelector1", AV31DynamicFiltersSelector1);
             // Only the variable matching the selector is filled; the variables for the other
@@ -155,7 +155,7 @@ namespace GeneXus.Programs {
                AssignAttri("", false, "AV24DynamicFiltersEnabled2", AV24DynamicFiltersEnabled2);
                // This reuses the same AV41GridStateDynamicFilter variable, so from here on it
                // refers to the second filter rather than the first.
-               AV41GridStateDynamicFilter = ((GeneXus.Programs.wwpbaseobjects.SdtWWPGridState_DynamicFilter)AV40GridState.gxTpr_Dynamicfilters.Item(2));
+               AV41GridStateDynamicFilter = AV40GridState.gxTpr_Dynamicfilters.Item(2);
                AV32DynamicFiltersSelector2 = AV41GridStateDynamicFilter.gxTpr_Selected;
                AssignAttri("", false, "AV32DynamicFiltersSelector2", AV32DynamicFiltersSelector2);
                if ( StringUtil.StrCmp(AV32DynamicFiltersSelector2, "PCTABLE_POLIZAPOLIZAESTADO") == 0 )
@@ -246,7 +246,7 @@ namespace GeneXus.Programs {
                   AV25DynamicFiltersEnabled3 = true;
                   AssignAttri("", false, "AV25DynamicFiltersEnabled3", AV25DynamicFiltersEnabled3);
                   // AV41GridStateDynamicFilter now refers to the third filter.
-                  AV41GridStateDynamicFilter = ((GeneXus.Programs.wwpbaseobjects.SdtWWPGridState_DynamicFilter)AV40GridState.gxTpr_Dynamicfilters.Item(3));
+                  AV41GridStateDynamicFilter = AV40GridState.gxTpr_Dynamicfilters.Item(3);
                   AV33DynamicFiltersSelector3 = AV41GridStateDynamicFilter.gxTpr_Selected;
                   AssignAttri("", false, "AV33DynamicFiltersSelector3", AV33DynamicFiltersSelector3);
                   if ( StringUtil.StrCmp(AV33DynamicFiltersSelector3, "PCTABLE_POLIZAPOLIZAESTADO") == 0 )

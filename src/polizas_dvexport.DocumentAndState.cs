@@ -115,7 +115,7 @@ namespace GeneXus.Programs {
          // empty list skips the loop and leaves only the order settings restored.
          while ( AV253GXV4 <= AV33GridState.gxTpr_Filtervalues.Count )
          {
-            AV34GridStateFilterValue = ((SdtWWPGridState_FilterValue)AV33GridState.gxTpr_Filtervalues.Item(AV253GXV4));
+            AV34GridStateFilterValue = AV33GridState.gxTpr_Filtervalues.Item(AV253GXV4);
             // Names are compared exactly. A name that matches no branch is ignored. If a name
             // appears twice, the later entry overwrites the earlier one.
             if ( StringUtil.StrCmp(AV34GridStateFilterValue.gxTpr_Name, "TFPCTABLE_POLIZAPOLIZAFECHAEMISION") == 0 )
@@ -196,7 +196,7 @@ namespace GeneXus.Programs {
                AV82TFPCTable_PolizaPolizaCoaseguro_Sel = (short)(NumberUtil.Val( AV34GridStateFilterValue.gxTpr_Value, "."));
             }
             // Explicit increment. A continue added in the branches above would loop forever.
-            AV253GXV4 = (int)(AV253GXV4+1);
+            AV253GXV4 = AV253GXV4+1;
          }
       }
 

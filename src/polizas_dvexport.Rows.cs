@@ -336,7 +336,7 @@ namespace GeneXus.Programs {
             A574PCTable_PolizaSecuencia = P006V2_A574PCTable_PolizaSecuencia[0];
             // The row number is advanced before BeforeWritingRow runs, so BeforeWritingRow and the cell writes below all
             // see the row for this policy.
-            AV14CellRow = (int)(AV14CellRow+1);
+            AV14CellRow = AV14CellRow+1;
             BeforeWritingRow( ) ;
             // If BeforeWritingRow asks to leave, the cursor is closed first so it is not left open when the
             // method returns.
@@ -354,7 +354,7 @@ namespace GeneXus.Programs {
             // Selector items are checked by position, 1 through 12. The order of these blocks must
             // match the item order in AV35ColumnsSelector, or values land under the wrong
             // headings.
-            if ( ((GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector_Column)((GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector_Column)AV35ColumnsSelector.gxTpr_Columns.Item(1))).gxTpr_Isvisible )
+            if ( AV35ColumnsSelector.gxTpr_Columns.Item(1).gxTpr_Isvisible )
             {
                // The time part is dropped so the cell holds only the date. The date format is set
                // again before every date write.
@@ -363,7 +363,7 @@ namespace GeneXus.Programs {
                AV11ExcelDocument.get_Cells(AV14CellRow, (int)(AV15FirstColumn+AV43VisibleColumnCount), 1, 1).Date = GXt_dtime3;
                AV43VisibleColumnCount = (int)(AV43VisibleColumnCount+1);
             }
-            if ( ((GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector_Column)((GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector_Column)AV35ColumnsSelector.gxTpr_Columns.Item(2))).gxTpr_Isvisible )
+            if ( AV35ColumnsSelector.gxTpr_Columns.Item(2).gxTpr_Isvisible )
             {
                GXt_char2 = "";
                // The policy number goes through wwp_export_securetext before it is written as
@@ -373,7 +373,7 @@ namespace GeneXus.Programs {
                AV11ExcelDocument.get_Cells(AV14CellRow, (int)(AV15FirstColumn+AV43VisibleColumnCount), 1, 1).Text = GXt_char2;
                AV43VisibleColumnCount = (int)(AV43VisibleColumnCount+1);
             }
-            if ( ((GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector_Column)((GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector_Column)AV35ColumnsSelector.gxTpr_Columns.Item(3))).gxTpr_Isvisible )
+            if ( AV35ColumnsSelector.gxTpr_Columns.Item(3).gxTpr_Isvisible )
             {
                // Validity start date. It is written the same way as the issue date: time reset,
                // format set, then stored as a date cell.
@@ -382,7 +382,7 @@ namespace GeneXus.Programs {
                AV11ExcelDocument.get_Cells(AV14CellRow, (int)(AV15FirstColumn+AV43VisibleColumnCount), 1, 1).Date = GXt_dtime3;
                AV43VisibleColumnCount = (int)(AV43VisibleColumnCount+1);
             }
-            if ( ((GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector_Column)((GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector_Column)AV35ColumnsSelector.gxTpr_Columns.Item(4))).gxTpr_Isvisible )
+            if ( AV35ColumnsSelector.gxTpr_Columns.Item(4).gxTpr_Isvisible )
             {
                // Validity end date. It follows the same reset, format and date-cell steps as the
                // other two dates.
@@ -391,13 +391,13 @@ namespace GeneXus.Programs {
                AV11ExcelDocument.get_Cells(AV14CellRow, (int)(AV15FirstColumn+AV43VisibleColumnCount), 1, 1).Date = GXt_dtime3;
                AV43VisibleColumnCount = (int)(AV43VisibleColumnCount+1);
             }
-            if ( ((GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector_Column)((GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector_Column)AV35ColumnsSelector.gxTpr_Columns.Item(5))).gxTpr_Isvisible )
+            if ( AV35ColumnsSelector.gxTpr_Columns.Item(5).gxTpr_Isvisible )
             {
                // The reinsurance value is written as a number, not as text.
                AV11ExcelDocument.get_Cells(AV14CellRow, (int)(AV15FirstColumn+AV43VisibleColumnCount), 1, 1).Number = A591PCTable_PolizaPolizaReaseguroFacultativo;
                AV43VisibleColumnCount = (int)(AV43VisibleColumnCount+1);
             }
-            if ( ((GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector_Column)((GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector_Column)AV35ColumnsSelector.gxTpr_Columns.Item(6))).gxTpr_Isvisible )
+            if ( AV35ColumnsSelector.gxTpr_Columns.Item(6).gxTpr_Isvisible )
             {
                // The cell is cleared first, so any state other than 1 or 2 leaves it blank instead
                // of empty of any value. The column counter still advances, which keeps later
@@ -413,7 +413,7 @@ namespace GeneXus.Programs {
                }
                AV43VisibleColumnCount = (int)(AV43VisibleColumnCount+1);
             }
-            if ( ((GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector_Column)((GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector_Column)AV35ColumnsSelector.gxTpr_Columns.Item(7))).gxTpr_Isvisible )
+            if ( AV35ColumnsSelector.gxTpr_Columns.Item(7).gxTpr_Isvisible )
             {
                GXt_char2 = "";
                // The client identifier is sanitised through the same routine as the policy number
@@ -422,7 +422,7 @@ namespace GeneXus.Programs {
                AV11ExcelDocument.get_Cells(AV14CellRow, (int)(AV15FirstColumn+AV43VisibleColumnCount), 1, 1).Text = GXt_char2;
                AV43VisibleColumnCount = (int)(AV43VisibleColumnCount+1);
             }
-            if ( ((GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector_Column)((GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector_Column)AV35ColumnsSelector.gxTpr_Columns.Item(8))).gxTpr_Isvisible )
+            if ( AV35ColumnsSelector.gxTpr_Columns.Item(8).gxTpr_Isvisible )
             {
                GXt_char2 = "";
                // The client name is sanitised the same way before it is written.
@@ -430,7 +430,7 @@ namespace GeneXus.Programs {
                AV11ExcelDocument.get_Cells(AV14CellRow, (int)(AV15FirstColumn+AV43VisibleColumnCount), 1, 1).Text = GXt_char2;
                AV43VisibleColumnCount = (int)(AV43VisibleColumnCount+1);
             }
-            if ( ((GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector_Column)((GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector_Column)AV35ColumnsSelector.gxTpr_Columns.Item(9))).gxTpr_Isvisible )
+            if ( AV35ColumnsSelector.gxTpr_Columns.Item(9).gxTpr_Isvisible )
             {
                GXt_char2 = "";
                // The currency code is sanitised the same way before it is written.
@@ -438,20 +438,20 @@ namespace GeneXus.Programs {
                AV11ExcelDocument.get_Cells(AV14CellRow, (int)(AV15FirstColumn+AV43VisibleColumnCount), 1, 1).Text = GXt_char2;
                AV43VisibleColumnCount = (int)(AV43VisibleColumnCount+1);
             }
-            if ( ((GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector_Column)((GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector_Column)AV35ColumnsSelector.gxTpr_Columns.Item(10))).gxTpr_Isvisible )
+            if ( AV35ColumnsSelector.gxTpr_Columns.Item(10).gxTpr_Isvisible )
             {
                // Participation is written as the description from the gxdomainparticipacion
                // domain, not as its stored code.
                AV11ExcelDocument.get_Cells(AV14CellRow, (int)(AV15FirstColumn+AV43VisibleColumnCount), 1, 1).Text = gxdomainparticipacion.getDescription(context,A595PCTable_PolizaPolizaParticipacion);
                AV43VisibleColumnCount = (int)(AV43VisibleColumnCount+1);
             }
-            if ( ((GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector_Column)((GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector_Column)AV35ColumnsSelector.gxTpr_Columns.Item(11))).gxTpr_Isvisible )
+            if ( AV35ColumnsSelector.gxTpr_Columns.Item(11).gxTpr_Isvisible )
             {
                // The renewal value is written as a number.
                AV11ExcelDocument.get_Cells(AV14CellRow, (int)(AV15FirstColumn+AV43VisibleColumnCount), 1, 1).Number = A590PCTable_PolizaPolizaRenovacion;
                AV43VisibleColumnCount = (int)(AV43VisibleColumnCount+1);
             }
-            if ( ((GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector_Column)((GeneXus.Programs.wwpbaseobjects.SdtWWPColumnsSelector_Column)AV35ColumnsSelector.gxTpr_Columns.Item(12))).gxTpr_Isvisible )
+            if ( AV35ColumnsSelector.gxTpr_Columns.Item(12).gxTpr_Isvisible )
             {
                // The coinsurance value is written as a number.
                AV11ExcelDocument.get_Cells(AV14CellRow, (int)(AV15FirstColumn+AV43VisibleColumnCount), 1, 1).Number = A592PCTable_PolizaPolizaCoaseguro;

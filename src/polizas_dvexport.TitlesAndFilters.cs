@@ -14,9 +14,9 @@ namespace GeneXus.Programs {
          AV43VisibleColumnCount = 0 ;
          // An empty session value means no saved column choice, so the default set from LoadColumnSelector is
          // used instead.
-         if ( StringUtil.StrCmp((String)((AV31Session.Get("polizas_dvColumnsSelector"))), "") != 0 )
+         if ( StringUtil.StrCmp(AV31Session.Get("polizas_dvColumnsSelector"), "") != 0 )
          {
-            AV38ColumnsSelectorXML = ((String)((AV31Session.Get("polizas_dvColumnsSelector"))));
+            AV38ColumnsSelectorXML = AV31Session.Get("polizas_dvColumnsSelector");
             AV35ColumnsSelector.FromXml(AV38ColumnsSelectorXML, null, "WWPColumnsSelector", "PortalCorredores");
          }
          else
@@ -28,18 +28,18 @@ namespace GeneXus.Programs {
          AV191GXV3 = 1 ;
          while ( AV191GXV3 <= AV35ColumnsSelector.gxTpr_Columns.Count )
          {
-            AV37ColumnsSelector_Column = ((wwpbaseobjects.SdtWWPColumnsSelector_Column)AV35ColumnsSelector.gxTpr_Columns.Item(AV191GXV3));
+            AV37ColumnsSelector_Column = AV35ColumnsSelector.gxTpr_Columns.Item(AV191GXV3);
             if ( AV37ColumnsSelector_Column.gxTpr_Isvisible )
             {
                // A blank or whitespace-only display name falls back to the column name.
-               AV11ExcelDocument.get_Cells(AV14CellRow, (int)(AV15FirstColumn+AV43VisibleColumnCount), 1, 1).Text = context.GetMessage( (String)((String.IsNullOrEmpty(StringUtil.RTrim( AV37ColumnsSelector_Column.gxTpr_Displayname)) ? AV37ColumnsSelector_Column.gxTpr_Columnname : AV37ColumnsSelector_Column.gxTpr_Displayname)), "");
+               AV11ExcelDocument.get_Cells(AV14CellRow, (int)(AV15FirstColumn+AV43VisibleColumnCount), 1, 1).Text = context.GetMessage( (String.IsNullOrEmpty(StringUtil.RTrim( AV37ColumnsSelector_Column.gxTpr_Displayname)) ? AV37ColumnsSelector_Column.gxTpr_Columnname : AV37ColumnsSelector_Column.gxTpr_Displayname), "");
                AV11ExcelDocument.get_Cells(AV14CellRow, (int)(AV15FirstColumn+AV43VisibleColumnCount), 1, 1).Bold = 1;
                AV11ExcelDocument.get_Cells(AV14CellRow, (int)(AV15FirstColumn+AV43VisibleColumnCount), 1, 1).Color = 11;
                // Only visible columns advance the target column; e.g. with three visible columns
                // and AV15FirstColumn = 1, the titles fill columns 1 to 3.
-               AV43VisibleColumnCount = (long)(AV43VisibleColumnCount+1);
+               AV43VisibleColumnCount = AV43VisibleColumnCount+1;
             }
-            AV191GXV3 = (int)(AV191GXV3+1);
+            AV191GXV3 = AV191GXV3+1;
          }
       }
 
@@ -55,7 +55,7 @@ namespace GeneXus.Programs {
          AV102PrintFilterValue = false;
          if ( AV33GridState.gxTpr_Dynamicfilters.Count >= 1 )
          {
-            AV30GridStateDynamicFilter = ((wwpbaseobjects.SdtWWPGridState_DynamicFilter)AV33GridState.gxTpr_Dynamicfilters.Item(1));
+            AV30GridStateDynamicFilter = AV33GridState.gxTpr_Dynamicfilters.Item(1);
             AV19DynamicFiltersSelector1 = AV30GridStateDynamicFilter.gxTpr_Selected;
             AV20DynamicFiltersOperator1 = AV30GridStateDynamicFilter.gxTpr_Operator;
             if ( StringUtil.StrCmp(AV19DynamicFiltersSelector1, "PCTABLE_POLIZAPOLIZAESTADO") == 0 )
@@ -119,7 +119,7 @@ namespace GeneXus.Programs {
          }
          if ( AV33GridState.gxTpr_Dynamicfilters.Count >= 2 )
          {
-            AV30GridStateDynamicFilter = ((wwpbaseobjects.SdtWWPGridState_DynamicFilter)AV33GridState.gxTpr_Dynamicfilters.Item(2));
+            AV30GridStateDynamicFilter = AV33GridState.gxTpr_Dynamicfilters.Item(2);
             AV22DynamicFiltersEnabled2 = true;
             AV23DynamicFiltersSelector2 = AV30GridStateDynamicFilter.gxTpr_Selected;
             AV24DynamicFiltersOperator2 = AV30GridStateDynamicFilter.gxTpr_Operator;
@@ -184,7 +184,7 @@ namespace GeneXus.Programs {
          }
          if ( AV33GridState.gxTpr_Dynamicfilters.Count >= 3 )
          {
-            AV30GridStateDynamicFilter = ((wwpbaseobjects.SdtWWPGridState_DynamicFilter)AV33GridState.gxTpr_Dynamicfilters.Item(3));
+            AV30GridStateDynamicFilter = AV33GridState.gxTpr_Dynamicfilters.Item(3);
             AV26DynamicFiltersEnabled3 = true;
             AV27DynamicFiltersSelector3 = AV30GridStateDynamicFilter.gxTpr_Selected;
             AV28DynamicFiltersOperator3 = AV30GridStateDynamicFilter.gxTpr_Operator;
@@ -273,8 +273,8 @@ namespace GeneXus.Programs {
             {
                AV184TFPCTable_PolizaPolizaEstado_Sel = AV183TFPCTable_PolizaPolizaEstado_Sels.Item(AV189GXV1);
                AV11ExcelDocument.get_Cells(AV14CellRow-1, (int)(AV15FirstColumn+AV99i), 1, 1).Text = ((AV184TFPCTable_PolizaPolizaEstado_Sel==1) ? "Vigente" : "Vencida");
-               AV99i = (long)(AV99i+1);
-               AV189GXV1 = (int)(AV189GXV1+1);
+               AV99i = AV99i+1;
+               AV189GXV1 = AV189GXV1+1;
             }
          }
          if ( ! String.IsNullOrEmpty(StringUtil.RTrim( AV71TFPCTable_PolizaContratanteCodIdentificador_Sel)) )
@@ -311,8 +311,8 @@ namespace GeneXus.Programs {
             {
                AV89TFPCTable_PolizaPolizaParticipacion_Sel = AV88TFPCTable_PolizaPolizaParticipacion_Sels.Item(AV190GXV2);
                AV11ExcelDocument.get_Cells(AV14CellRow-1, (int)(AV15FirstColumn+AV99i), 1, 1).Text = gxdomainparticipacion.getDescription(context,AV89TFPCTable_PolizaPolizaParticipacion_Sel);
-               AV99i = (long)(AV99i+1);
-               AV190GXV2 = (int)(AV190GXV2+1);
+               AV99i = AV99i+1;
+               AV190GXV2 = AV190GXV2+1;
             }
          }
          if ( ! (0==AV80TFPCTable_PolizaPolizaRenovacion_Sel) )
@@ -326,7 +326,7 @@ namespace GeneXus.Programs {
          // A blank line separates the filters from the column titles.
          if ( AV102PrintFilterValue )
          {
-            AV14CellRow = (int)(AV14CellRow+1);
+            AV14CellRow = AV14CellRow+1;
          }
       }
 
@@ -339,7 +339,7 @@ namespace GeneXus.Programs {
          AV11ExcelDocument.get_Cells(AV14CellRow, AV15FirstColumn, 1, 1).Bold = 1;
          AV11ExcelDocument.get_Cells(AV14CellRow, AV15FirstColumn, 1, 1).Text = sTitle;
          AV11ExcelDocument.get_Cells(AV14CellRow, AV15FirstColumn+1, 1, 1).Text = sValue;
-         AV14CellRow = (int)(AV14CellRow+1);
+         AV14CellRow = AV14CellRow+1;
          AV102PrintFilterValue = true;
       }
 

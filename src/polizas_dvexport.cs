@@ -23,9 +23,9 @@ namespace GeneXus.Programs {
       {
          context = new GxContext( ) ;
          DataStoreUtil.LoadDataStores( context);
-         dsSC3 = (IGxDataStore)(context.GetDataStore("SC3"));
-         dsSOF = (IGxDataStore)(context.GetDataStore("SOF"));
-         dsDefault = (IGxDataStore)(context.GetDataStore("Default"));
+         dsSC3 = context.GetDataStore("SC3");
+         dsSOF = context.GetDataStore("SOF");
+         dsDefault = context.GetDataStore("Default");
          IsMain = true ;
          context.SetDefaultTheme("WorkWithPlusTheme");
       }
@@ -38,9 +38,9 @@ namespace GeneXus.Programs {
       {
          this.context = context;
          IsMain = false;
-         dsSC3 = (IGxDataStore)(context.GetDataStore("SC3"));
-         dsSOF = (IGxDataStore)(context.GetDataStore("SOF"));
-         dsDefault = (IGxDataStore)(context.GetDataStore("Default"));
+         dsSC3 = context.GetDataStore("SC3");
+         dsSOF = context.GetDataStore("SOF");
+         dsDefault = context.GetDataStore("Default");
       }
 
       public void release( )

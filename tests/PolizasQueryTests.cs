@@ -32,7 +32,7 @@ namespace Polizas.Tests
          var shorts = new[] { 0, 5, 6, 19, 20, 33, 34, 53, 62, 63, 71, 72, 73, 74, 76 };
          var values = new object[79];
          for (int i = 0; i < 79; i++)
-            values[i] = dates.Contains(i) ? (object)DateTime.MinValue : shorts.Contains(i) ? (object)(short)0 : i == 17 || i == 31 || i == 75 ? (object)false : i == 54 || i == 61 ? (object)0 : "";
+            values[i] = dates.Contains(i) ? DateTime.MinValue : shorts.Contains(i) ? (short)0 : i == 17 || i == 31 || i == 75 ? false : i == 54 || i == 61 ? 0 : "";
          values[1] = new GxSimpleCollection<short>();
          values[3] = new GxSimpleCollection<string>();
          values[74] = (short)1;
@@ -64,7 +64,7 @@ namespace Polizas.Tests
          var numbers = new string[] { "" };
          var buffers = new object[29];
          for (int i = 0; i < 29; i++)
-            buffers[i] = i == 22 ? numbers : i % 2 == 1 && i < 26 ? new bool[1] : i == 26 ? new long[1] : i == 27 ? new int[1] : i == 28 || i == 6 || i == 8 || i == 10 || i == 12 ? new string[] { "" } : i == 18 || i == 20 || i == 24 ? (object)new DateTime[1] : new short[1];
+            buffers[i] = i == 22 ? numbers : i % 2 == 1 && i < 26 ? new bool[1] : i == 26 ? new long[1] : i == 27 ? new int[1] : i == 28 || i == 6 || i == 8 || i == 10 || i == 12 ? new string[] { "" } : i == 18 || i == 20 || i == 24 ? (new DateTime[1]) : new short[1];
          var provider = new DataStoreProvider(context, new polizas_dv__sc3(), new[] { buffers, new object[] { new long[1] } });
          provider.dynParam(0, new object[] { constraints, new int[90] });
          provider.execute(0, Parameters(constraints));

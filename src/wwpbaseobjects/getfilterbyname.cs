@@ -39,13 +39,13 @@ namespace GeneXus.Programs.wwpbaseobjects {
          AV13GXV1 = 1;
          while ( AV13GXV1 <= AV11GridStateCollection.Count )
          {
-            AV12GridStateCollectionItem = ((SdtGridStateCollection_Item)AV11GridStateCollection.Item(AV13GXV1));
+            AV12GridStateCollectionItem = AV11GridStateCollection.Item(AV13GXV1);
             if ( StringUtil.StrCmp(AV12GridStateCollectionItem.gxTpr_Title, AV9FilterName) == 0 )
             {
                AV10GridStateXml = AV12GridStateCollectionItem.gxTpr_Gridstatexml;
                break;
             }
-            AV13GXV1 = (int)(AV13GXV1+1);
+            AV13GXV1 = AV13GXV1+1;
          }
          cleanup();
       }

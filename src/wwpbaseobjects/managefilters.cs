@@ -81,7 +81,7 @@ namespace GeneXus.Programs.wwpbaseobjects {
          AV12GXV1 = 1;
          while ( AV12GXV1 <= AV10GridStateCollection.Count )
          {
-            AV11GridStateCollectionItem = ((SdtGridStateCollection_Item)AV10GridStateCollection.Item(AV12GXV1));
+            AV11GridStateCollectionItem = AV10GridStateCollection.Item(AV12GXV1);
             if ( StringUtil.StrCmp(AV11GridStateCollectionItem.gxTpr_Title, AV9FilterName) == 0 )
             {
                AV10GridStateCollection.RemoveItem(AV12GXV1);
@@ -89,7 +89,7 @@ namespace GeneXus.Programs.wwpbaseobjects {
                GX_msglist.addItem("Filtro eliminado.");
                break;
             }
-            AV12GXV1 = (int)(AV12GXV1+1);
+            AV12GXV1 = AV12GXV1+1;
          }
       }
 
@@ -109,13 +109,13 @@ namespace GeneXus.Programs.wwpbaseobjects {
          AV12GXV1 = 1;
          while ( AV12GXV1 <= AV10GridStateCollection.Count )
          {
-            AV11GridStateCollectionItem = ((SdtGridStateCollection_Item)AV10GridStateCollection.Item(AV12GXV1));
+            AV11GridStateCollectionItem = AV10GridStateCollection.Item(AV12GXV1);
             context.WriteHtmlText( "<tr><td>") ;
             GxWebStd.gx_label_ctrl( context, "FILTERNAME_"+StringUtil.LTrimStr( AV12GXV1, 4, 0), AV11GridStateCollectionItem.gxTpr_Title, "Attribute", 1);
             context.WriteHtmlText( "</td><td>") ;
             GxWebStd.gx_button_ctrl( context, "BTNDELETE_"+StringUtil.LTrimStr( AV12GXV1, 4, 0), "Eliminar", "'DELETE';vFILTERNAME="+UrlEncode( AV11GridStateCollectionItem.gxTpr_Title), 1);
             context.WriteHtmlText( "</td></tr>") ;
-            AV12GXV1 = (int)(AV12GXV1+1);
+            AV12GXV1 = AV12GXV1+1;
          }
          context.WriteHtmlText( "</table>") ;
       }

@@ -92,14 +92,14 @@ namespace GeneXus.Programs.wwpbaseobjects {
          AV14GXV1 = 1;
          while ( AV14GXV1 <= AV12GridStateCollection.Count )
          {
-            AV13GridStateCollectionItem = ((SdtGridStateCollection_Item)AV12GridStateCollection.Item(AV14GXV1));
+            AV13GridStateCollectionItem = AV12GridStateCollection.Item(AV14GXV1);
             if ( StringUtil.StrCmp(AV13GridStateCollectionItem.gxTpr_Title, AV10FilterName) == 0 )
             {
                AV13GridStateCollectionItem.gxTpr_Gridstatexml = AV11GridStateXml;
                AV15Found = true;
                break;
             }
-            AV14GXV1 = (int)(AV14GXV1+1);
+            AV14GXV1 = AV14GXV1+1;
          }
          if ( ! AV15Found )
          {

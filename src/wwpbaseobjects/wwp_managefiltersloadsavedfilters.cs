@@ -62,12 +62,12 @@ namespace GeneXus.Programs.wwpbaseobjects {
             AV15GXV1 = 1;
             while ( AV15GXV1 <= AV13GridStateCollection.Count )
             {
-               AV14GridStateCollectionItem = ((SdtGridStateCollection_Item)AV13GridStateCollection.Item(AV15GXV1));
+               AV14GridStateCollectionItem = AV13GridStateCollection.Item(AV15GXV1);
                AV12ManageFiltersDataItem = new SdtDVB_SDTDropDownOptionsData_Item(context);
                AV12ManageFiltersDataItem.gxTpr_Id = AV14GridStateCollectionItem.gxTpr_Title;
                AV12ManageFiltersDataItem.gxTpr_Title = AV14GridStateCollectionItem.gxTpr_Title;
                AV11ManageFiltersData.Add(AV12ManageFiltersDataItem, 0);
-               AV15GXV1 = (int)(AV15GXV1+1);
+               AV15GXV1 = AV15GXV1+1;
             }
          }
          cleanup();

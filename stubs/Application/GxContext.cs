@@ -95,7 +95,7 @@ namespace GeneXus.Application
          if (session == null)
          {
             HttpContext http = HttpContext.Current;
-            session = http != null && http.Session != null ? (IGxSession)new GxWebSession(http.Session) : new GxMemorySession();
+            session = http != null && http.Session != null ? new GxWebSession(http.Session) : new GxMemorySession();
          }
          return session;
       }
