@@ -201,10 +201,10 @@ namespace GeneXus.Programs
             nGXsfl_243_idx = 1;
             sGXsfl_243_idx = StringUtil.PadL( StringUtil.LTrimStr( nGXsfl_243_idx, 4, 0), 4, "0");
             SubsflControlProps_2432( ) ;
-            // Rows are read until the cursor reports status 101, which marks the end of data. When
+            // Rows are read until the cursor reports EndOfData. When
             // paging is on, reading also stops once a full page of records has been loaded.
             // Unpaged grids stop only at the end of data.
-            while ( ( (pr_sc3.getStatus(0) != 101) ) && ( ( ( subGrid_Rows == 0 ) || ( GRID_nCurrentRecord < subGrid_fnc_Recordsperpage( ) ) ) ) )
+            while ( ( (pr_sc3.getStatus(0) != DataStoreProvider.EndOfData) ) && ( ( ( subGrid_Rows == 0 ) || ( GRID_nCurrentRecord < subGrid_fnc_Recordsperpage( ) ) ) ) )
             {
                // Each column is copied from the fetched row buffers into the attributes before the
                // row event runs. Grid_Load reads these attributes, so the copy has to come first.
@@ -249,7 +249,7 @@ namespace GeneXus.Programs
             }
             // GRID_nEOF is 1 only when the cursor has run out. A page that stopped because it was
             // full leaves it at 0, which signals that more records follow.
-            GRID_nEOF = (short)(((pr_sc3.getStatus(0) == 101) ? 1 : 0));
+            GRID_nEOF = (short)(((pr_sc3.getStatus(0) == DataStoreProvider.EndOfData) ? 1 : 0));
             // This value is written as a hidden field so the page can read the end-of-data state
             // on its next request.
             GxWebStd.gx_hidden_field( context, "GRID_nEOF", StringUtil.LTrim( StringUtil.NToC( GRID_nEOF, 1, 0, ".", "")));

@@ -1,5 +1,6 @@
 using System ;
 using GeneXus.Application ;
+using GeneXus.Data.NTier ;
 using GeneXus.Files;
 using GeneXus.Http ;
 using GeneXus.Procedure ;
@@ -300,9 +301,9 @@ namespace GeneXus.Programs {
                                          AV247Polizas_dvds_55_tfpctable_polizacontratantenombrecompleto_sel,
                                          lV248Polizas_dvds_56_tfpctable_polizamonedacodigo,
                                          AV249Polizas_dvds_57_tfpctable_polizamonedacodigo_sel});
-         // Status 101 marks the end of the cursor. An empty result writes no rows and goes
+         // EndOfData marks the end of the cursor. An empty result writes no rows and goes
          // straight to the close below.
-         while ( (pr_sc3.getStatus(0) != 101) )
+         while ( (pr_sc3.getStatus(0) != DataStoreProvider.EndOfData) )
          {
             // The fetched buffer is copied into the attribute variables before anything reads
             // them. Each n-prefixed flag records whether the column came back null.

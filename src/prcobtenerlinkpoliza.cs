@@ -39,7 +39,7 @@ namespace GeneXus.Programs {
 		{
 			/* Using cursor P006W2 */
 			pr_sc3.execute(0, new Object[] {AV8PolizaNumero, AV9RutCorredor});
-			if ( pr_sc3.getStatus(0) != 101 )
+			if ( pr_sc3.getStatus(0) != DataStoreProvider.EndOfData )
 			{
 				// The document server's address is a setting of the portal.
 				AV10url_poliza = System.Configuration.ConfigurationManager.AppSettings["DocumentoPolizaUrl"] + "?poliza=" + GXUtil.UrlEncode( StringUtil.RTrim( P006W2_A575PolizaNumero[0]));

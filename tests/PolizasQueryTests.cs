@@ -69,7 +69,7 @@ namespace Polizas.Tests
          provider.dynParam(0, new object[] { constraints, new int[90] });
          provider.execute(0, Parameters(constraints));
          var found = new List<string>();
-         while (provider.getStatus(0) != 101) { found.Add(numbers[0]); provider.readNext(0); }
+         while (provider.getStatus(0) != DataStoreProvider.EndOfData) { found.Add(numbers[0]); provider.readNext(0); }
          provider.close(0);
          context.CloseConnections();
          return string.Join(",", found);
