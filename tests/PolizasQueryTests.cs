@@ -41,20 +41,20 @@ namespace Polizas.Tests
       }
 
       // The execute values of H00472, in its order, from the dynParam values.
-      static object[] Parameters(object[] c)
+      static object[] Parameters(object[] constraints)
       {
-         Func<int, string> like = i => ((string)c[i]).TrimEnd() + "%";
-         var p = new List<object> { c[77] };
+         Func<int, string> like = i => ((string)constraints[i]).TrimEnd() + "%";
+         var parameters = new List<object> { constraints[77] };
          foreach (int row in new[] { 0, 14, 28 })
          {
-            int s = 4 + row;
-            p.AddRange(new object[] { c[s + 2], like(s + 3), like(s + 3) });
-            for (int d = 0; d < 3; d++)
-               p.AddRange(new object[] { c[s + 4 + 2 * d], c[s + 4 + 2 * d], c[s + 4 + 2 * d], c[s + 4 + 2 * d], c[s + 5 + 2 * d] });
-            p.AddRange(new object[] { like(s + 10), like(s + 10), like(s + 11), like(s + 11), like(s + 12), like(s + 12) });
+            int first = 4 + row;
+            parameters.AddRange(new object[] { constraints[first + 2], like(first + 3), like(first + 3) });
+            for (int date = 0; date < 3; date++)
+               parameters.AddRange(new object[] { constraints[first + 4 + 2 * date], constraints[first + 4 + 2 * date], constraints[first + 4 + 2 * date], constraints[first + 4 + 2 * date], constraints[first + 5 + 2 * date] });
+            parameters.AddRange(new object[] { like(first + 10), like(first + 10), like(first + 11), like(first + 11), like(first + 12), like(first + 12) });
          }
-         p.AddRange(new object[] { c[45], c[46], like(48), c[47], c[49], c[50], c[51], c[52], like(56), c[55], like(58), c[57], like(60), c[59], 0, 10000, 10000 });
-         return p.ToArray();
+         parameters.AddRange(new object[] { constraints[45], constraints[46], like(48), constraints[47], constraints[49], constraints[50], constraints[51], constraints[52], like(56), constraints[55], like(58), constraints[57], like(60), constraints[59], 0, 10000, 10000 });
+         return parameters.ToArray();
       }
 
       static string Numbers(object[] constraints)

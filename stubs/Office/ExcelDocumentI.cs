@@ -70,11 +70,11 @@ namespace GeneXus.Office
       // is shown only for values that have one.
       public void SetDateFormat(IGxContext context, int dateLength, int timeLength, int ampm, int dateOrder, string dateSep, string timeSep, string dateTimeSep)
       {
-         string d = Lit(dateSep);
+         string d = Literal(dateSep);
          dateFormat = dateOrder == 1 ? "mm" + d + "dd" + d + "yyyy" : dateOrder == 2 ? "yyyy" + d + "mm" + d + "dd" : "dd" + d + "mm" + d + "yyyy";
-         string t = Lit(timeSep);
+         string t = Literal(timeSep);
          string time = (ampm != 0 ? "h" : "hh") + t + "mm" + (timeLength >= 8 ? t + "ss" : "") + (ampm != 0 ? " AM/PM" : "");
-         dateTimeFormat = timeLength > 0 ? dateFormat + Lit(dateTimeSep) + time : dateFormat;
+         dateTimeFormat = timeLength > 0 ? dateFormat + Literal(dateTimeSep) + time : dateFormat;
       }
 
       internal string FormatFor(DateTime value) => value.TimeOfDay == TimeSpan.Zero ? dateFormat : dateTimeFormat;
@@ -96,7 +96,7 @@ namespace GeneXus.Office
       }
 
       // Separators are literal text in an Excel format; characters Excel treats specially are escaped.
-      static string Lit(string s)
+      static string Literal(string s)
       {
          var sb = new System.Text.StringBuilder();
          foreach (char c in s ?? "")

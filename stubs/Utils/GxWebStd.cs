@@ -9,7 +9,7 @@ namespace GeneXus.Utils
 {
    public static class GxWebStd
    {
-      static string H(string s) => HttpUtility.HtmlEncode(s ?? "");
+      static string Html(string s) => HttpUtility.HtmlEncode(s ?? "");
 
       // Hidden fields are written when the form closes; a later value replaces an earlier one.
       public static void gx_hidden_field(IGxContext context, string name, string value)
@@ -21,18 +21,18 @@ namespace GeneXus.Utils
       {
          var html = new StringBuilder();
          foreach (DictionaryEntry field in context.HiddenFields)
-            html.Append("<input type=\"hidden\" name=\"").Append(H((string)field.Key)).Append("\" value=\"").Append(H((string)field.Value)).Append("\">");
+            html.Append("<input type=\"hidden\" name=\"").Append(Html((string)field.Key)).Append("\" value=\"").Append(Html((string)field.Value)).Append("\">");
          context.WriteHtmlText(html.ToString());
       }
 
       public static void gx_table_start(IGxContext context, string internalName, string htmlName, string htmlClass, string tooltip, int border, string align, string valign, int cellpadding, int cellspacing, string style, string attributes, string cssClass, int hasRows)
       {
-         context.WriteHtmlText("<table id=\"" + H(internalName) + "\" border=\"" + border + "\">");
+         context.WriteHtmlText("<table id=\"" + Html(internalName) + "\" border=\"" + border + "\">");
       }
 
       public static void gx_div_start(IGxContext context, string internalName, int visible, int width, string widthUnit, int height, string heightUnit, string cssClass, string halign, string valign, string attributes, string style, string tag)
       {
-         context.WriteHtmlText("<" + tag + (internalName != "" ? " id=\"" + H(internalName) + "\"" : "") + " class=\"" + H(cssClass) + "\"" + (visible == 0 ? " hidden" : "") + ">");
+         context.WriteHtmlText("<" + tag + (internalName != "" ? " id=\"" + Html(internalName) + "\"" : "") + " class=\"" + Html(cssClass) + "\"" + (visible == 0 ? " hidden" : "") + ">");
       }
 
       public static void gx_div_end(IGxContext context, string halign, string valign, string tag)
@@ -43,13 +43,13 @@ namespace GeneXus.Utils
       public static void gx_label_element(IGxContext context, string forControl, string caption, string cssClass, int visible, bool wrap, string style)
       {
          if (visible != 0)
-            context.WriteHtmlText("<label for=\"" + H(forControl) + "\">" + H(caption) + "</label> ");
+            context.WriteHtmlText("<label for=\"" + Html(forControl) + "\">" + Html(caption) + "</label> ");
       }
 
       public static void gx_label_ctrl(IGxContext context, string internalName, string caption, string cssClass, int visible)
       {
          if (visible != 0)
-            context.WriteHtmlText("<span id=\"" + H(internalName) + "\" class=\"" + H(cssClass) + "\">" + H(caption) + "</span> ");
+            context.WriteHtmlText("<span id=\"" + Html(internalName) + "\" class=\"" + Html(cssClass) + "\">" + Html(caption) + "</span> ");
       }
 
       // eventSpec names the event posted when the value changes ("'',false,'EVNAME.'"): a
@@ -57,13 +57,13 @@ namespace GeneXus.Utils
       public static void gx_combobox_ctrl1(IGxContext context, GXCombobox combo, string internalName, string value, int length, string jsonclick, int eventType, string eventSpec, string dataType, string tooltip, int visible, int enabled, int width, int widthUnit, int height, string heightUnit, int autoSize, string style, string cssClass, string attClass, string rowClass, string onChange, string tags, string help, bool sendHidden, string helpFile)
       {
          if (visible == 0) { gx_hidden_input(context, internalName, value); return; }
-         var html = new StringBuilder("<select id=\"" + H(internalName) + "\" name=\"" + H(internalName) + "\"" + (enabled == 0 ? " disabled" : "") + ">");
+         var html = new StringBuilder("<select id=\"" + Html(internalName) + "\" name=\"" + Html(internalName) + "\"" + (enabled == 0 ? " disabled" : "") + ">");
          foreach (var item in combo.Items)
-            html.Append("<option value=\"").Append(H(item.Key)).Append("\"").Append(item.Key == value ? " selected" : "").Append(">").Append(H(item.Value)).Append("</option>");
+            html.Append("<option value=\"").Append(Html(item.Key)).Append("\"").Append(item.Key == value ? " selected" : "").Append(">").Append(Html(item.Value)).Append("</option>");
          html.Append("</select>");
          string evt = EventOf(eventSpec);
          if (evt != "")
-            html.Append(" <button type=\"submit\" name=\"_EventName\" value=\"").Append(H(evt)).Append("\">Aplicar</button>");
+            html.Append(" <button type=\"submit\" name=\"_EventName\" value=\"").Append(Html(evt)).Append("\">Aplicar</button>");
          context.WriteHtmlText(html.ToString() + " ");
       }
 
@@ -78,20 +78,20 @@ namespace GeneXus.Utils
       // A control that is not shown still posts its value, as a hidden input.
       static void gx_hidden_input(IGxContext context, string internalName, string value)
       {
-         context.WriteHtmlText("<input type=\"hidden\" name=\"" + H(internalName) + "\" value=\"" + H(value) + "\">");
+         context.WriteHtmlText("<input type=\"hidden\" name=\"" + Html(internalName) + "\" value=\"" + Html(value) + "\">");
       }
 
       public static void gx_single_line_edit(IGxContext context, string internalName, string value, int visible, int enabled, string placeholder)
       {
          if (visible == 0) { gx_hidden_input(context, internalName, value); return; }
-         context.WriteHtmlText("<input type=\"text\" id=\"" + H(internalName) + "\" name=\"" + H(internalName) + "\" value=\"" + H(value) + "\"" + (placeholder != "" ? " placeholder=\"" + H(placeholder) + "\"" : "") + (enabled == 0 ? " readonly" : "") + "> ");
+         context.WriteHtmlText("<input type=\"text\" id=\"" + Html(internalName) + "\" name=\"" + Html(internalName) + "\" value=\"" + Html(value) + "\"" + (placeholder != "" ? " placeholder=\"" + Html(placeholder) + "\"" : "") + (enabled == 0 ? " readonly" : "") + "> ");
       }
 
       // A button that posts the event.
       public static void gx_button_ctrl(IGxContext context, string internalName, string caption, string eventName, int visible)
       {
          if (visible == 0) return;
-         context.WriteHtmlText("<button type=\"submit\" id=\"" + H(internalName) + "\" name=\"_EventName\" value=\"" + H(eventName) + "\">" + H(caption) + "</button> ");
+         context.WriteHtmlText("<button type=\"submit\" id=\"" + Html(internalName) + "\" name=\"_EventName\" value=\"" + Html(eventName) + "\">" + Html(caption) + "</button> ");
       }
 
       public static void gx_msg_list(IGxContext context)
@@ -99,7 +99,7 @@ namespace GeneXus.Utils
          if (context.GX_msglist.Items.Count == 0) return;
          var html = new StringBuilder("<ul class=\"Messages\">");
          foreach (string message in context.GX_msglist.Items)
-            html.Append("<li>").Append(H(message)).Append("</li>");
+            html.Append("<li>").Append(Html(message)).Append("</li>");
          context.WriteHtmlText(html.Append("</ul>").ToString());
       }
    }

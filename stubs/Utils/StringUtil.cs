@@ -8,16 +8,16 @@ namespace GeneXus.Utils
 {
    public static class StringUtil
    {
-      static string S(string s) => s ?? "";
+      static string NotNull(string s) => s ?? "";
 
-      public static string RTrim(string s) => S(s).TrimEnd(' ');
-      public static string LTrim(string s) => S(s).TrimStart(' ');
-      public static string Trim(string s) => S(s).Trim(' ');
+      public static string RTrim(string s) => NotNull(s).TrimEnd(' ');
+      public static string LTrim(string s) => NotNull(s).TrimStart(' ');
+      public static string Trim(string s) => NotNull(s).Trim(' ');
 
       // Texts compare without their trailing blanks.
       public static int StrCmp(string a, string b) => string.CompareOrdinal(RTrim(a), RTrim(b));
 
-      public static string Concat(string a, string b, string separator) => S(a) + S(separator) + S(b);
+      public static string Concat(string a, string b, string separator) => NotNull(a) + NotNull(separator) + NotNull(b);
 
       // The number with the given decimals, right-aligned in a field of the given width.
       public static string Str(decimal value, int length, int decimals)
@@ -34,17 +34,17 @@ namespace GeneXus.Utils
          return decimalPoint == "." ? text : text.Replace(".", decimalPoint);
       }
 
-      public static string PadL(string s, int length, string pad) => S(s).PadLeft(length, string.IsNullOrEmpty(pad) ? ' ' : pad[0]);
+      public static string PadL(string s, int length, string pad) => NotNull(s).PadLeft(length, string.IsNullOrEmpty(pad) ? ' ' : pad[0]);
 
-      public static string StringReplace(string s, string oldValue, string newValue) => string.IsNullOrEmpty(oldValue) ? S(s) : S(s).Replace(oldValue, S(newValue));
+      public static string StringReplace(string s, string oldValue, string newValue) => string.IsNullOrEmpty(oldValue) ? NotNull(s) : NotNull(s).Replace(oldValue, NotNull(newValue));
 
       // %1 to %9 in the format take the values given.
       public static string Format(string format, string p1, string p2, string p3, string p4, string p5, string p6, string p7, string p8, string p9)
       {
          string[] values = { p1, p2, p3, p4, p5, p6, p7, p8, p9 };
-         var result = new StringBuilder(S(format));
+         var result = new StringBuilder(NotNull(format));
          for (int i = 9; i >= 1; i--)
-            result.Replace("%" + i, S(values[i - 1]));
+            result.Replace("%" + i, NotNull(values[i - 1]));
          return result.ToString();
       }
 

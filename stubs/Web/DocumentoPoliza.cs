@@ -28,10 +28,10 @@ namespace Stubs
                {
                   if (reader.Read())
                   {
-                     html.Append("<h1>Póliza ").Append(H(reader.GetValue(0))).Append("</h1><table>");
-                     Row(html, "Contratante", H(reader.GetValue(1)));
-                     Row(html, "RUT", H(reader.GetValue(2)));
-                     Row(html, "Moneda", H(reader.GetValue(3)));
+                     html.Append("<h1>Póliza ").Append(Html(reader.GetValue(0))).Append("</h1><table>");
+                     Row(html, "Contratante", Html(reader.GetValue(1)));
+                     Row(html, "RUT", Html(reader.GetValue(2)));
+                     Row(html, "Moneda", Html(reader.GetValue(3)));
                      Row(html, "Fecha de emisión", Date(reader.GetValue(4)));
                      Row(html, "Vigencia desde", Date(reader.GetValue(5)));
                      Row(html, "Vigencia hasta", Date(reader.GetValue(6)));
@@ -52,11 +52,11 @@ namespace Stubs
          }
       }
 
-      static string H(object value) => HttpUtility.HtmlEncode(value is DBNull ? "" : Convert.ToString(value, CultureInfo.InvariantCulture));
+      static string Html(object value) => HttpUtility.HtmlEncode(value is DBNull ? "" : Convert.ToString(value, CultureInfo.InvariantCulture));
 
       static void Row(StringBuilder html, string caption, string value)
       {
-         html.Append("<tr><th>").Append(H(caption)).Append("</th><td>").Append(value).Append("</td></tr>");
+         html.Append("<tr><th>").Append(Html(caption)).Append("</th><td>").Append(value).Append("</td></tr>");
       }
 
       // Dates are kept as yyyy-MM-dd text and shown as dd/mm/yyyy.
@@ -67,13 +67,13 @@ namespace Stubs
          string text = value is DBNull ? "" : Convert.ToString(value, CultureInfo.InvariantCulture);
          if (DateTime.TryParseExact(text.Length > 10 ? text.Substring(0, 10) : text, "yyyy-MM-dd", CultureInfo.InvariantCulture, DateTimeStyles.None, out date))
             return date.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture);
-         return H(text);
+         return Html(text);
       }
 
       static string State(object value)
       {
          string code = value is DBNull ? "" : Convert.ToString(value, CultureInfo.InvariantCulture);
-         return code == "1" ? "Vigente" : code == "2" ? "Vencida" : H(code);
+         return code == "1" ? "Vigente" : code == "2" ? "Vencida" : Html(code);
       }
    }
 }

@@ -79,7 +79,7 @@ namespace GeneXus.WebControls
       internal readonly StringBuilder Hidden = new StringBuilder();
       public string RowId { get; set; } = "";
 
-      static string H(string s) => HttpUtility.HtmlEncode(s ?? "");
+      static string Html(string s) => HttpUtility.HtmlEncode(s ?? "");
 
       // type: "edit" shows the value and posts it under name; "checkbox" shows the value "1" as
       // checked; "combobox" shows the value's text; "action" is a button that posts the event
@@ -93,14 +93,14 @@ namespace GeneXus.WebControls
                html = "<input type=\"checkbox\" disabled" + (value == "1" ? " checked" : "") + ">";
                break;
             case "action":
-               html = "<button type=\"submit\" name=\"_EventName\" value=\"" + H(name + ";_EventRowId=" + RowId) + "\">" + H(value) + "</button>";
+               html = "<button type=\"submit\" name=\"_EventName\" value=\"" + Html(name + ";_EventRowId=" + RowId) + "\">" + Html(value) + "</button>";
                break;
             case "edit":
-               html = H(value);
-               Hidden.Append("<input type=\"hidden\" name=\"" + H(name) + "\" value=\"" + H(value) + "\">");
+               html = Html(value);
+               Hidden.Append("<input type=\"hidden\" name=\"" + Html(name) + "\" value=\"" + Html(value) + "\">");
                break;
             default:
-               html = H(value);
+               html = Html(value);
                break;
          }
          Cells.Add(new KeyValuePair<int, string>(visible, html));
