@@ -34,20 +34,20 @@ namespace GeneXus.Programs {
          initialize_controls( ) ;
          initialize();
          initialize_properties( ) ;
-         PA472( ) ;
+         StartRequest( ) ;
          if ( StringUtil.StrCmp(context.GetRequestMethod( ), "POST") == 0 )
          {
-            EVT472( ) ;
+            DispatchEvent( ) ;
          }
          if ( ! context.WillRedirect( ) )
          {
             RenderHtmlHeaders( ) ;
             RenderHtmlOpenForm( ) ;
          }
-         RF472( ) ;
+         RefreshGrid( ) ;
          if ( ! context.WillRedirect( ) )
          {
-            RenderHtmlCloseForm472( ) ;
+            RenderHtmlCloseForm( ) ;
          }
          cleanup();
       }
@@ -71,10 +71,10 @@ namespace GeneXus.Programs {
          chkPCTable_PolizaPolizaCoaseguro = new GXCheckbox();
       }
 
-      protected void PA472( )
+      protected void StartRequest( )
       {
          init_web_controls( ) ;
-         STRUP470( ) ;
+         Startup( ) ;
          // State that no input carries comes back from the hidden fields of the last drawing;
          // the Start event sets the session id only on GET.
          if ( StringUtil.StrCmp(context.GetRequestMethod( ), "POST") == 0 )
@@ -96,7 +96,7 @@ namespace GeneXus.Programs {
          }
       }
 
-      protected void EVT472( )
+      protected void DispatchEvent( )
       {
          sEvt = EventName;
          EvtRowId = cgiGet( "_EventRowId");
@@ -184,7 +184,7 @@ namespace GeneXus.Programs {
          }
       }
 
-      protected void RenderHtmlCloseForm472( )
+      protected void RenderHtmlCloseForm( )
       {
          SendCloseFormHiddens( ) ;
          GxWebStd.gx_hidden_fields( context);
@@ -435,7 +435,7 @@ namespace GeneXus.Programs {
          context.httpAjaxContext.ajax_rsp_assign_sdt_attri("", false, "AV40GridState", AV40GridState);
       }
 
-      protected void WB470( )
+      protected void DrawPage( )
       {
          /* Enter in a filter box searches, as "Buscar" does: the form's first button is the default. */
          context.WriteHtmlText( "<button type=\"submit\" name=\"_EventName\" value=\"RFR\" hidden></button>") ;
@@ -537,7 +537,7 @@ namespace GeneXus.Programs {
          GxWebStd.gx_div_end( context, "left", "top", "div");
          /* Order */
          GxWebStd.gx_div_start( context, "", 1, 0, "px", 0, "px", "OrderedBy", "left", "top", "", "", "div");
-         wb_table2_269_472( true) ;
+         wb_table_orderedby( true) ;
          GxWebStd.gx_single_line_edit( context, edtavOrdereddsc_Internalname, StringUtil.BoolToStr( AV56OrderedDsc), edtavOrdereddsc_Visible, 1, "");
          /* Column options: order and filter of each column */
          ucDdo_grid.SetProperty("ColumnIds", Ddo_grid_Columnids);
@@ -646,7 +646,7 @@ namespace GeneXus.Programs {
          GxWebStd.gx_div_end( context, "left", "top", "div");
       }
 
-      protected void wb_table2_269_472e( bool wbgen )
+      protected void wb_table_orderedby_end( bool wbgen )
       {
          if ( wbgen )
          {
@@ -676,7 +676,7 @@ namespace GeneXus.Programs {
          GridRow.AddColumnProperties("combobox", cmbPCTable_PolizaPolizaParticipacion.Visible, cmbPCTable_PolizaPolizaParticipacion_Internalname, cmbPCTable_PolizaPolizaParticipacion.getDescription(StringUtil.RTrim( A595PCTable_PolizaPolizaParticipacion)));
          GridRow.AddColumnProperties("checkbox", chkPCTable_PolizaPolizaRenovacion.Visible, chkPCTable_PolizaPolizaRenovacion_Internalname, StringUtil.LTrimStr( A590PCTable_PolizaPolizaRenovacion, 1, 0));
          GridRow.AddColumnProperties("checkbox", chkPCTable_PolizaPolizaCoaseguro.Visible, chkPCTable_PolizaPolizaCoaseguro_Internalname, StringUtil.LTrimStr( A592PCTable_PolizaPolizaCoaseguro, 1, 0));
-         send_integrity_lvl_hashes472( ) ;
+         send_integrity_lvl_hashes( ) ;
          GridContainer.AddRow(GridRow);
          nGXsfl_243_idx = nGXsfl_243_idx+1;
          sGXsfl_243_idx = StringUtil.PadL( StringUtil.LTrimStr( nGXsfl_243_idx, 4, 0), 4, "0");
@@ -854,7 +854,7 @@ namespace GeneXus.Programs {
          GRID_nCurrentRecord = 0;
          if ( isAjaxCallMode( ) )
          {
-            RF472( ) ;
+            RefreshGrid( ) ;
          }
          send_integrity_footer_hashes( ) ;
       }

@@ -378,7 +378,7 @@ namespace GeneXus.Programs
       /// Renders the one-cell table that holds the "Ordenado por" combo. When wbgen is false, only
       /// the closing routine runs, and it receives the same flag.
       /// </summary>
-      protected void wb_table2_269_472( bool wbgen )
+      protected void wb_table_orderedby( bool wbgen )
       {
          if ( wbgen )
          {
@@ -408,11 +408,11 @@ namespace GeneXus.Programs
             context.WriteHtmlText( "</tr>") ;
             context.WriteHtmlText( "</table>") ;
             /* End of table */
-            wb_table2_269_472e( true) ;
+            wb_table_orderedby_end( true) ;
          }
          else
          {
-            wb_table2_269_472e( false) ;
+            wb_table_orderedby_end( false) ;
          }
       }
 

@@ -28,7 +28,7 @@ namespace GeneXus.Programs
 		/// order and the column-filter date helpers. Any other request method only runs
 		/// dynload_actions.
 		/// </summary>
-		protected void STRUP470( )
+		protected void Startup( )
 		{
 			/* Before Start, stand alone formulas. */
 			before_start_formulas( ) ;

@@ -20,7 +20,7 @@ namespace GeneXus.Programs
 {
    public partial class polizas_dv : GXDataArea
    {
-      protected void RF472( )
+      protected void RefreshGrid( )
       {
          // Formulas are initialized before anything else, so the start event and the row loads see
          // current values.
@@ -253,11 +253,11 @@ namespace GeneXus.Programs
             // This value is written as a hidden field so the page can read the end-of-data state
             // on its next request.
             GxWebStd.gx_hidden_field( context, "GRID_nEOF", StringUtil.LTrim( StringUtil.NToC( GRID_nEOF, 1, 0, ".", "")));
-            // The cursor is closed before WB470 runs. WB470 renders the grid and does not read
+            // The cursor is closed before DrawPage runs. DrawPage renders the grid and does not read
             // from the cursor.
             pr_sc3.close(0);
             wbEnd = 243;
-            WB470( ) ;
+            DrawPage( ) ;
          }
          bGXsfl_243_Refreshing = true;
       }
@@ -266,7 +266,7 @@ namespace GeneXus.Programs
       /// Hidden fields are written in pairs: a value and a token signed from that value. This lets
       /// the value sent back by the page be checked against what the server produced.
       /// </summary>
-      protected void send_integrity_lvl_hashes472( )
+      protected void send_integrity_lvl_hashes( )
       {
          GxWebStd.gx_hidden_field( context, "vPGMNAME", StringUtil.RTrim( AV350Pgmname));
          // The program name is trimmed and formatted the same way both when it is shown and when
