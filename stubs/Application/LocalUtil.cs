@@ -30,8 +30,7 @@ namespace GeneXus.Application
       // 1 when the text is a date or blank, 0 when it is not.
       public int VCDate(string text, int format)
       {
-         DateTime value;
-         return StringUtil.Trim(text) == "" || TryDate(text, format, out value) ? 1 : 0;
+         return StringUtil.Trim(text) == "" || TryDate(text, format, out _) ? 1 : 0;
       }
 
       static bool TryDate(string text, int format, out DateTime value)
