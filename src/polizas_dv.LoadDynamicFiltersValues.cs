@@ -126,11 +126,7 @@ namespace GeneXus.Programs {
             // Returning here skips the later rows and also skips the closing of the script and the
             // removing check at the end. In that case the caption keeps whatever it held before
             // this routine ran.
-            if ( returnInSub )
-            {
-               returnInSub = true;
-               if (true) return;
-            }
+            if (returnInSub) return;
             // A second saved filter turns on row 2. The script caption is reset here, so script
             // text from an earlier load is replaced, not appended to.
             if ( AV40GridState.gxTpr_Dynamicfilters.Count >= 2 )
@@ -224,11 +220,7 @@ namespace GeneXus.Programs {
                // CleanFiltersDynamic2 plays the same role for row 2 that EnableDisableFilters plays for row 1. Its early return
                // also leaves the script without the closing "});</script>".
                CleanFiltersDynamic2 ();
-               if ( returnInSub )
-               {
-                  returnInSub = true;
-                  if (true) return;
-               }
+               if (returnInSub) return;
                // The third row is the last one restored. Any saved filters beyond the third are
                // ignored.
                if ( AV40GridState.gxTpr_Dynamicfilters.Count >= 3 )
@@ -314,11 +306,7 @@ namespace GeneXus.Programs {
                   }
                   // An early return from CleanFiltersDynamic3 likewise leaves the script caption unterminated.
                   CleanFiltersDynamic3 ();
-                  if ( returnInSub )
-                  {
-                     returnInSub = true;
-                     if (true) return;
-                  }
+                  if (returnInSub) return;
                }
                // This closes the ready function and the script tag. It is appended only when at
                // least two filters were restored, which is the only case in which the opening tag

@@ -54,11 +54,7 @@ namespace GeneXus.Programs
          this.SaveDynFiltersState( ) ;
          // If the subroutine asks for an early return, the exit is passed up and paging is not
          // written. The grid state is then not saved for this call.
-         if ( returnInSub )
-         {
-            returnInSub = true;
-            if (true) return;
-         }
+         if (returnInSub) return;
          // The page size is stored as text with width 10. For example, 10 rows is saved as "10"
          // padded with leading spaces.
          AV40GridState.gxTpr_Pagesize = StringUtil.Str( subGrid_Rows, 10, 0);

@@ -54,9 +54,6 @@ namespace GeneXus.Programs {
             AV13ErrorMessage = AV11ExcelDocument.ErrDescription;
             AV11ExcelDocument.Close();
             returnInSub = true;
-            // The if (true) guard only wraps the early return. With ErrCode at zero, Filename and
-            // ErrorMessage keep their values and returnInSub stays unchanged.
-            if (true) return;
          }
       }
 

@@ -344,8 +344,7 @@ namespace GeneXus.Programs {
             if ( returnInSub )
             {
                pr_sc3.close(0);
-               returnInSub = true;
-               if (true) return;
+               return;
             }
             // The visible-column count resets for each policy. Each cell goes in column
             // FirstColumn plus the number of visible columns already written, so hidden columns
@@ -464,8 +463,7 @@ namespace GeneXus.Programs {
             if ( returnInSub )
             {
                pr_sc3.close(0);
-               returnInSub = true;
-               if (true) return;
+               return;
             }
             // Advances to the next row. Without this call the loop would keep processing the same
             // policy.
