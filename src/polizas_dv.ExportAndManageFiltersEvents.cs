@@ -97,7 +97,6 @@ namespace GeneXus.Programs
          /* Ddo_managefilters_Onoptionclicked Routine */
          if ( StringUtil.StrCmp(Ddo_managefilters_Activeeventkey, "<#Clean#>") == 0 )
          {
-            /* Execute user subroutine: 'CLEANFILTERS' */
             CleanFilters ();
             // Stops here if the clean subroutine set returnInSub, so the grid is neither reset nor
             // refreshed.
@@ -109,7 +108,6 @@ namespace GeneXus.Programs
          }
          else if ( StringUtil.StrCmp(Ddo_managefilters_Activeeventkey, "<#Save#>") == 0 )
          {
-            /* Execute user subroutine: 'SAVEGRIDSTATE' */
             SaveGridState ();
             // The grid state is saved before the popup opens, so the popup reads the current
             // filters under the same key it receives.
@@ -145,7 +143,6 @@ namespace GeneXus.Programs
             }
             else
             {
-               /* Execute user subroutine: 'CLEANFILTERS' */
                CleanFilters ();
                if (returnInSub) return;
                // The selected filter set becomes the stored grid state before it is parsed, so
@@ -155,18 +152,15 @@ namespace GeneXus.Programs
                // when the state was saved, or the parse yields no values.
                AV40GridState.FromXml(AV53ManageFiltersXml, null, "WWPGridState", "PortalCorredores");
                // Ordering is taken from the loaded state and pushed to the client before
-               // LOADGRIDSTATE runs, so the order combo matches the applied set.
+               // SetDdoSortedStatus runs, so the order combo matches the applied set.
                AV54OrderedBy = AV40GridState.gxTpr_Orderedby;
                AssignAttri("", false, "AV54OrderedBy", StringUtil.LTrimStr( AV54OrderedBy, 4, 0));
                AV56OrderedDsc = AV40GridState.gxTpr_Ordereddsc;
                AssignAttri("", false, "AV56OrderedDsc", AV56OrderedDsc);
-               /* Execute user subroutine: 'LOADGRIDSTATE' */
                SetDdoSortedStatus ();
                if (returnInSub) return;
-               /* Execute user subroutine: 'LOADCOMPONENTVALUES' */
                LoadColumnFiltersState ();
                if (returnInSub) return;
-               /* Execute user subroutine: 'REFRESH' */
                LoadDynamicFiltersValues ();
                if (returnInSub) return;
                // Paging starts again at the first page, because the applied filters can shrink the

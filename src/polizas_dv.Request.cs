@@ -374,7 +374,6 @@ namespace GeneXus.Programs {
          AV345Polizas_dvds_58_tfpctable_polizapolizaparticipacion_sels = AV261TFPCTable_PolizaPolizaParticipacion_Sels;
          AV346Polizas_dvds_59_tfpctable_polizapolizarenovacion_sel = AV265TFPCTable_PolizaPolizaRenovacion_Sel;
          AV347Polizas_dvds_60_tfpctable_polizapolizacoaseguro_sel = AV249TFPCTable_PolizaPolizaCoaseguro_Sel;
-         /* Execute user subroutine: 'INITWRKCOLUMNSSELECTOR' */
          if ( AV7ColumnsSelector.gxTpr_Columns.Count == 0 )
          {
             InitWrkColumnsSelector ();
@@ -420,14 +419,11 @@ namespace GeneXus.Programs {
          {
             AV52ManageFiltersExecutionStep = 0;
             AssignAttri("", false, "AV52ManageFiltersExecutionStep", StringUtil.Str( AV52ManageFiltersExecutionStep, 1, 0));
-            /* Execute user subroutine: 'LOADMANAGEFILTERDATA' */
             LoadManageFilterData ();
             if (returnInSub) return;
          }
-         /* Execute user subroutine: 'SAVEGRIDSTATE' */
          SaveGridState ();
          if (returnInSub) return;
-         /* Execute user subroutine: 'LOADCOMPONENTVALUES' */
          LoadColumnFiltersState ();
          if (returnInSub) return;
          context.httpAjaxContext.ajax_rsp_assign_sdt_attri("", false, "AV7ColumnsSelector", AV7ColumnsSelector);

@@ -37,7 +37,6 @@ namespace GeneXus.Programs {
    {
       protected void GXStart( )
       {
-         /* Execute user event: Start */
          Start ();
          if (returnInSub) return;
       }

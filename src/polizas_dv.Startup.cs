@@ -37,7 +37,6 @@ namespace GeneXus.Programs
 			// that point on.
 			context.wbGlbDoneStart = 0;
 			/* Execute Start event if defined. */
-			/* Execute user event: Start */
 			Start ();
 			context.wbGlbDoneStart = 1;
 			/* Read saved SDTs. */

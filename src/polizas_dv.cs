@@ -35,7 +35,6 @@ namespace GeneXus.Programs
          // wbStart and, later, wbEnd are set to 243, which is the same number that appears in the
          // grid's row index names.
          wbStart = 243;
-         /* Execute user event: Refresh */
          Refresh ();
          // The row index starts at 1 and is left-padded to four digits, giving "0001". That padded
          // string is the suffix for per-row control names and for the per-row hidden hashes. It is
@@ -241,7 +240,6 @@ namespace GeneXus.Programs
                A599PCTable_PolizaCorredorId = H00472_A599PCTable_PolizaCorredorId[0];
                A574PCTable_PolizaSecuencia = H00472_A574PCTable_PolizaSecuencia[0];
                A573PCTable_PolizaSesionId = H00472_A573PCTable_PolizaSesionId[0];
-               /* Execute user event: Grid_Load */
                Grid_Load ();
                // The next row is fetched only after the current one has been handled, because the
                // row buffers are overwritten by readNext.
